@@ -1,28 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.CodeDom.Compiler;
-using System.Diagnostics;
 using System.Threading;
-using Mobilize.Web;
-using Mobilize.Web.Controls;
-using Mobilize.Web.Collections;
-using Mobilize.WebMap.Common.Attributes;
 using Mobilize.WebMap.Common.Core;
 using Mobilize.WebMap.Common.Core.Context;
-using Mobilize.WebMap.Common.Core.Log;
-using Mobilize.WebMap.Common.Core.Service;
 using Mobilize.WebMap.Common.Core.Static;
-using Mobilize.WebMap.Content;
-using Mobilize.WebMap.Factory;
-using Mobilize.WebMap.Messaging;
-using Mobilize.WebMap.Contact;
-using Mobilize.WebMap.Indexing;
-using Mobilize.WebMap.Logging;
-using Mobilize.WebMap.Remoting;
-using Mobilize.WebMap.Security;
-using Mobilize.WebMap.Security.Authorization;
-using Mobilize.WebMap.Security.DTO;
-using Mobilize.WebMap.Utility;
 
 /// <summary>
 /// Per-session catalog holding the Next slot and the shared state of TestingDemo_Form4 and

@@ -1,8 +1,3 @@
-using Microsoft.AspNetCore.Http;
-using DemoInnerUIElements;
-using Mobilize.Web.BundleBasic.CommonCode;
-using Mobilize.WebMap.Common.Core;
-using System.Collections.Generic;
 
 namespace TestingDemo{
 	/// <summary>

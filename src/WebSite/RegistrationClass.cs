@@ -7,7 +7,6 @@ namespace WebSite
 	
 	using Mobilize.WebMap.Common.Attributes;
 	using Mobilize.WebMap.Common.Core;
-	using Mobilize.WebMap.Common.Core.Primitives;
 	using Mobilize.WebMap.Common.Messaging;
 	using Mobilize.WebMap.Common.Core.ObservableWrapper;
 	using Microsoft.Extensions.Logging;

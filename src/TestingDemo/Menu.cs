@@ -1,0 +1,36 @@
+using System;
+using Mobilize.Web;
+
+namespace TestingDemo
+{
+    /// <summary>
+    /// The demo's first window: one button for each form that nothing else opens. Closing it ends
+    /// the program.
+    /// </summary>
+    public class Menu : Form
+    {
+        public Menu()
+        {
+            Name = "Menu";
+            Text = "Testing Demo";
+            AddButton("Form3", () => new Form3());
+            AddButton("FormRefresh", () => new Refresh.FormRefresh());
+        }
+
+        /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>
+        private void AddButton(string formName, Func<System.Windows.Forms.Form> create)
+        {
+            int index = Controls.Count;
+            var button = new Mobilize.Web.Button
+            {
+                Name = formName,
+                Text = formName,
+                Location = new System.Drawing.Point(12 + index % 3 * 190, 12 + index / 3 * 34),
+                Size = new System.Drawing.Size(180, 28),
+            };
+            button.Click += new EventHandler((sender, e) => create().Show());
+            Controls.Add(button);
+            ClientSize = new System.Drawing.Size(12 + 3 * 190, 12 + (index / 3 + 1) * 34 + 6);
+        }
+    }
+}

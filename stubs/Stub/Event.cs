@@ -1,0 +1,27 @@
+// Stand-in for the web forms framework's event value (Stub.SystemStubs.Event), written from the
+// demo's calls: an event read as a value, combined or removed with Delegate.Combine/Remove and
+// assigned back; += and -= keep working on it.
+using System;
+
+namespace Stub.SystemStubs
+{
+    public sealed class Event
+    {
+        private Event(Delegate handlers)
+        {
+            Handlers = handlers;
+        }
+
+        public Delegate Handlers { get; }
+
+        public static implicit operator Event(Delegate handlers) => new Event(handlers);
+
+        public static implicit operator Delegate(Event e) => e?.Handlers;
+
+        public static implicit operator EventHandler(Event e) => (EventHandler)e?.Handlers;
+
+        public static Event operator +(Event e, Delegate handler) => new Event(Delegate.Combine(e?.Handlers, handler));
+
+        public static Event operator -(Event e, Delegate handler) => new Event(Delegate.Remove(e?.Handlers, handler));
+    }
+}
