@@ -25,6 +25,7 @@ namespace Mobilize.Web.Extensions
         public int TabIndex { get => control.TabIndex; set => control.TabIndex = value; }
         public bool TabStop { get => control.TabStop; set => control.TabStop = value; }
         public object Tag { get => control.Tag; set => control.Tag = value; }
+        public System.Drawing.Font Font { get => control.Font; set => control.Font = value; }
     }
 
     public static partial class ControlExtensions

@@ -41,5 +41,11 @@ namespace Stub._System.Windows.Forms
             get => (AutoScaleMode)container.AutoScaleMode;
             set => container.AutoScaleMode = (WF.AutoScaleMode)value;
         }
+
+        public WF.FormStartPosition StartPosition
+        {
+            get => ((WF.Form)container).StartPosition;
+            set => ((WF.Form)container).StartPosition = value;
+        }
     }
 }
