@@ -213,7 +213,6 @@ namespace TestingDemo
 			//
 			this._SSTab2_TabPage0 = new Mobilize.Web.TabPage();
 			this._SSTab2_TabPage0.SuspendLayout();
-			this._SSTab2_TabPage0.Controls.Add(Frame5);
 			this._SSTab2_TabPage0.Text = "Activity Data";
 			Mobilize.Web.Extensions.TabPageExtensions.Properties(this._SSTab2_TabPage0).Location = new System.Drawing.Point(4,25);
 			this._SSTab2_TabPage0.Name = "tabPage3";
@@ -238,6 +237,7 @@ namespace TestingDemo
 			this.Frame5.Size = new System.Drawing.Size(193,121);
 			this.Frame5.TabIndex = 56;
 			this.Frame5.Visible = true;
+			this._SSTab2_TabPage0.Controls.Add(Frame5);
 
 			this.SSTab2.TabPages.Add(_SSTab2_TabPage0);
 			Controls.Add(SSTab2);

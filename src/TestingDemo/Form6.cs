@@ -6,10 +6,8 @@ using Mobilize.Web;
 using System.Drawing;
 using Mobilize.Web.Extensions;
 using Stub._System.Windows.Forms;
-using Mobilize.Web.VBUC;
 using UpgradeHelpers.DB.ADO;
 using Mobilize.Web.Controls.Interfaces;
-using Mobilize.Web.Common.Enums;
 using Mobilize.WebMap.Common.Core;
 
 
@@ -115,6 +113,7 @@ namespace TestingDemo
 		private void InitializeComponent()
 		{
 Controls.DesignTime = true;
+Dc1 = new ADODataControlHelper();
 Dc1.UpdateRecordSet(new ADORecordSetHelper("Update Record Set Integration Test"));
 
 components = new ControlCollection();

@@ -15,6 +15,11 @@ namespace TestingDemo
             Text = "Testing Demo";
             AddButton("Form3", () => new Form3());
             AddButton("FormRefresh", () => new Refresh.FormRefresh());
+            AddButton("TabControlEnabledDisabled", () => new TabControlEnabledDisabled());
+            AddButton("RootForm", () => new RootForm());
+            AddButton("Form10", () => new Form10());
+            AddButton("TextBoxDisplay", () => new TextBoxDisplay());
+            AddButton("Form6", () => new Form6());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>

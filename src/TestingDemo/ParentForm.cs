@@ -4,7 +4,6 @@ namespace TestingDemo
 {
     using System;
     using System.Collections.Generic;
-    using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
@@ -16,9 +15,6 @@ namespace TestingDemo
     using Mobilize.WebMap.Common.Core;
 
     using Mobilize.WebMap.Core;
-    using Mobilize.WebMap.Core.Context.Issues;
-    using Mobilize.WebMap.Core.Context.SQLViewer;
-    using Mobilize.WebMap.Core.Helpers;
 
     /// <summary>
     /// Base window: a bordered panel holding a scrolling page panel that holds the tab strip. Each

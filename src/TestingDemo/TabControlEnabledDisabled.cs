@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Collections;
-using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using Mobilize.Web.Extensions;

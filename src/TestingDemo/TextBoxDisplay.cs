@@ -5,28 +5,13 @@ using System.Drawing;
 using System.Windows;
 using Mobilize.Web;
 using Mobilize.Web.Extensions;
-using Mobilize.Web.Components;
 using Mobilize.Web.Controls;
-using Mobilize.Web.Controls.Builders;
 using Mobilize.Web.Controls.Interfaces;
-using Mobilize.Web.Drawing;
-using Mobilize.Web.Hosting;
-using Mobilize.Web.Html;
-using Mobilize.Web.Resources;
 using Mobilize.WebMap.Common.Attributes;
 using Mobilize.WebMap.Common.Core;
-using Mobilize.WebMap.Common.Core.Configuration;
-using Mobilize.WebMap.Common.Core.Context;
-using Mobilize.WebMap.Common.Core.Context.Interfaces;
-using Mobilize.WebMap.Common.Core.RefMapping;
-using Mobilize.WebMap.Common.Core.Session;
-using Mobilize.WebMap.Common.Persist;
-using Mobilize.WebMap.Common.References;
-using Utils;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using static Mobilize.Web.Constants;
-using static TestingDemo.Constants;
 [Observable]
 public class TextBoxDisplay : Form
 {

@@ -22,6 +22,8 @@ namespace Stub.SystemStubs
 
         public static Event operator +(Event e, Delegate handler) => new Event(Delegate.Combine(e?.Handlers, handler));
 
+        public static Event operator +(Event e, EventHandler handler) => new Event(Delegate.Combine(e?.Handlers, handler));
+
         public static Event operator -(Event e, Delegate handler) => new Event(Delegate.Remove(e?.Handlers, handler));
     }
 }
