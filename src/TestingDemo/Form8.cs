@@ -1,6 +1,5 @@
 using DemoUtils;
 using Mobilize.Web;
-using Mobilize.Web.Controls.Extensions;
 using Mobilize.Web.Controls.Interfaces;
 using Mobilize.Web.Extensions;
 using Mobilize.WebMap.Common.Attributes;
@@ -15,7 +14,6 @@ namespace TestingDemo
 		#region Auto-generated members
 
 		[Designer]
-		[Intercepted]
 		private void InitializeComponent()
 		{
 			this.Controls.DesignTime = true;
@@ -300,7 +298,6 @@ namespace TestingDemo
             foreach (var item in states)
             {
                 var i = listView1.Items.Add(item[0]);
-                i.SubItems.Add(item[0]);
                 i.SubItems.Add(item[1]);
                 i.SubItems.Add(item[2]);
                 i.SubItems.Add(item[3]);

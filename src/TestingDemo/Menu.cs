@@ -15,6 +15,9 @@ namespace TestingDemo
             Text = "Testing Demo";
             AddButton("Form3", () => new Form3());
             AddButton("FormRefresh", () => new Refresh.FormRefresh());
+            AddButton("Form5", () => new Form5());
+            AddButton("Form9", () => new Form9());
+            AddButton("Form8", () => new Form8());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>

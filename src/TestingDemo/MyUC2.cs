@@ -4,13 +4,9 @@ using Mobilize.Web.Controls.Interfaces;
 using Mobilize.WebMap.Common.Attributes;
 using Mobilize.WebMap.Common.Core;
 using Mobilize.WebMap.Common.Core.Context;
-using Stub._System.Collections;
-using Stub._System.ComponentModel;
 using Stub._System.Drawing;
 using Stub._System.Windows.Forms;
-using DemoCommon;
 using Mobilize.Web;
-using Mobilize.Web.ViewModel;
 
 namespace TestingDemo
 {
