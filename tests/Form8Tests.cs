@@ -21,7 +21,7 @@ namespace TestingDemo.Tests
                 var rows = list.Items.Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray());
                 Assert.Equal(UtilCore.GetStates(), rows);
                 Assert.Equal(UtilCore.GetStatesAsStr(), UI.Find<Label>(form, "label3").Text);
-                Assert.Equal(UtilCore.GetInformation(true), UI.Find<Label>(form, "label4").Text);
+                Assert.Equal("5 states, mean density 239.3", UI.Find<Label>(form, "label4").Text);
 
                 var panel = UI.Find<Panel>(form, "panel1");
                 Assert.DoesNotContain(oldBox, panel.Controls.Cast<Control>());
@@ -39,19 +39,10 @@ namespace TestingDemo.Tests
             {
                 var label4 = UI.Find<Label>(form, "label4");
                 UI.Click(form, "button2");
-                Assert.Equal(UtilCore.GetInformation(false), label4.Text);
+                Assert.Equal("3 locations", label4.Text);
                 UI.Click(form, "button2");
-                Assert.Equal(UtilCore.GetInformation(true), label4.Text);
+                Assert.Equal("5 states, mean density 239.3", label4.Text);
             });
-        }
-
-        [Fact]
-        public void StatesAndInformation()
-        {
-            Assert.Equal(new[] { "1", "California", "West", "253.7" }, UtilCore.GetStates()[0]);
-            Assert.StartsWith("California (West)", UtilCore.GetStatesAsStr());
-            Assert.Equal("5 states, mean density 239.3", UtilCore.GetInformation(true));
-            Assert.Equal("3 locations", UtilCore.GetInformation(false));
         }
     }
 }

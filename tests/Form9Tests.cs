@@ -54,7 +54,7 @@ namespace TestingDemo.Tests
             {
                 UI.Click(form, "button5");
                 Assert.Equal(new[] { new Point(0, 0), new Point(0, 25) }, Placed(form));
-                Assert.Equal("Method Call 2", UI.Find<GroupBox>(form, "groupBox1").Controls[1].Text);
+                Assert.Equal("Method 2", UI.Find<GroupBox>(form, "groupBox1").Controls[1].Text);
             });
         }
 

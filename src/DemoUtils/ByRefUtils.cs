@@ -53,14 +53,14 @@ namespace DemoUtils.ByRefUtils
     {
         public static void ByRefMethodCall1(Reference<Button> button)
         {
-            button.RefValue = CreateButton("methodCallButton1", "Method Call 1");
+            button.RefValue = CreateButton("methodCallButton1", "Method 1");
         }
 
         /// <summary>Only the given button changes; the caller's variable keeps the same button.</summary>
         public static void ByRefMethodCall2(Button button)
         {
             button.Name = "methodCallButton2";
-            button.Text = "Method Call 2";
+            button.Text = "Method 2";
         }
 
         private static Button CreateButton(string name, string text) => new Button { Name = name, Text = text };
