@@ -20,6 +20,9 @@ namespace TestingDemo
             AddButton("Form10", () => new Form10());
             AddButton("TextBoxDisplay", () => new TextBoxDisplay());
             AddButton("Form6", () => new Form6());
+            AddButton("Form5", () => new Form5());
+            AddButton("Form9", () => new Form9());
+            AddButton("Form8", () => new Form8());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>

@@ -1,11 +1,12 @@
 // Stand-in for the web forms framework's event value (Stub.SystemStubs.Event), written from the
 // demo's calls: an event read as a value, combined or removed with Delegate.Combine/Remove and
-// assigned back; += and -= keep working on it.
+// assigned back; += and -= keep working on it, and a bare method name added with += makes an
+// EventHandler, as it does on a WinForms event.
 using System;
 
 namespace Stub.SystemStubs
 {
-    public sealed class Event
+    public sealed partial class Event
     {
         private Event(Delegate handlers)
         {
@@ -25,5 +26,7 @@ namespace Stub.SystemStubs
         public static Event operator +(Event e, EventHandler handler) => new Event(Delegate.Combine(e?.Handlers, handler));
 
         public static Event operator -(Event e, Delegate handler) => new Event(Delegate.Remove(e?.Handlers, handler));
+
+        public static Event operator -(Event e, EventHandler handler) => new Event(Delegate.Remove(e?.Handlers, handler));
     }
 }
