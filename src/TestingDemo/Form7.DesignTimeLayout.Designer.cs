@@ -2510,6 +2510,7 @@ namespace TestingDemo
             this.Properties().AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.Properties().AutoScaleMode = global::Stub._System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1116, 697);
+            this.ContextMenuStrip = this.contextMenuStrip1;
             this.Controls.Add(this.timerTextBox);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.timerlbl);

@@ -15,6 +15,8 @@ namespace TestingDemo
             Text = "Testing Demo";
             AddButton("Form3", () => new Form3());
             AddButton("FormRefresh", () => new Refresh.FormRefresh());
+            AddButton("Form7", () => new Form7());
+            AddButton("ToolStripShorcutForm", () => new ToolStripShorcutForm());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>

@@ -6,6 +6,7 @@ using Mobilize.WebMap.Common.Attributes;
 using Mobilize.Web;
 using Mobilize.Web.Controls.Interfaces;
 using Mobilize.Web.Extensions;
+using Context = Mobilize.WebMap.Common.Core.Context;
 
 namespace TestingDemo.TableLayout
 {
