@@ -30,12 +30,16 @@ namespace Mobilize.Web
 
     public partial class ListView
     {
+        /// <summary>
+        /// A click anywhere in the list view, at its own coordinates. Mono's list view reports a
+        /// mouse click only over an item, so the release of a mouse button over it stands for the click.
+        /// </summary>
         public new event MouseEventHandler MouseClick;
 
-        protected override void OnMouseClick(WF.MouseEventArgs e)
+        protected override void OnMouseUp(WF.MouseEventArgs e)
         {
-            base.OnMouseClick(e);
-            MouseClick?.Invoke(this, new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
+            base.OnMouseUp(e);
+            MouseClick?.Invoke(this, new MouseEventArgs(e.Button, 1, e.X, e.Y, e.Delta));
         }
     }
 }
