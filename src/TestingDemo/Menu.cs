@@ -23,6 +23,8 @@ namespace TestingDemo
             AddButton("Form5", () => new Form5());
             AddButton("Form9", () => new Form9());
             AddButton("Form8", () => new Form8());
+            AddButton("Form7", () => new Form7());
+            AddButton("ToolStripShorcutForm", () => new ToolStripShorcutForm());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>

@@ -1,9 +1,16 @@
-// Stand-in for the web forms framework's CheckBox members that differ from WinForms', written from
-// the demo's calls.
+// Stand-in for the web forms framework's CheckBox members that differ from WinForms' (Click as an
+// Event, Appearance as Mobilize.Web.Appearance), written from the demo's calls.
 using Event = Stub.SystemStubs.Event;
+using WF = System.Windows.Forms;
 
 namespace Mobilize.Web
 {
+    public enum Appearance
+    {
+        Normal = WF.Appearance.Normal,
+        Button = WF.Appearance.Button,
+    }
+
     public partial class CheckBox
     {
         private System.EventHandler clickHandlers;
@@ -18,6 +25,12 @@ namespace Mobilize.Web
                 clickHandlers = value;
                 base.Click += clickHandlers;
             }
+        }
+
+        public new Appearance Appearance
+        {
+            get => (Appearance)base.Appearance;
+            set => base.Appearance = (WF.Appearance)value;
         }
     }
 }
