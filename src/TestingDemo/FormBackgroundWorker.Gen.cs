@@ -1,28 +1,20 @@
 using System;
 using Mobilize.Web;
-using Mobilize.Web.Collections;
 using Mobilize.Web.Extensions;
-using Mobilize.Web.Handlers;
 using Mobilize.WebMap.Common.Core;
 using Control = Mobilize.Web.Control;
 using Object = Mobilize.Web.Object;
-using Stubs._System.Windows.Forms;
-using Stubs._System.Diagnostics;
 using Mobilize.WebMap.Common;
 using Mobilize.WebMap.Common.Attributes;
-using Mobilize.WebMap.Common.Reflection;
-using Mobilize.WebMap.Common.Core.Configuration;
 
 namespace TestingDemo
 {
     using System.ComponentModel;
     using System.Collections;
     using Mobilize.Web;
-    using Mobilize.Web.Handlers;
     using Mobilize.WebMap.Common.Core;
     using Mobilize.WebMap.Common;
     using Mobilize.WebMap.Common.Core.Context;
-    using Mobilize.Web.Collections;
 
     partial class FormBackgroundWorker
     {

@@ -1,15 +1,9 @@
 using System;
 using Mobilize.Web;
-using Mobilize.Web.Handlers;
-using Stubs._System.Diagnostics;
-using Stubs._System.Windows.Forms;
 using Mobilize.WebMap.Common;
 using Mobilize.WebMap.Common.Attributes;
 using Mobilize.WebMap.Common.Core.Context;
-using Mobilize.Web.Collections;
-using Stubs._System.ComponentModel;
 using System.ComponentModel;
-using DemoUtils;
 using System.Threading;
 using System.Data;
 

@@ -5,7 +5,7 @@ using Mobilize.WebMap.Common.DCP;
 
 namespace Mobilize.Web
 {
-    public class Application : Object, IApplication
+    public partial class Application : Object, IApplication
     {
         public Application(IServiceProvider provider)
         {
