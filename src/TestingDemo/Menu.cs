@@ -25,6 +25,7 @@ namespace TestingDemo
             AddButton("Form8", () => new Form8());
             AddButton("Form7", () => new Form7());
             AddButton("ToolStripShorcutForm", () => new ToolStripShorcutForm());
+            AddButton("FormBackgroundWorker", () => new FormBackgroundWorker());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>

@@ -1,6 +1,5 @@
-// Stand-in for the web forms framework's FormClosing event (Mobilize.Web.FormClosingEventHandler,
-// FormClosingEventArgs), written from the demo's forms: the handlers run on WinForms' FormClosing
-// and their Cancel decides whether the form closes.
+// Stand-in for the web forms framework's FormClosing and FormClosed events (Mobilize.Web), written
+// from the demo's forms: raised from the WinForms ones with the framework's argument types.
 using WF = System.Windows.Forms;
 
 namespace Mobilize.Web
@@ -12,31 +11,36 @@ namespace Mobilize.Web
         }
     }
 
+    public class FormClosedEventArgs : WF.FormClosedEventArgs
+    {
+        public FormClosedEventArgs(WF.CloseReason closeReason) : base(closeReason)
+        {
+        }
+    }
+
     public delegate void FormClosingEventHandler(object sender, FormClosingEventArgs e);
+
+    public delegate void FormClosedEventHandler(object sender, FormClosedEventArgs e);
 
     public partial class Form
     {
-        private FormClosingEventHandler formClosingHandlers;
+        public new event FormClosingEventHandler FormClosing;
 
-        public new event FormClosingEventHandler FormClosing
+        public new event FormClosedEventHandler FormClosed;
+
+        /// <summary>Raises FormClosing; a handler that sets Cancel keeps the window open.</summary>
+        protected override void OnFormClosing(WF.FormClosingEventArgs e)
         {
-            add
-            {
-                if (formClosingHandlers == null) base.FormClosing += RaiseFormClosing;
-                formClosingHandlers += value;
-            }
-            remove
-            {
-                formClosingHandlers -= value;
-                if (formClosingHandlers == null) base.FormClosing -= RaiseFormClosing;
-            }
+            base.OnFormClosing(e);
+            var args = new FormClosingEventArgs(e.CloseReason, e.Cancel);
+            FormClosing?.Invoke(this, args);
+            e.Cancel = args.Cancel;
         }
 
-        private void RaiseFormClosing(object sender, WF.FormClosingEventArgs e)
+        protected override void OnFormClosed(WF.FormClosedEventArgs e)
         {
-            var args = new FormClosingEventArgs(e.CloseReason, e.Cancel);
-            formClosingHandlers?.Invoke(sender, args);
-            e.Cancel = args.Cancel;
+            base.OnFormClosed(e);
+            FormClosed?.Invoke(this, new FormClosedEventArgs(e.CloseReason));
         }
     }
 }
