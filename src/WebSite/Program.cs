@@ -24,6 +24,9 @@ namespace WebSite
             provider.GetRequiredService<IObservableWrapperCatalog>();
             Mobilize.Web.Application.CurrentApplication = new TestingDemo.ExtApplication(provider);
             TestingDemo.Program.Main();
+            // As WinForms does on Windows, an exception in a handler shows its dialog; Mono would
+            // end the program instead.
+            System.Windows.Forms.Application.ThreadException += (sender, e) => new System.Windows.Forms.ThreadExceptionDialog(e.Exception).ShowDialog();
             System.Windows.Forms.Application.Run(System.Windows.Forms.Application.OpenForms[0]);
         }
     }
