@@ -14,6 +14,7 @@ namespace TestingDemo
 		#region Auto-generated members
 
 		[Designer]
+		[Intercepted]
 		private void InitializeComponent()
 		{
 			this.Controls.DesignTime = true;

@@ -9,7 +9,7 @@ namespace Mobilize.WebMap.Common.Attributes
     {
     }
 
-    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Method)]
     public class InterceptedAttribute : Attribute
     {
     }
