@@ -15,6 +15,9 @@ namespace TestingDemo
             Text = "Testing Demo";
             AddButton("Form3", () => new Form3());
             AddButton("FormRefresh", () => new Refresh.FormRefresh());
+            AddButton("FormStatics", () => new DataTransfer.UserControl.Project.FormStatics());
+            AddButton("FormRTF", () => new RichTextBox.FormRTF());
+            AddButton("PieChartForm", () => new PieChartForm());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>

@@ -2,10 +2,8 @@ using Mobilize.WebMap.Common.Attributes;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Drawing;
 using Mobilize.Web;
 using Mobilize.Web.Extensions;
-using System.IO;
 namespace TestingDemo.RichTextBox;
 
 public partial class FormRTF : Form

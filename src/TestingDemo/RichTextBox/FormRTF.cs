@@ -1,7 +1,6 @@
 using Mobilize.WebMap.Common.Attributes;
 using System;
 using Mobilize.Web;
-using System.IO;
 namespace TestingDemo.RichTextBox;
 
 [Observable]

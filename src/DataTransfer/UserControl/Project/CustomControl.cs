@@ -1,20 +1,7 @@
-using System;
 using System.Collections.Generic;
-using System.CodeDom.Compiler;
 using Mobilize.Web;
-using Mobilize.Web.Collections;
 using Mobilize.WebMap.Common.Attributes;
 using Mobilize.WebMap.Common.Core;
-using Mobilize.WebMap.Common.Core.Context;
-using Mobilize.WebMap.Common.Core.Service;
-using Mobilize.WebMap.Factory;
-using Mobilize.WebMap.Messaging;
-using Mobilize.WebMap.Indexing;
-using Mobilize.WebMap.Logging;
-using Mobilize.WebMap.Remoting.DataBinding;
-using Mobilize.WebMap.Security;
-using Mobilize.WebMap.Security.Authorization;
-using Mobilize.WebMap.Utility;
 
 namespace DataTransfer.UserControl.Project
 {

@@ -1,10 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using Mobilize.WebMap.Common.Attributes;
-using Mobilize.WebMap.Common.Core;
-using Mobilize.WebMap.Common.Core.Context;
-using Mobilize.Web;
 using Mobilize.Web.Extensions;
 using Stub._System.Windows.Forms;
 

@@ -1,10 +1,5 @@
 using System;
-using System.Collections.Generic;
 using Mobilize.WebMap.Common.Attributes;
-using Mobilize.WebMap.Common.Core;
-using Mobilize.WebMap.Common.Core.Context;
-using Mobilize.Web;
-using Mobilize.Web.Extensions;
 
 namespace DataTransfer.UserControl.Project
 {
