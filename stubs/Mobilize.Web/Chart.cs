@@ -192,7 +192,7 @@ namespace Mobilize.Web
                 {
                     using (var side = new SolidBrush(WF.ControlPaint.Dark(PointColor(series.Points[i], i), 0.1f)))
                     {
-                        g.FillPie(side, pie.X, pie.Y + d, pie.Width, pie.Height, start, sweeps[i]);
+                        FillSlice(g, side, new RectangleF(pie.X, pie.Y + d, pie.Width, pie.Height), start, sweeps[i]);
                     }
                 }
             }
@@ -201,15 +201,32 @@ namespace Mobilize.Web
             {
                 using (var top = new SolidBrush(PointColor(series.Points[i], i)))
                 {
-                    g.FillPie(top, pie.X, pie.Y, pie.Width, pie.Height, angle, sweeps[i]);
+                    FillSlice(g, top, pie, angle, sweeps[i], Pens.White);
                 }
-                g.DrawPie(Pens.White, pie.X, pie.Y, pie.Width, pie.Height, angle, sweeps[i]);
                 DataPoint point = series.Points[i];
                 if (labelStyle != "Disabled" && !string.IsNullOrEmpty(point.Label))
                 {
                     DrawLabel(g, point, pie, (angle + sweeps[i] / 2) * Math.PI / 180, outside);
                 }
             }
+        }
+
+        /// <summary>
+        /// A slice of the round pie as it shows on the tilted one: GDI+ measures angles on the
+        /// ellipse itself, so they are projected first, which keeps the slices' areas in proportion.
+        /// </summary>
+        private static void FillSlice(Graphics g, Brush brush, RectangleF pie, float start, float sweep, Pen outline = null)
+        {
+            float from = Tilted(start, pie), to = sweep >= 360 ? from + 360 : Tilted(start + sweep, pie);
+            g.FillPie(brush, pie.X, pie.Y, pie.Width, pie.Height, from, to - from);
+            if (outline != null) g.DrawPie(outline, pie.X, pie.Y, pie.Width, pie.Height, from, to - from);
+        }
+
+        private static float Tilted(float degrees, RectangleF pie)
+        {
+            double radians = degrees * Math.PI / 180;
+            double tilted = Math.Atan2(pie.Height * Math.Sin(radians), pie.Width * Math.Cos(radians)) * 180 / Math.PI;
+            return (float)(tilted + 360 * Math.Round((degrees - tilted) / 360));
         }
 
         /// <summary>Inside: centred on the slice; outside: beyond the edge, with a line to it.</summary>

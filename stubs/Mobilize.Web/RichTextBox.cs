@@ -14,6 +14,20 @@ namespace Mobilize.Web
     {
         public void SaveFile(string path, RichTextBoxStreamType fileType) => base.SaveFile(path, (WF.RichTextBoxStreamType)fileType);
 
-        public void LoadFile(string path, RichTextBoxStreamType fileType) => base.LoadFile(path, (WF.RichTextBoxStreamType)fileType);
+        public new void LoadFile(string path) => LoadFile(path, RichTextBoxStreamType.RichText);
+
+        public void LoadFile(string path, RichTextBoxStreamType fileType)
+        {
+            base.LoadFile(path, (WF.RichTextBoxStreamType)fileType);
+            if (fileType == RichTextBoxStreamType.RichText && Text.EndsWith("\n"))
+            {
+                // The file's last \par closes the text, as in WinForms; Mono's reader makes it a
+                // line break, so what SaveFile wrote would come back one line longer.
+                int start = SelectionStart;
+                Select(TextLength - 1, 1);
+                SelectedText = "";
+                Select(System.Math.Min(start, TextLength), 0);
+            }
+        }
     }
 }
