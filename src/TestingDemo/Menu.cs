@@ -26,6 +26,9 @@ namespace TestingDemo
             AddButton("Form7", () => new Form7());
             AddButton("ToolStripShorcutForm", () => new ToolStripShorcutForm());
             AddButton("FormBackgroundWorker", () => new FormBackgroundWorker());
+            AddButton("FormStatics", () => new DataTransfer.UserControl.Project.FormStatics());
+            AddButton("FormRTF", () => new RichTextBox.FormRTF());
+            AddButton("PieChartForm", () => new PieChartForm());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>
