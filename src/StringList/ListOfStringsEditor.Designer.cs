@@ -92,7 +92,10 @@ namespace StringList
 		private void btnOK_Click(System.Object sender, System.EventArgs e)
 		{
 			List<string> temp_value = new List<string>();
-
+			foreach (System.Windows.Forms.DataGridViewRow row in dgvListOfStringsEditor.Rows)
+			{
+				if (!row.IsNewRow) temp_value.Add(System.Convert.ToString(row.Cells[0].Value));
+			}
 			Value = temp_value;
 			Close();
 		}

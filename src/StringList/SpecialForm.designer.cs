@@ -16,7 +16,6 @@ namespace StringList
 	using Mobilize.WebMap.Common.Core.Context;
 	
 	using Newtonsoft.Json;
-	using Mobilize.WebMap.Services.Serialization;
 	using System.Linq;
 	
 	

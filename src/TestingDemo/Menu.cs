@@ -15,6 +15,8 @@ namespace TestingDemo
             Text = "Testing Demo";
             AddButton("Form3", () => new Form3());
             AddButton("FormRefresh", () => new Refresh.FormRefresh());
+            AddButton("FrmFlexGrid", () => new FlexGrid.FrmFlexGrid());
+            AddButton("StringsLauncher", () => new StringList.StringsLauncher());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>

@@ -4,7 +4,7 @@ using System;
 
 namespace Mobilize.WebMap.Common.Attributes
 {
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface | AttributeTargets.Property)]
     public class ObservableAttribute : Attribute
     {
     }

@@ -22,6 +22,9 @@ namespace Stub.SystemStubs
 
         public static Event operator +(Event e, Delegate handler) => new Event(Delegate.Combine(e?.Handlers, handler));
 
+        /// <summary>`+= Method` gives an EventHandler, not the method group's own Action type.</summary>
+        public static Event operator +(Event e, EventHandler handler) => new Event(Delegate.Combine(e?.Handlers, handler));
+
         public static Event operator -(Event e, Delegate handler) => new Event(Delegate.Remove(e?.Handlers, handler));
     }
 }

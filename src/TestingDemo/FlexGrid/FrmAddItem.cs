@@ -6,18 +6,10 @@ using global::Mobilize.Web;
 using global::Mobilize.Web.Controls;
 using global::Mobilize.Web.Controls.Interfaces;
 using global::Mobilize.Web.Extensions;
-using global::Mobilize.Web.MobilizeHelpers;
 using global::Mobilize.WebMap.Common.Attributes;
 using global::Mobilize.WebMap.Common.Core;
 using global::Mobilize.WebMap.Common.Core.Context;
-using global::Mobilize.WebMap.Common.Core.Messages;
-using global::Mobilize.WebMap.Common.Core.Messages.Events;
-using global::Mobilize.WebMap.Common.Core.TrackingHelpers;
-using global::Mobilize.WebMap.Common.Tracking;
 using global::Mobilize.WebMap.Messaging;
-using global::Mobilize.WebMap.Server;
-using global::Stubs._System;
-using global::Stubs._System.Windows.Forms;
 
 namespace TestingDemo.FlexGrid
 {

@@ -1,6 +1,5 @@
 namespace TestingDemo.FlexGrid;
 
-using Context = Mobilize.WebMap.Core.RunTime.Context.Context;
 
 partial class FrmOptionsToItem
 {

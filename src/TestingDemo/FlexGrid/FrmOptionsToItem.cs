@@ -1,15 +1,8 @@
 #nullable disable
 
 using Mobilize.Web;
-using UpgradeHelpers.DB.ADO;
-using Mobilize.WebMap.ClientContext;
-using static Mobilize.Web.Globals;
-using Mobilize.WebMap.Host.Integrated;
 using Mobilize.WebMap.Messaging;
-using Context = Mobilize.WebMap.Host.Integrated.Context;
 using Mobilize.Web.Extensions;
-using Stub = Mobilize.Web.Stub;
-using static DemoInnerUIElements.UIElementForm;
 
 namespace TestingDemo.FlexGrid
 {

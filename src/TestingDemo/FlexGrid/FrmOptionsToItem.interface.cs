@@ -1,7 +1,6 @@
 namespace TestingDemo.FlexGrid;
 
 using Mobilize.WebMap.Common.Core;
-using Mobilize.WebMap.Core.Serialization;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
