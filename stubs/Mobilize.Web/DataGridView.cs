@@ -10,6 +10,33 @@ namespace Mobilize.Web
 {
     public partial class DataGridView
     {
+        private WF.DataGridViewEditMode? editModeOnEnter;
+
+        /// <summary>
+        /// The edit mode that the designer code sets. Mono starts editing the current cell as soon
+        /// as the grid has one, before the form's Load fills the rows (the edit then writes its empty
+        /// text back); the grid takes the mode on when it is entered.
+        /// </summary>
+        internal WF.DataGridViewEditMode DesignedEditMode
+        {
+            get => editModeOnEnter ?? EditMode;
+            set
+            {
+                if (ContainsFocus) EditMode = value;
+                else editModeOnEnter = value;
+            }
+        }
+
+        protected override void OnEnter(System.EventArgs e)
+        {
+            if (editModeOnEnter.HasValue)
+            {
+                EditMode = editModeOnEnter.Value;
+                editModeOnEnter = null;
+            }
+            base.OnEnter(e);
+        }
+
         private System.EventHandler gotFocusHandlers;
         private System.EventHandler lostFocusHandlers;
 
@@ -84,9 +111,9 @@ namespace Mobilize.Web.Extensions
     /// <summary>The Properties() of a DataGridView: its settings, forwarded to the grid.</summary>
     public partial class DataGridViewProperties : ControlProperties
     {
-        private readonly WF.DataGridView grid;
+        private readonly DataGridView grid;
 
-        public DataGridViewProperties(WF.DataGridView grid) : base(grid)
+        public DataGridViewProperties(DataGridView grid) : base(grid)
         {
             this.grid = grid;
         }
@@ -94,8 +121,18 @@ namespace Mobilize.Web.Extensions
         public bool AllowUserToResizeColumns { get => grid.AllowUserToResizeColumns; set => grid.AllowUserToResizeColumns = value; }
         public bool AllowUserToResizeRows { get => grid.AllowUserToResizeRows; set => grid.AllowUserToResizeRows = value; }
         public System.Drawing.Color BackgroundColor { get => grid.BackgroundColor; set => grid.BackgroundColor = value; }
-        public WF.DataGridViewCellBorderStyle CellBorderStyle { get => grid.CellBorderStyle; set => grid.CellBorderStyle = value; }
-        public WF.DataGridViewEditMode EditMode { get => grid.EditMode; set => grid.EditMode = value; }
+        /// <summary>Custom names borders set one side at a time, which WinForms will not take as a
+        /// value: the grid keeps the borders it has.</summary>
+        public WF.DataGridViewCellBorderStyle CellBorderStyle
+        {
+            get => grid.CellBorderStyle;
+            set
+            {
+                if (value != WF.DataGridViewCellBorderStyle.Custom) grid.CellBorderStyle = value;
+            }
+        }
+
+        public WF.DataGridViewEditMode EditMode { get => grid.DesignedEditMode; set => grid.DesignedEditMode = value; }
         public bool MultiSelect { get => grid.MultiSelect; set => grid.MultiSelect = value; }
     }
 
