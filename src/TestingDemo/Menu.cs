@@ -29,6 +29,8 @@ namespace TestingDemo
             AddButton("FormStatics", () => new DataTransfer.UserControl.Project.FormStatics());
             AddButton("FormRTF", () => new RichTextBox.FormRTF());
             AddButton("PieChartForm", () => new PieChartForm());
+            AddButton("FrmFlexGrid", () => new FlexGrid.FrmFlexGrid());
+            AddButton("StringsLauncher", () => new StringList.StringsLauncher());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>
