@@ -5,7 +5,6 @@ using Mobilize.WebMap.Common.Core;
 using Mobilize.WebMap.Common.Core.Context;
 using Mobilize.WebMap.Core;
 using Mobilize.WebMap.Messaging;
-using Mobilize.WebMap.Server;
 namespace TestingDemo
 {
     [Observable()]

@@ -6,7 +6,6 @@ using Mobilize.WebMap.Common.Attributes;
 #line 1 "FormBSexam2.cs"
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using Mobilize.Web.Controls.Interfaces;
@@ -15,9 +14,7 @@ using Mobilize.WebMap.Common.Core;
 using Mobilize.WebMap.Common.Core.Context;
 
     
-    using UpgradeHelpers.Helpers;
 using Stub._System.Windows.Forms;
-using _System.XML;
     
 	[Observable()]
 	public class FormBSexam2 : Mobilize.Web.Form

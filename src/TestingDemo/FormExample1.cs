@@ -2,7 +2,6 @@
 #pragma warning restore
 namespace TestingDemo
 {
-    using example1;
     using Microsoft.CSharp.RuntimeBinder;
     using Mobilize.Web;
     using Mobilize.Web.Extensions;
@@ -233,7 +232,7 @@ namespace TestingDemo
         {
 
 			this.Controls.DesignTime = true;
-            this.timeTextBoxObbevik1 = new example1.NumericTextBox();
+            this.timeTextBoxObbevik1 = new NumericTextBox();
             this.label1 = new Mobilize.Web.Label();
             this.textBox1 = new Mobilize.Web.TextBox();
             this.dataGridView1 = new Mobilize.Web.DataGridView();
@@ -293,6 +292,7 @@ namespace TestingDemo
             // dataGridView1
             // 
             this.dataGridView1.ColumnHeadersHeight = 29;
+            this.dataGridView1.Columns.Add(this.Column1);
             this.dataGridView1.Location = new System.Drawing.Point(130, 52);
             Mobilize.Web.Extensions.DataGridViewExtensions.Properties(this.dataGridView1).Margin = new Mobilize.Web.Padding(3, 4, 3, 4);
             this.dataGridView1.Name = "dataGridView1";
@@ -349,28 +349,28 @@ namespace TestingDemo
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private example1.NumericTextBox timeTextBoxObbevik1_k__BackingField;
+        private NumericTextBox timeTextBoxObbevik1_k__BackingField;
         
         private const uint _Mobilize_Dirty_timeTextBoxObbevik1 = 8;
         
         private const uint _Mobilize_Loaded_timeTextBoxObbevik1 = 8;
         
         [InterceptedAttribute()]
-        private example1.NumericTextBox timeTextBoxObbevik1
+        private NumericTextBox timeTextBoxObbevik1
         {
             get
             {
                 if (((this._Mobilize_LoadedFlag_0 & 8) 
                             == 0))
                 {
-                    this.timeTextBoxObbevik1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<example1.NumericTextBox>(this, this._Mobilize_References, 3);
+                    this.timeTextBoxObbevik1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<NumericTextBox>(this, this._Mobilize_References, 3);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 8);
                 }
                 return this.timeTextBoxObbevik1_k__BackingField;
             }
             set
             {
-                if (CoreContext.Services.Instrumentation.SetObservable<example1.NumericTextBox>(this, this._Mobilize_References, 3, this.timeTextBoxObbevik1_k__BackingField, value))
+                if (CoreContext.Services.Instrumentation.SetObservable<NumericTextBox>(this, this._Mobilize_References, 3, this.timeTextBoxObbevik1_k__BackingField, value))
                 {
                     this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 8);
                 }

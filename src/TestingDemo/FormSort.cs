@@ -13,9 +13,7 @@ using Mobilize.WebMap.Common.Core;
 using Mobilize.WebMap.Common.Core.Context;
 
     
-    using UpgradeHelpers.Helpers;
 using Stub._System.Windows.Forms;
-using _System.XML;
     using System;
     
 	[Observable()]
@@ -153,7 +151,7 @@ using _System.XML;
             // FormSort
             // 
             this.Properties().AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
-            this.Properties().AutoScaleMode = AutoScaleMode.None;
+            this.Properties().AutoScaleMode = Stub._System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(800, 450);
             this.Controls.Add(this.textBox2);
             this.Controls.Add(this.button1);

@@ -1,10 +1,8 @@
 namespace TestingDemo {
-    using DemoInnerUIElements;
     using Mobilize.Web;
     using Mobilize.Web.Controls.Interfaces;
     using Mobilize.Web.Extensions;
     using Mobilize.WebMap.Common.Attributes;
-    using Mobilize.WebMap.Common.Extensions;
     using Stub._System.Windows.Forms;
     using System.Drawing;
     

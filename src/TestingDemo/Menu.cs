@@ -15,6 +15,10 @@ namespace TestingDemo
             Text = "Testing Demo";
             AddButton("Form3", () => new Form3());
             AddButton("FormRefresh", () => new Refresh.FormRefresh());
+            AddButton("Form11", () => new Form11());
+            AddButton("FrmBindingSourceExample", () => new FrmBindingSourceExample());
+            AddButton("NumericTextboxForm", () => new NumericTextboxForm());
+            AddButton("FormStruct", () => new FormStruct());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>

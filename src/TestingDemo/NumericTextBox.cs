@@ -19,11 +19,7 @@ namespace TestingDemo
         private sbyte _sbyteValue;
         private byte _byteValue;
         private short _shortValue;
-        /// <summary>
-        /// Both this field and its properties are declared short despite the name, so values above
-        /// 32767 do not fit.
-        /// </summary>
-        private short _ushortValue;
+        private ushort _ushortValue;
         private int _intValue;
         private uint _uintValue;
         private long _longValue;
@@ -410,7 +406,7 @@ namespace TestingDemo
         #endregion
         #region Mobilize Generated Region
         [Intercepted]
-        private short ushortValue
+        private ushort ushortValue
         {
             get
             {
@@ -426,7 +422,7 @@ namespace TestingDemo
             }
         }
 
-        public short UshortValue
+        public ushort UshortValue
         {
             set
             {
@@ -778,6 +774,9 @@ namespace TestingDemo
                 return timeSpanValue;
             }
         }
+
+        [Intercepted]
+        public TimeSpan? TimeSpanValue1 { get; set; }
         #endregion
         #region Mobilize Generated Region
 

@@ -4,7 +4,6 @@ using Mobilize.WebMap.Common.Core;
 using Mobilize.WebMap.Common.Core.Context;
 using Mobilize.WebMap.Common.DCP;
 using Mobilize.WebMap.Core;
-using Mobilize.WebMap.Core.Data;
 using Mobilize.Web;
 using Mobilize.Web.Extensions;
 using Mobilize.Web.Controls.Interfaces;
@@ -120,7 +119,7 @@ namespace TestingDemo
 
 			// Formatting is queued, not done here, and skipped while disposing so it does not
 			// touch a control being torn down.
-			if (!Properties().Disposing)
+			if (!this.Properties().Disposing)
 			{
 				BeginInvoke(new ChangeFormat(FormatText), sender as TextBox);
 			}

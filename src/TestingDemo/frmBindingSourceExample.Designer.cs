@@ -1,5 +1,4 @@
 namespace TestingDemo {
-    using DemoUtils;
     using Mobilize.Web.Extensions;
     using Mobilize.WebMap.Common.Attributes;
 

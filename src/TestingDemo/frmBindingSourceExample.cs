@@ -3,11 +3,9 @@ namespace TestingDemo {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
-    using DemoUtils;
     using Mobilize.Web;
     using Mobilize.Web.Extensions;
     using Mobilize.WebMap.Common.Attributes;
-    using UpgradeHelpers.DB;
 
     [Observable]
     public partial class FrmBindingSourceExample : Form {

@@ -1,13 +1,10 @@
 using Mobilize.Web;
-using Mobilize.Web.Binding;
 using Mobilize.Web.Extensions;
 using Mobilize.WebMap.Common.Attributes;
 using Mobilize.WebMap.Common.Core;
 using Mobilize.WebMap.Common.DCP;
 using Mobilize.WebMap.Core;
 using Mobilize.WebMap.Messaging;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using System;
 using System.Data;
 using System.Drawing;
