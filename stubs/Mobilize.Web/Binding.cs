@@ -1,5 +1,7 @@
 // Stand-in for the web forms framework's Binding and DataSourceUpdateMode (Mobilize.Web), written
-// from the demo's data-bound controls: each binding is a WinForms binding.
+// from the demo's data-bound controls: each binding is a WinForms binding. Mono's binding drops the
+// formattingEnabled argument and cannot turn a bool into a CheckState: the stand-in does both, as
+// the framework (and .NET's binding) does.
 using WF = System.Windows.Forms;
 
 namespace Mobilize.Web
@@ -21,16 +23,39 @@ namespace Mobilize.Web
         public Binding(string propertyName, object dataSource, string dataMember, bool formattingEnabled)
             : base(propertyName, dataSource, dataMember, formattingEnabled)
         {
+            FormattingEnabled = formattingEnabled;
         }
 
         public Binding(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode dataSourceUpdateMode, object nullValue)
             : base(propertyName, dataSource, dataMember, formattingEnabled, (WF.DataSourceUpdateMode)dataSourceUpdateMode, nullValue)
         {
+            FormattingEnabled = formattingEnabled;
         }
 
         public Binding(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode dataSourceUpdateMode, object nullValue, string formatString)
             : base(propertyName, dataSource, dataMember, formattingEnabled, (WF.DataSourceUpdateMode)dataSourceUpdateMode, nullValue, formatString)
         {
+            FormattingEnabled = formattingEnabled;
+        }
+
+        /// <summary>A bool shown in a CheckState: true is Checked, false Unchecked.</summary>
+        protected override void OnFormat(WF.ConvertEventArgs cevent)
+        {
+            if (cevent.DesiredType == typeof(WF.CheckState) && cevent.Value is bool value)
+            {
+                cevent.Value = value ? WF.CheckState.Checked : WF.CheckState.Unchecked;
+            }
+            base.OnFormat(cevent);
+        }
+
+        /// <summary>A CheckState written back to a bool: Checked is true, Unchecked false, Indeterminate null.</summary>
+        protected override void OnParse(WF.ConvertEventArgs cevent)
+        {
+            if (cevent.DesiredType == typeof(bool) && cevent.Value is WF.CheckState state)
+            {
+                cevent.Value = state == WF.CheckState.Indeterminate ? (object)System.DBNull.Value : state == WF.CheckState.Checked;
+            }
+            base.OnParse(cevent);
         }
     }
 }

@@ -43,6 +43,48 @@ namespace Mobilize.Web
             }
         }
 
+        private AddingNewEventArgs addingNew;
+
+        /// <summary>
+        /// Adds a new item as .NET does: AddingNew is raised once; an item that its handlers
+        /// already put in the list (DataView.AddNew) is not added again but made current; otherwise
+        /// the list makes the new item, which becomes current.
+        /// </summary>
+        public override object AddNew()
+        {
+            EndEdit();
+            int count = List.Count;
+            var e = new AddingNewEventArgs();
+            OnAddingNew(e);
+            if (e.NewObject != null && List.Count > count)
+            {
+                Position = List.IndexOf(e.NewObject);
+                return e.NewObject;
+            }
+            addingNew = e;
+            try
+            {
+                object item = base.AddNew();
+                Position = List.IndexOf(item);
+                return item;
+            }
+            finally
+            {
+                addingNew = null;
+            }
+        }
+
+        /// <summary>Inside AddNew, hands on what the handlers already gave instead of raising the event again.</summary>
+        protected override void OnAddingNew(AddingNewEventArgs e)
+        {
+            if (addingNew != null)
+            {
+                e.NewObject = addingNew.NewObject;
+                return;
+            }
+            base.OnAddingNew(e);
+        }
+
         Identifier IObservable.MobilizeId { get => observable.MobilizeId; set => observable.MobilizeId = value; }
         ReferenceMap IObservable.References { get => new ReferenceMap(); set => throw new System.NotSupportedException(); }
         int IObservable.IncrementRefCount() => ++observable.RefCount;
