@@ -5,6 +5,23 @@ using WF = System.Windows.Forms;
 
 namespace Mobilize.Web
 {
+    public partial class DataGridView
+    {
+        /// <summary>
+        /// A row is added to the data source when the person starts a new row in the grid. Mono's
+        /// grid also does so whenever its current cell lands on the new row, as when the first row
+        /// of its data source arrives; then the grid shows a pending blank row instead of that
+        /// row. Such a move is not the person's, and the grid does not have the focus.
+        /// </summary>
+        protected override void OnUserAddedRow(WF.DataGridViewRowEventArgs e)
+        {
+            if (ContainsFocus)
+            {
+                base.OnUserAddedRow(e);
+            }
+        }
+    }
+
     public static partial class DataGridViewColumnHeadersHeightSizeMode
     {
         public static readonly WF.DataGridViewColumnHeadersHeightSizeMode AutoSize = WF.DataGridViewColumnHeadersHeightSizeMode.AutoSize;

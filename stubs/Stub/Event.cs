@@ -5,7 +5,7 @@ using System;
 
 namespace Stub.SystemStubs
 {
-    public sealed class Event
+    public sealed partial class Event
     {
         private Event(Delegate handlers)
         {

@@ -1,0 +1,72 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TestingDemo.Tests
+{
+    public class NumericTextBoxTests
+    {
+        /// <summary>The values assume en-US: runs the body under it.</summary>
+        private static void InUsCulture(Action body)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                body();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void LeavingABoxShowsCurrencyAndEndEditCommitsTheRow()
+        {
+            InUsCulture(() => UI.With(new NumericTextboxForm(), form =>
+            {
+                var table = form.dsDataBinding.Tables[0];
+                Assert.Equal(1, form.bsDataBinding.Count);
+                Assert.Equal(0, table.Rows.Count);
+                var box = UI.Find<TextBox>(form, "textBox1");
+                box.Focus();
+                box.Text = "1500";
+                UI.Find<TextBox>(form, "textBox3").Focus();
+                Assert.True(UI.WaitFor(() => box.Text == "$1,500.00"));
+                UI.Click(form, "button1");
+                Assert.Equal(1500m, table.Rows[0]["Salary"]);
+                var grid = UI.Find<DataGridView>(form, "dataGridView1");
+                Assert.Equal("1500", grid.Rows[0].Cells[0].FormattedValue);
+                Assert.True(grid.Rows[1].IsNewRow);
+            }));
+        }
+
+        [Fact]
+        public void NumericValueReadsTheTextItShows()
+        {
+            InUsCulture(() =>
+            {
+                var box2 = new NumericTextBox2 { NumericValue = 1234.5m };
+                Assert.Equal("$1,234.50", box2.Text);
+                Assert.Equal(1234.5m, box2.NumericValue);
+                box2.NumericValue = 0m;
+                Assert.Equal("", box2.Text);
+                Assert.Equal(0m, box2.NumericValue);
+                box2.Text = "abc";
+                Assert.Throws<InvalidCastException>(() => box2.NumericValue);
+
+                var box = new NumericTextBox();
+                box.Text = "1,234%";
+                Assert.Equal(1234m, box.NumericValue);
+                box.Text = "12.5";
+                Assert.Equal(0m, box.NumericValue);
+                box.Text = "";
+                Assert.Equal(0m, box.NumericValue);
+            });
+        }
+    }
+}
