@@ -24,6 +24,9 @@ namespace WebSite
             provider.GetRequiredService<IObservableWrapperCatalog>();
             Mobilize.Web.Application.CurrentApplication = new TestingDemo.ExtApplication(provider);
             TestingDemo.Program.Main();
+            // An exception that a handler lets through is shown and the program goes on, as on
+            // .NET (Mono would quit, since it takes itself for non-interactive).
+            System.Windows.Forms.Application.ThreadException += (sender, e) => new System.Windows.Forms.ThreadExceptionDialog(e.Exception).ShowDialog();
             System.Windows.Forms.Application.Run(System.Windows.Forms.Application.OpenForms[0]);
         }
     }
