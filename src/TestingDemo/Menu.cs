@@ -31,6 +31,10 @@ namespace TestingDemo
             AddButton("PieChartForm", () => new PieChartForm());
             AddButton("FrmFlexGrid", () => new FlexGrid.FrmFlexGrid());
             AddButton("StringsLauncher", () => new StringList.StringsLauncher());
+            AddButton("Form11", () => new Form11());
+            AddButton("FrmBindingSourceExample", () => new FrmBindingSourceExample());
+            AddButton("NumericTextboxForm", () => new NumericTextboxForm());
+            AddButton("FormStruct", () => new FormStruct());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>

@@ -37,6 +37,20 @@ namespace Mobilize.Web
             base.OnEnter(e);
         }
 
+        /// <summary>
+        /// A row is added to the data source when the person starts a new row in the grid. Mono's
+        /// grid also does so whenever its current cell lands on the new row, as when the first row
+        /// of its data source arrives; then the grid shows a pending blank row instead of that
+        /// row. Such a move is not the person's, and the grid does not have the focus.
+        /// </summary>
+        protected override void OnUserAddedRow(WF.DataGridViewRowEventArgs e)
+        {
+            if (ContainsFocus)
+            {
+                base.OnUserAddedRow(e);
+            }
+        }
+
         private System.EventHandler gotFocusHandlers;
         private System.EventHandler lostFocusHandlers;
 
@@ -147,6 +161,24 @@ namespace Mobilize.Web.Extensions
         }
 
         public static void SetCellValue(this WF.DataGridViewCellCollection cells, int index, object value) => cells[index].Value = value;
+    }
+
+    /// <summary>The Properties() of a grid column.</summary>
+    public partial class DataGridViewColumnProperties
+    {
+        private readonly WF.DataGridViewColumn column;
+
+        public DataGridViewColumnProperties(WF.DataGridViewColumn column)
+        {
+            this.column = column;
+        }
+
+        public int MinimumWidth { get => column.MinimumWidth; set => column.MinimumWidth = value; }
+    }
+
+    public static partial class DataGridViewColumnExtensions
+    {
+        public static DataGridViewColumnProperties Properties(WF.DataGridViewColumn column) => new DataGridViewColumnProperties(column);
     }
 }
 
