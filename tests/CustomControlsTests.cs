@@ -47,23 +47,6 @@ namespace TestingDemo.Tests
         }
 
         [Fact]
-        public void MenuOpensTheFormsOfThisArea()
-        {
-            UI.EnsureApplication();
-            UI.With(new Menu(), menu =>
-            {
-                UI.Click(menu, "FormStatics");
-                UI.Click(menu, "FormRTF");
-                UI.Click(menu, "PieChartForm");
-                var opened = Application.OpenForms.Cast<Form>().Where(f => f != menu).ToList();
-                Assert.Contains(opened, f => f is FormStatics);
-                Assert.Contains(opened, f => f is RichTextBox.FormRTF);
-                Assert.Contains(opened, f => f is PieChartForm);
-                opened.ForEach(f => f.Dispose());
-            });
-        }
-
-        [Fact]
         public void SpecialButtonsShowTheirMessages()
         {
             UI.With(new FormStatics(), form =>

@@ -16,20 +16,6 @@ namespace TestingDemo.Tests
                 .Invoke(UI.Find<CheckBox>(parent, name), new object[] { EventArgs.Empty });
 
         [Fact]
-        public void MenuOpensTheDisplayForms()
-        {
-            UI.EnsureApplication();
-            UI.With(new Menu(), menu =>
-            {
-                var names = new[] { "TabControlEnabledDisabled", "RootForm", "Form10", "TextBoxDisplay", "Form6" };
-                foreach (string name in names) UI.Click(menu, name);
-                var opened = Application.OpenForms.Cast<Form>().Where(f => f != menu).ToList();
-                Assert.Equal(names, opened.Select(f => f.GetType().Name));
-                opened.ForEach(f => f.Dispose());
-            });
-        }
-
-        [Fact]
         public void TabControlEnabledDisabled_SecondByDesignThirdOnLoad()
         {
             var form = new TabControlEnabledDisabled();

@@ -85,24 +85,4 @@ namespace TestingDemo.Tests
             });
         }
     }
-
-    public class MenuIssue4Tests
-    {
-        [Fact]
-        public void MenuOpensForm5Form9AndForm8()
-        {
-            UI.EnsureApplication();
-            UI.With(new Menu(), menu =>
-            {
-                UI.Click(menu, "Form5");
-                UI.Click(menu, "Form9");
-                UI.Click(menu, "Form8");
-                var opened = Application.OpenForms.Cast<Form>().Where(f => f != menu).ToList();
-                Assert.Contains(opened, f => f is Form5);
-                Assert.Contains(opened, f => f is Form9);
-                Assert.Contains(opened, f => f is Form8);
-                opened.ForEach(f => f.Dispose());
-            });
-        }
-    }
 }

@@ -51,20 +51,5 @@ namespace TestingDemo.Tests
                 Assert.Equal("666", Modal.Close<FormBSexam2>(sample => UI.Find<TextBox>(sample, "textBox1").Text, () => UI.Click(form, "button2")));
             });
         }
-
-        [Fact]
-        public void MenuOpensTheDataBindingForms()
-        {
-            UI.EnsureApplication();
-            UI.With(new Menu(), menu =>
-            {
-                foreach (string name in new[] { "Form11", "FrmBindingSourceExample", "NumericTextboxForm", "FormStruct" })
-                {
-                    UI.Click(menu, name);
-                    var opened = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == name);
-                    opened.Dispose();
-                }
-            });
-        }
     }
 }

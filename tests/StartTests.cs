@@ -33,17 +33,20 @@ namespace TestingDemo.Tests
         }
 
         [Fact]
-        public void MenuButtonsOpenTheirForms()
+        public void EachMenuButtonOpensTheFormItNames()
         {
             UI.EnsureApplication();
             UI.With(new Menu(), menu =>
             {
-                UI.Click(menu, "Form3");
-                UI.Click(menu, "FormRefresh");
-                var opened = Application.OpenForms.Cast<Form>().Where(f => f != menu).ToList();
-                Assert.Contains(opened, f => f is Form3);
-                Assert.Contains(opened, f => f is Refresh.FormRefresh);
-                opened.ForEach(f => f.Dispose());
+                var names = menu.Controls.Cast<Control>().Select(c => c.Name).ToArray();
+                Assert.Equal(22, names.Length);
+                foreach (string name in names)
+                {
+                    UI.Click(menu, name);
+                    var opened = Application.OpenForms.Cast<Form>().Where(f => f != menu).ToList();
+                    Assert.Equal(name, Assert.Single(opened).GetType().Name);
+                    opened.ForEach(f => f.Dispose());
+                }
             });
         }
 

@@ -19,20 +19,5 @@ namespace TestingDemo.Tests
                 buttons[0].PerformClick();
             });
         }
-
-        [Fact]
-        public void MenuOpensForm7AndToolStripShorcutForm()
-        {
-            UI.EnsureApplication();
-            UI.With(new Menu(), menu =>
-            {
-                UI.Click(menu, "Form7");
-                UI.Click(menu, "ToolStripShorcutForm");
-                var opened = Application.OpenForms.Cast<Form>().Where(f => f != menu).ToList();
-                Assert.Contains(opened, f => f is Form7);
-                Assert.Contains(opened, f => f is ToolStripShorcutForm);
-                opened.ForEach(f => f.Dispose());
-            });
-        }
     }
 }

@@ -14,27 +14,27 @@ namespace TestingDemo
             Name = "Menu";
             Text = "Testing Demo";
             AddButton("Form3", () => new Form3());
-            AddButton("FormRefresh", () => new Refresh.FormRefresh());
-            AddButton("TabControlEnabledDisabled", () => new TabControlEnabledDisabled());
-            AddButton("RootForm", () => new RootForm());
-            AddButton("Form10", () => new Form10());
-            AddButton("TextBoxDisplay", () => new TextBoxDisplay());
-            AddButton("Form6", () => new Form6());
             AddButton("Form5", () => new Form5());
-            AddButton("Form9", () => new Form9());
-            AddButton("Form8", () => new Form8());
+            AddButton("Form6", () => new Form6());
             AddButton("Form7", () => new Form7());
-            AddButton("ToolStripShorcutForm", () => new ToolStripShorcutForm());
-            AddButton("FormBackgroundWorker", () => new FormBackgroundWorker());
-            AddButton("FormStatics", () => new DataTransfer.UserControl.Project.FormStatics());
-            AddButton("FormRTF", () => new RichTextBox.FormRTF());
-            AddButton("PieChartForm", () => new PieChartForm());
-            AddButton("FrmFlexGrid", () => new FlexGrid.FrmFlexGrid());
-            AddButton("StringsLauncher", () => new StringList.StringsLauncher());
+            AddButton("Form8", () => new Form8());
+            AddButton("Form9", () => new Form9());
+            AddButton("Form10", () => new Form10());
             AddButton("Form11", () => new Form11());
-            AddButton("FrmBindingSourceExample", () => new FrmBindingSourceExample());
-            AddButton("NumericTextboxForm", () => new NumericTextboxForm());
+            AddButton("FormBackgroundWorker", () => new FormBackgroundWorker());
             AddButton("FormStruct", () => new FormStruct());
+            AddButton("NumericTextboxForm", () => new NumericTextboxForm());
+            AddButton("PieChartForm", () => new PieChartForm());
+            AddButton("RootForm", () => new RootForm());
+            AddButton("TabControlEnabledDisabled", () => new TabControlEnabledDisabled());
+            AddButton("TextBoxDisplay", () => new TextBoxDisplay());
+            AddButton("ToolStripShorcutForm", () => new ToolStripShorcutForm());
+            AddButton("FrmBindingSourceExample", () => new FrmBindingSourceExample());
+            AddButton("FrmFlexGrid", () => new FlexGrid.FrmFlexGrid());
+            AddButton("FormRefresh", () => new Refresh.FormRefresh());
+            AddButton("FormRTF", () => new RichTextBox.FormRTF());
+            AddButton("StringsLauncher", () => new StringList.StringsLauncher());
+            AddButton("FormStatics", () => new DataTransfer.UserControl.Project.FormStatics());
         }
 
         /// <summary>Adds a button named after the form, three to a row, that shows a new one.</summary>
