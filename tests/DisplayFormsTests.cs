@@ -69,6 +69,20 @@ namespace TestingDemo.Tests
         }
 
         [Fact]
+        public void TextBoxDisplay_ReportsItsControlsAndKeepsThemAfterCleanChanges()
+        {
+            UI.With(new TextBoxDisplay(), form =>
+            {
+                Assert.Contains("textBox1", ((IDelta)form).Changes);
+                ((IObservable)form).IncrementRefCount();
+                ((ITrackable)form).CleanChanges();
+                Assert.Empty(((IDelta)form).Changes);
+                ClickCheckBox(form, "checkBox1");
+                Assert.True(UI.Find<TextBox>(form, "textBox1").ReadOnly);
+            });
+        }
+
+        [Fact]
         public void Form6_DataControlHoldsTheRecordSet()
         {
             UI.With(new Form6(), form =>
