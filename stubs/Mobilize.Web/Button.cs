@@ -12,12 +12,7 @@ namespace Mobilize.Web
         public new Event Click
         {
             get => clickHandlers;
-            set
-            {
-                base.Click -= clickHandlers;
-                clickHandlers = value;
-                base.Click += clickHandlers;
-            }
+            set => clickHandlers = Event.Replace(clickHandlers, value, h => base.Click -= h, h => base.Click += h);
         }
     }
 

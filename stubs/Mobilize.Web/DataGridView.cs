@@ -58,24 +58,14 @@ namespace Mobilize.Web
         public new Event GotFocus
         {
             get => gotFocusHandlers;
-            set
-            {
-                base.GotFocus -= gotFocusHandlers;
-                gotFocusHandlers = value;
-                base.GotFocus += gotFocusHandlers;
-            }
+            set => gotFocusHandlers = Event.Replace(gotFocusHandlers, value, h => base.GotFocus -= h, h => base.GotFocus += h);
         }
 
         /// <summary>LostFocus read as a value and assigned back; += and -= keep working.</summary>
         public new Event LostFocus
         {
             get => lostFocusHandlers;
-            set
-            {
-                base.LostFocus -= lostFocusHandlers;
-                lostFocusHandlers = value;
-                base.LostFocus += lostFocusHandlers;
-            }
+            set => lostFocusHandlers = Event.Replace(lostFocusHandlers, value, h => base.LostFocus -= h, h => base.LostFocus += h);
         }
     }
 

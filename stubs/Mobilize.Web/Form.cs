@@ -27,12 +27,7 @@ namespace Mobilize.Web
         public new Event Load
         {
             get => loadHandlers;
-            set
-            {
-                base.Load -= loadHandlers;
-                loadHandlers = value;
-                base.Load += loadHandlers;
-            }
+            set => loadHandlers = Event.Replace(loadHandlers, value, h => base.Load -= h, h => base.Load += h);
         }
 
         private Identifier _mobilizeId = CoreContext.Services.IdentifierService.GetIdentifier();

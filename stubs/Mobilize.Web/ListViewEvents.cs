@@ -10,6 +10,10 @@ namespace Mobilize.Web
         public ListViewItem(string text) : base(text)
         {
         }
+
+        public ListViewItem(string[] items, int imageIndex) : base(items, imageIndex)
+        {
+        }
     }
 
     public partial class ListViewItemSelectionChangedEventArgs : WF.ListViewItemSelectionChangedEventArgs

@@ -15,6 +15,18 @@ namespace Stub.SystemStubs
 
         public Delegate Handlers { get; }
 
+        /// <summary>
+        /// Moves a WinForms event from the handlers it had to the new value's: removes the old,
+        /// adds the new, and gives back the new handlers for the caller to keep.
+        /// </summary>
+        public static EventHandler Replace(EventHandler old, Event value, Action<EventHandler> remove, Action<EventHandler> add)
+        {
+            remove(old);
+            EventHandler handlers = value;
+            add(handlers);
+            return handlers;
+        }
+
         public static implicit operator Event(Delegate handlers) => new Event(handlers);
 
         public static implicit operator Delegate(Event e) => e?.Handlers;
