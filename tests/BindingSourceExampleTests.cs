@@ -23,8 +23,9 @@ namespace TestingDemo.Tests
         private static void EditDescription(Form form, string text)
         {
             var box = UI.Find<TextBox>(form, "txtDescription");
+            box.Focus();
             box.Text = text;
-            box.DataBindings[0].WriteValue();
+            UI.Find<TextBox>(form, "txtCreate").Focus();
         }
 
         [Fact]
@@ -72,9 +73,14 @@ namespace TestingDemo.Tests
         {
             UI.With(new FrmBindingSourceExample(), form =>
             {
-                EditDescription(form, "Changed");
-                UI.Click(form, "btnCancelEdit");
-                Assert.Equal("Decription Number 1", Description(form));
+                UI.Click(form, "btnNext");
+                UI.Click(form, "btnBack");
+                foreach (string edit in new[] { "Changed", "Changed again" })
+                {
+                    EditDescription(form, edit);
+                    UI.Click(form, "btnCancelEdit");
+                    Assert.Equal("Decription Number 1", Description(form));
+                }
                 EditDescription(form, "Saved");
                 UI.Click(form, "btnSave");
                 UI.Click(form, "btnCancelEdit");

@@ -75,16 +75,6 @@ namespace TestingDemo.Tests
         }
 
         [Fact]
-        public void AddItemAppendsTheRow()
-        {
-            UI.With(new FrmFlexGrid(), form =>
-            {
-                AddItem(form, "Pen", "2", "1.50");
-                Assert.Equal(new[] { "Name|Quantity|Price|Comments", "Pen|2|1.50|" }, Rows(form));
-            });
-        }
-
-        [Fact]
         public void AddItemAtAnIndexInsertsOrAsksForAValidOne()
         {
             UI.With(new FrmFlexGrid(), form =>

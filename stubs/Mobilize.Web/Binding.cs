@@ -1,7 +1,8 @@
 // Stand-in for the web forms framework's Binding and DataSourceUpdateMode (Mobilize.Web), written
 // from the demo's data-bound controls: each binding is a WinForms binding. Mono's binding drops the
-// formattingEnabled argument and cannot turn a bool into a CheckState: the stand-in does both, as
-// the framework (and .NET's binding) does.
+// formattingEnabled argument, cannot turn a bool into a CheckState and writes a value without
+// beginning an edit of the current item: the stand-in does all three, as the framework (and .NET's
+// binding) does.
 using WF = System.Windows.Forms;
 
 namespace Mobilize.Web
@@ -48,9 +49,16 @@ namespace Mobilize.Web
             base.OnFormat(cevent);
         }
 
-        /// <summary>A CheckState written back to a bool: Checked is true, Unchecked false, Indeterminate null.</summary>
+        /// <summary>A CheckState written back to a bool: Checked is true, Unchecked false, Indeterminate null.
+        /// The current item's edit begins first.</summary>
         protected override void OnParse(WF.ConvertEventArgs cevent)
         {
+            // .NET's binding begins an edit of the current item before it writes the parsed value,
+            // so CancelEdit can undo it; Mono's writes it without one, which commits it at once.
+            if (BindingManagerBase != null && BindingManagerBase.Count > 0 && BindingManagerBase.Current is System.ComponentModel.IEditableObject item)
+            {
+                item.BeginEdit();
+            }
             if (cevent.DesiredType == typeof(bool) && cevent.Value is WF.CheckState state)
             {
                 cevent.Value = state == WF.CheckState.Indeterminate ? (object)System.DBNull.Value : state == WF.CheckState.Checked;
