@@ -20,13 +20,8 @@ namespace TestingDemo.Tests
         }
 
         /// <summary>Types into the description box and leaves it, so the binding writes the row.</summary>
-        private static void EditDescription(Form form, string text)
-        {
-            var box = UI.Find<TextBox>(form, "txtDescription");
-            box.Focus();
-            box.Text = text;
-            UI.Find<TextBox>(form, "txtCreate").Focus();
-        }
+        private static void EditDescription(Form form, string text) =>
+            UI.TypeAndLeave(UI.Find<TextBox>(form, "txtDescription"), text, UI.Find<TextBox>(form, "txtCreate"));
 
         [Fact]
         public void LoadShowsTheFirstOfSixRecordsAndNextBackStayInRange()

@@ -13,9 +13,7 @@ namespace TestingDemo.Tests
             {
                 var box = UI.Find<TextBox>(form, "textBox1");
                 Assert.Equal("Obbevik", box.Text);
-                box.Focus();
-                box.Text = "Ana";
-                UI.Find<Button>(form, "button1").Focus();
+                UI.TypeAndLeave(box, "Ana", UI.Find<Button>(form, "button1"));
                 Assert.Equal("Ana", form.Personas[0].Nombre);
                 Assert.Equal("Lucia", form.Personas[1].Nombre);
                 Assert.Equal("Column1", UI.Find<DataGridView>(form, "dataGridView1").Columns.Cast<DataGridViewColumn>().Single().HeaderText);

@@ -33,9 +33,7 @@ namespace TestingDemo.Tests
                 Assert.Equal(1, form.bsDataBinding.Count);
                 Assert.Equal(0, table.Rows.Count);
                 var box = UI.Find<TextBox>(form, "textBox1");
-                box.Focus();
-                box.Text = "1500";
-                UI.Find<TextBox>(form, "textBox3").Focus();
+                UI.TypeAndLeave(box, "1500", UI.Find<TextBox>(form, "textBox3"));
                 Assert.True(UI.WaitFor(() => box.Text == "$1,500.00"));
                 UI.Click(form, "button1");
                 Assert.Equal(1500m, table.Rows[0]["Salary"]);

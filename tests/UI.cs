@@ -12,6 +12,14 @@ namespace TestingDemo.Tests
 
         public static void Click(Control parent, string name) => Find<Button>(parent, name).PerformClick();
 
+        /// <summary>Types into a text box and leaves it for another control, so its binding writes the value.</summary>
+        public static void TypeAndLeave(TextBox box, string text, Control next)
+        {
+            box.Focus();
+            box.Text = text;
+            next.Focus();
+        }
+
         /// <summary>Pumps the message loop until the condition holds or the time runs out.</summary>
         public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
         {
