@@ -166,7 +166,7 @@ namespace TestingDemo.Tests
                 Assert.Empty(UI.Find<ComboBox>(form, "comboBox1").Items);
 
                 UI.Find<TextBox>(form, "tbNumElements").Text = "x";
-                Assert.Throws<FormatException>(() => UI.Click(form, "b_runcombobox"));
+                UI.Click(form, "b_runcombobox");
                 Assert.Equal(3, UI.Find<ListBox>(form, "lb_combobox").Items.Count);
             });
         }

@@ -64,6 +64,19 @@ namespace TestingDemo.Tests
         }
 
         [Fact]
+        public void DeleteAndViewRecordDoNothingOnceTheFilteredListIsEmpty()
+        {
+            UI.With(new FrmBindingSourceExample(), form =>
+            {
+                Combo(form, "selBox2").SelectedIndex = 1;
+                Click(form, "btnDelete", 3);
+                Assert.Equal("Position: -1", Position(form));
+                UI.Click(form, "btnRecord");
+                Assert.Empty(Application.OpenForms.OfType<FrmSecondScreen>());
+            });
+        }
+
+        [Fact]
         public void CancelEditUndoesWhatSaveHasNotCommittedAndDeleteRemoves()
         {
             UI.With(new FrmBindingSourceExample(), form =>

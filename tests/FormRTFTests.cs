@@ -46,18 +46,22 @@ namespace TestingDemo.Tests
         }
 
         [Fact]
-        public void LoadReadsTheTextFileNamedInTheBoxAndIgnoresAMissingOne()
+        public void LoadReadsTheTextFileNamedInTheBoxAndIgnoresAMissingOneOrOneOutsideTheFolder()
         {
-            string path = Path.GetTempFileName();
+            string path = "FormRTFTests.txt", outside = Path.GetTempFileName();
             try
             {
                 File.WriteAllText(path, "first line\nsecond {line}");
+                File.WriteAllText(outside, "outside");
                 UI.With(new FormRTF(), form =>
                 {
                     var text = UI.Find<WF.RichTextBox>(form, "richTextBox1");
-                    UI.Find<TextBox>(form, "textBox1").Text = path + ".missing";
-                    UI.Click(form, "button5");
-                    Assert.Equal("<<City>> <<Address>>", text.Text);
+                    foreach (string ignored in new[] { path + ".missing", outside })
+                    {
+                        UI.Find<TextBox>(form, "textBox1").Text = ignored;
+                        UI.Click(form, "button5");
+                        Assert.Equal("<<City>> <<Address>>", text.Text);
+                    }
                     UI.Find<TextBox>(form, "textBox1").Text = path;
                     UI.Click(form, "button5");
                     Assert.Equal("first line\nsecond {line}", text.Text);
@@ -66,6 +70,7 @@ namespace TestingDemo.Tests
             finally
             {
                 File.Delete(path);
+                File.Delete(outside);
             }
         }
     }

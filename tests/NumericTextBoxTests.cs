@@ -35,6 +35,8 @@ namespace TestingDemo.Tests
                 var box = UI.Find<TextBox>(form, "textBox1");
                 UI.TypeAndLeave(box, "1500", UI.Find<TextBox>(form, "textBox3"));
                 Assert.True(UI.WaitFor(() => box.Text == "$1,500.00"));
+                UI.TypeAndLeave(box, "abc", UI.Find<TextBox>(form, "textBox3"));
+                Assert.True(UI.WaitFor(() => box.Text == "$1,500.00"));
                 UI.Click(form, "button1");
                 Assert.Equal(1500m, table.Rows[0]["Salary"]);
                 var grid = UI.Find<DataGridView>(form, "dataGridView1");
@@ -51,16 +53,20 @@ namespace TestingDemo.Tests
                 var box2 = new NumericTextBox2 { NumericValue = 1234.5m };
                 Assert.Equal("$1,234.50", box2.Text);
                 Assert.Equal(1234.5m, box2.NumericValue);
+                box2.Text = "abc";
+                Assert.Equal(1234.5m, box2.NumericValue);
                 box2.NumericValue = 0m;
                 Assert.Equal("", box2.Text);
                 Assert.Equal(0m, box2.NumericValue);
-                box2.Text = "abc";
-                Assert.Throws<InvalidCastException>(() => box2.NumericValue);
 
                 var box = new NumericTextBox();
                 box.Text = "1,234%";
                 Assert.Equal(1234m, box.NumericValue);
-                box.Text = "12.5";
+                box.NumericValue = 12.5m;
+                Assert.Equal(12.5m, box.NumericValue);
+                box.NumericValue = -3m;
+                Assert.Equal(-3m, box.NumericValue);
+                box.Text = "abc";
                 Assert.Equal(0m, box.NumericValue);
                 box.Text = "";
                 Assert.Equal(0m, box.NumericValue);

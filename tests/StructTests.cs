@@ -27,6 +27,9 @@ namespace TestingDemo.Tests
                 UI.Click(form, "button3");
                 Assert.Equal("No", UI.Find<Label>(form, "equals").Text);
             });
+            StructData none = null;
+            Assert.True(none == null);
+            Assert.True(new StructData() != none);
         }
 
         private static string[] Changes(object tracked) => ((ITrackable)tracked).Delta.Changes.ToArray();

@@ -112,9 +112,9 @@ public partial class FormBackgroundWorker : Mobilize.Web.Form
         {
             if (e.Error != null)
             {
-                // On the error path e.Result is read before rethrowing; the error is logged first
+                // A failed run has no result, so the counter is logged; the error is logged first
                 // and then propagated.
-                lb_single.Items.Insert(0, e.Result.ToString() + " -> Completed by Throw");
+                lb_single.Items.Insert(0, IdBwSingle.ToString() + " -> Completed by Throw");
                 throw e.Error;
             }
             else if (!this.IsDisposed)
@@ -177,9 +177,10 @@ public partial class FormBackgroundWorker : Mobilize.Web.Form
     {
         if (!bw_combobox.IsBusy)
         {
-            // int.Parse throws on empty or non-numeric text before anything is cleared or started,
-            // so a bad entry leaves the previous list intact.
-            this.numElements = int.Parse(this.tbNumElements.Text);
+            // Empty or non-numeric text starts nothing and clears nothing, so a bad entry leaves
+            // the previous list intact.
+            if (!int.TryParse(this.tbNumElements.Text, out int count)) return;
+            this.numElements = count;
             // The DataSource is cleared before Items.Clear, because a bound list's items cannot be
             // cleared while the binding is still in place.
             comboBox1.DataSource = null;

@@ -108,7 +108,7 @@ namespace TestingDemo
                 // the "Completed by Throw" entry whatever the window's state.
                 if (e.Error != null)
                 {
-                    formMain.lb_multiple.Items.Insert(0, idForm + " : " + e.Result.ToString() + " -> Completed by Throw");
+                    formMain.lb_multiple.Items.Insert(0, idForm + " : " + IdBwMultiple.ToString() + " -> Completed by Throw");
                     throw e.Error;
                 }
                 else if (!this.IsDisposed)

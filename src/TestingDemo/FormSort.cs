@@ -61,10 +61,9 @@ using Stub._System.Windows.Forms;
             // Commits any pending edit on the current row before AddNew starts another.
             this.bindingSource1.EndEdit();
             this.bindingSource1.AddNew();
-            // AddNew appended an eighth row, so index 7 is that row only while the table held
-            // exactly seven rows before the click. Each later click adds another row beyond index
-            // 7, and this line then lands on the first added row instead.
-            this.bindingSource1.Position = 7;
+            // AddNew appended a row at the end: index 7 on the first click, one more each later
+            // click.
+            this.bindingSource1.Position = this.bindingSource1.Count - 1;
             // Commits the row from AddNew so it stays in the table.
             this.bindingSource1.EndEdit();
         }

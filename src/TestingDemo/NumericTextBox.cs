@@ -175,8 +175,7 @@ namespace TestingDemo
 
         /// <summary>
         /// The setter stores the value and mirrors it into Text; the getter ignores the stored
-        /// value and derives the result from Text. A value set in code only survives a read if its
-        /// text is digits only.
+        /// value and derives the result from Text.
         /// </summary>
         public decimal NumericValue
         {
@@ -184,9 +183,8 @@ namespace TestingDemo
             {
 
                 m_numericValue = value;
-                // Text is set from the decimal's default ToString, which uses the current culture.
-                // A value such as 1.5 can therefore come back as 0 on the next read, because its
-                // decimal separator fails the digit test.
+                // Text is set from the decimal's default ToString, which uses the current culture,
+                // the culture the getter parses it back with.
                 this.Text = m_numericValue.ToString();
             }
             // This getter reparses Text on every read and writes the result back to
@@ -198,17 +196,12 @@ namespace TestingDemo
                 // below.
                 if (string.Compare(this.Text, string.Empty) != 0)
                 {
-                    // Only digits may remain after stripping "%" and ",". A "." or "-" fails this
-                    // test, so "12.5" and "-3" both read as 0, and "1,234%" reads as 1234. An
-                    // empty string passes trivially, but it cannot reach here because the outer
-                    // check already sent empty text to 0.
-                    if (IsNumeric(this.Text.Replace("%", "").Replace(",","")))
+                    // A number must remain after stripping "%" and ",", so "12.5" and "-3" read
+                    // as themselves and "1,234%" reads as 1234. Text that is not a number, or is
+                    // out of decimal's range, reads as 0.
+                    if (decimal.TryParse(this.Text.Replace("%", "").Replace(",",""), out decimal parsed))
                     {
-                        // The strip here must stay identical to the one in the IsNumeric test
-                        // above, otherwise Convert.ToDecimal could receive text that was never
-                        // checked. A long run of digits can still exceed decimal's range and
-                        // throw.
-                        m_numericValue = Convert.ToDecimal(this.Text.Replace("%", "").Replace(",", ""));
+                        m_numericValue = parsed;
                     }
                     else
                     {

@@ -75,8 +75,9 @@ namespace TestingDemo
 				if (string.Compare(Text, "") != 0)
 				{
 					// Dollar signs are removed so formatted text such as "$1,234.50" converts back
-					// to 1234.50; text that still is not numeric makes the conversion throw.
-					this.m_numericValue = Conversions.ToDecimal(Text.Replace("$", ""));
+					// to 1234.50; text that still is not numeric keeps the last value.
+					if (Information.IsNumeric(Text.Replace("$", "")))
+						this.m_numericValue = Conversions.ToDecimal(Text.Replace("$", ""));
 				}
 				else
 				{
@@ -106,7 +107,9 @@ namespace TestingDemo
 		{
 			if (string.Compare(Text, "") != 0)
 			{
-				m_numericValue = Conversions.ToDecimal(Text.Replace("$", ""));
+				// Text that is not numeric is rejected: the last value stays and is shown again.
+				if (Information.IsNumeric(Text.Replace("$", "")))
+					m_numericValue = Conversions.ToDecimal(Text.Replace("$", ""));
 			}
 			else
 			{

@@ -168,12 +168,12 @@ public int property2
 
 public static bool operator ==(StructData obj1, StructData obj2)
 {
-return obj1.Name == obj2.Name;
+return ReferenceEquals(obj1, obj2) || !(obj1 is null) && !(obj2 is null) && obj1.Name == obj2.Name;
 }
 
 public static bool operator !=(StructData obj1, StructData obj2)
 {
-return obj1.Name != obj2.Name;
+return !(obj1 == obj2);
 }
 
 public String ToString

@@ -204,17 +204,19 @@ namespace TestingDemo {
         }
 
         private void btnRecord_Click(object sender, EventArgs e) {
+            // With an empty list there is no current record to view.
+            if (this.acAccountControlBindingSource.Current == null) return;
             FrmSecondScreen frm = new FrmSecondScreen();
             // This cast assumes Current is a DataRowView, which holds while the source is a
-            // DataTable. With an empty list Current is null and the access to Row throws.
+            // DataTable.
             DataRow curRowVew = ((DataRowView)this.acAccountControlBindingSource.Current).Row;
             frm.SetDataSource(curRowVew);
             frm.ShowDialog();
         }
 
         private void btnDelete_Click(object sender, EventArgs e) {
-            // RemoveCurrent throws when the list is empty.
-            acAccountControlBindingSource.RemoveCurrent();
+            // RemoveCurrent throws when the list is empty, so an empty list removes nothing.
+            if (acAccountControlBindingSource.Count > 0) acAccountControlBindingSource.RemoveCurrent();
             this.PrintPosition();
         }
 

@@ -44,7 +44,9 @@ public partial class FormRTF : Form
     private void button5_Click(object sender, EventArgs e)
     {
         string path = this.textBox1.Text;
-        if (System.IO.File.Exists(path))
+        // Only a file inside the program's working folder, where Save file writes, is loaded.
+        string folder = System.IO.Path.GetFullPath(".").TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
+        if (System.IO.File.Exists(path) && System.IO.Path.GetFullPath(path).StartsWith(folder, StringComparison.Ordinal))
         {
             this.rtb[0].LoadFile(path, RichTextBoxStreamType.PlainText);
         }
