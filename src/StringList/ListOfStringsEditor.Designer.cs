@@ -28,10 +28,10 @@ namespace StringList
     private global::System.Collections.Generic.List<string> m_value{
       get
       {
-        if ((this._Mobilize_LoadedFlag_0 & 0x01u) == 0u)
+        if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_m_value) == 0u)
         {
           m_value_k__BackingField = global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<global::System.Collections.Generic.List<string>>(this, this._Mobilize_References, 0);
-          this._Mobilize_LoadedFlag_0 |= (uint)0x01;
+          this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_m_value;
         }
         return m_value_k__BackingField;
       }
@@ -39,9 +39,9 @@ namespace StringList
       {
         if (global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<global::System.Collections.Generic.List<string>>(this, this._Mobilize_References, 0, m_value_k__BackingField, value))
         {
-          _Mobilize_DirtyFlag_0 |= 0x01u;
+          _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_m_value;
         }
-        this._Mobilize_LoadedFlag_0 |= (uint)0x01;
+        this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_m_value;
         _Mobilize_ControlFlag |= 0x02;
         m_value_k__BackingField = value;
       }
@@ -129,10 +129,10 @@ namespace StringList
     private global::Mobilize.Web.Controls.Interfaces.IContainer components{
       get
       {
-        if ((this._Mobilize_LoadedFlag_0 & 0x02u) == 0u)
+        if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0u)
         {
           components_k__BackingField = global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<global::Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 1);
-          this._Mobilize_LoadedFlag_0 |= (uint)0x02;
+          this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
         }
         return components_k__BackingField;
       }
@@ -140,9 +140,9 @@ namespace StringList
       {
         if (global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<global::Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 1, components_k__BackingField, value))
         {
-          _Mobilize_DirtyFlag_0 |= 0x02u;
+          _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
         }
-        this._Mobilize_LoadedFlag_0 |= (uint)0x02;
+        this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
         _Mobilize_ControlFlag |= 0x02;
         components_k__BackingField = value;
       }
@@ -229,10 +229,10 @@ namespace StringList
     internal global::Mobilize.Web.Button btnCancel{
       get
       {
-        if ((this._Mobilize_LoadedFlag_0 & 0x04u) == 0u)
+        if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_btnCancel) == 0u)
         {
           btnCancel_k__BackingField = global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<global::Mobilize.Web.Button>(this, this._Mobilize_References, 2);
-          this._Mobilize_LoadedFlag_0 |= (uint)0x04;
+          this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_btnCancel;
         }
         return btnCancel_k__BackingField;
       }
@@ -240,9 +240,9 @@ namespace StringList
       {
         if (global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.Button>(this, this._Mobilize_References, 2, btnCancel_k__BackingField, value))
         {
-          _Mobilize_DirtyFlag_0 |= 0x04u;
+          _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_btnCancel;
         }
-        this._Mobilize_LoadedFlag_0 |= (uint)0x04;
+        this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_btnCancel;
         _Mobilize_ControlFlag |= 0x02;
         btnCancel_k__BackingField = value;
       }
@@ -252,10 +252,10 @@ namespace StringList
     internal global::Mobilize.Web.Button btnOK{
       get
       {
-        if ((this._Mobilize_LoadedFlag_0 & 0x08u) == 0u)
+        if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_btnOK) == 0u)
         {
           btnOK_k__BackingField = global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<global::Mobilize.Web.Button>(this, this._Mobilize_References, 3);
-          this._Mobilize_LoadedFlag_0 |= (uint)0x08;
+          this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_btnOK;
         }
         return btnOK_k__BackingField;
       }
@@ -263,9 +263,9 @@ namespace StringList
       {
         if (global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.Button>(this, this._Mobilize_References, 3, btnOK_k__BackingField, value))
         {
-          _Mobilize_DirtyFlag_0 |= 0x08u;
+          _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_btnOK;
         }
-        this._Mobilize_LoadedFlag_0 |= (uint)0x08;
+        this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_btnOK;
         _Mobilize_ControlFlag |= 0x02;
         btnOK_k__BackingField = value;
       }
@@ -275,10 +275,10 @@ namespace StringList
     internal global::Mobilize.Web.DataGridView dgvListOfStringsEditor{
       get
       {
-        if ((this._Mobilize_LoadedFlag_0 & 0x10u) == 0u)
+        if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dgvListOfStringsEditor) == 0u)
         {
           dgvListOfStringsEditor_k__BackingField = global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<global::Mobilize.Web.DataGridView>(this, this._Mobilize_References, 4);
-          this._Mobilize_LoadedFlag_0 |= (uint)0x10;
+          this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dgvListOfStringsEditor;
         }
         return dgvListOfStringsEditor_k__BackingField;
       }
@@ -286,9 +286,9 @@ namespace StringList
       {
         if (global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.DataGridView>(this, this._Mobilize_References, 4, dgvListOfStringsEditor_k__BackingField, value))
         {
-          _Mobilize_DirtyFlag_0 |= 0x10u;
+          _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dgvListOfStringsEditor;
         }
-        this._Mobilize_LoadedFlag_0 |= (uint)0x10;
+        this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dgvListOfStringsEditor;
         _Mobilize_ControlFlag |= 0x02;
         dgvListOfStringsEditor_k__BackingField = value;
       }
@@ -298,10 +298,10 @@ namespace StringList
     internal global::Stub._System.Windows.Forms.DataGridViewTextBoxColumn Item{
       get
       {
-        if ((this._Mobilize_LoadedFlag_0 & 0x20u) == 0u)
+        if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_Item) == 0u)
         {
           Item_k__BackingField = global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<global::Stub._System.Windows.Forms.DataGridViewTextBoxColumn>(this, this._Mobilize_References, 5);
-          this._Mobilize_LoadedFlag_0 |= (uint)0x20;
+          this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_Item;
         }
         return Item_k__BackingField;
       }
@@ -309,9 +309,9 @@ namespace StringList
       {
         if (global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<global::Stub._System.Windows.Forms.DataGridViewTextBoxColumn>(this, this._Mobilize_References, 5, Item_k__BackingField, value))
         {
-          _Mobilize_DirtyFlag_0 |= 0x20u;
+          _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_Item;
         }
-        this._Mobilize_LoadedFlag_0 |= (uint)0x20;
+        this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_Item;
         _Mobilize_ControlFlag |= 0x02;
         Item_k__BackingField = value;
       }
@@ -351,12 +351,12 @@ namespace StringList
       {
         yield return baseChange;
       }
-      if ((_Mobilize_DirtyFlag_0 & 0x01u) != 0u) { yield return "m_value"; }
-      if ((_Mobilize_DirtyFlag_0 & 0x02u) != 0u) { yield return "components"; }
-      if ((_Mobilize_DirtyFlag_0 & 0x04u) != 0u) { yield return "btnCancel"; }
-      if ((_Mobilize_DirtyFlag_0 & 0x08u) != 0u) { yield return "btnOK"; }
-      if ((_Mobilize_DirtyFlag_0 & 0x10u) != 0u) { yield return "dgvListOfStringsEditor"; }
-      if ((_Mobilize_DirtyFlag_0 & 0x20u) != 0u) { yield return "Item"; }
+      if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_value) != 0u) { yield return "m_value"; }
+      if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0u) { yield return "components"; }
+      if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_btnCancel) != 0u) { yield return "btnCancel"; }
+      if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_btnOK) != 0u) { yield return "btnOK"; }
+      if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dgvListOfStringsEditor) != 0u) { yield return "dgvListOfStringsEditor"; }
+      if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Item) != 0u) { yield return "Item"; }
     }
 
     protected override bool _Mobilize_HasChanges(global::System.String propertyName)
@@ -364,17 +364,17 @@ namespace StringList
       switch (propertyName)
       {
         case "m_value":
-          return (_Mobilize_DirtyFlag_0 & 0x01u) != 0u;
+          return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_value) != 0u;
         case "components":
-          return (_Mobilize_DirtyFlag_0 & 0x02u) != 0u;
+          return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0u;
         case "btnCancel":
-          return (_Mobilize_DirtyFlag_0 & 0x04u) != 0u;
+          return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_btnCancel) != 0u;
         case "btnOK":
-          return (_Mobilize_DirtyFlag_0 & 0x08u) != 0u;
+          return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_btnOK) != 0u;
         case "dgvListOfStringsEditor":
-          return (_Mobilize_DirtyFlag_0 & 0x10u) != 0u;
+          return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dgvListOfStringsEditor) != 0u;
         case "Item":
-          return (_Mobilize_DirtyFlag_0 & 0x20u) != 0u;
+          return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Item) != 0u;
       }
       return base._Mobilize_HasChanges(propertyName);
     }

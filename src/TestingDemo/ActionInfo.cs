@@ -55,7 +55,7 @@ namespace TestingDemo
         /// Starts at 1 (the IsNew bit), so every fresh instance reports itself as new until its
         /// changes are cleaned.
         /// </summary>
-        protected uint _Mobilize_ControlFlag = 1;
+        protected uint _Mobilize_ControlFlag = _Mobilize_IsNew_Flag;
 
         [Intercepted()]
         public string status
@@ -67,11 +67,9 @@ namespace TestingDemo
             }
             set
             {
-                // Literal 1 is the status dirty bit and 2 the HasChanged bit; they must stay in
-                // step with the constants.
-                _Mobilize_DirtyFlag_0 |= 1;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_status;
                 CoreContext.Services.Instrumentation.Track(this);
-                _Mobilize_ControlFlag |= 2;
+                _Mobilize_ControlFlag |= _Mobilize_HasChanged_Flag;
                 statusField = value;
             }
         }
@@ -81,14 +79,14 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 1)
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_message)
                             == 0))
                 {
                     // The message is resolved lazily from the first reference slot on the first
                     // read; the loaded bit then keeps later reads from fetching it again until
                     // CleanChanges clears that bit.
                     messageField = CoreContext.Services.Instrumentation.GetNonObservable<object>(this, _Mobilize_References, 0);
-                    _Mobilize_LoadedFlag_0 |= 1;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_message;
                 }
                 return messageField;
             }
@@ -99,10 +97,10 @@ namespace TestingDemo
                 // after a set returns this value without a fetch.
                 if ((CoreContext.Services.Instrumentation.SetNonObservable<object>(this, _Mobilize_References, 0, messageField, value)))
                 {
-                    _Mobilize_DirtyFlag_0 |= 2;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_message;
                 }
-                _Mobilize_LoadedFlag_0 |= 1;
-                _Mobilize_ControlFlag |= 2;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_message;
+                _Mobilize_ControlFlag |= _Mobilize_HasChanged_Flag;
                 messageField = value;
             }
         }

@@ -19,7 +19,7 @@ namespace TestingDemo
         private DataTable Data_k__BackingField;
 
         [InterceptedAttribute]
-        private int NumElements { get { CoreContext.Services.Instrumentation.Track(this); return NumElements_k__BackingField; } set { _Mobilize_DirtyFlag_0 |= 1U; CoreContext.Services.Instrumentation.Track(this); _Mobilize_ControlFlag |= 2U; NumElements_k__BackingField = value; } }
+        private int NumElements { get { CoreContext.Services.Instrumentation.Track(this); return NumElements_k__BackingField; } set { _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_NumElements; CoreContext.Services.Instrumentation.Track(this); _Mobilize_ControlFlag |= _Mobilize_HasChanged_Flag; NumElements_k__BackingField = value; } }
 
         /// <summary>
         /// Data is read lazily from the instrumentation service through reference slot 0 until the
@@ -27,7 +27,7 @@ namespace TestingDemo
         /// changed.
         /// </summary>
         [InterceptedAttribute]
-        private DataTable Data { get { if ((_Mobilize_LoadedFlag_0 & 1)==0) { Data_k__BackingField = CoreContext.Services.Instrumentation.GetNonObservable<DataTable>(this, _Mobilize_References, 0); _Mobilize_LoadedFlag_0=_Mobilize_LoadedFlag_0 | 1U; }; return Data_k__BackingField;}  set{{ if(CoreContext.Services.Instrumentation.SetNonObservable<DataTable>(this, _Mobilize_References, 0, Data_k__BackingField, value) ){ _Mobilize_DirtyFlag_0 |= 2U; } _Mobilize_LoadedFlag_0=_Mobilize_LoadedFlag_0 | 1U; _Mobilize_ControlFlag |= 2U; Data_k__BackingField = value; }}
+        private DataTable Data { get { if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_Data)==0) { Data_k__BackingField = CoreContext.Services.Instrumentation.GetNonObservable<DataTable>(this, _Mobilize_References, 0); _Mobilize_LoadedFlag_0=_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_Data; }; return Data_k__BackingField;}  set{{ if(CoreContext.Services.Instrumentation.SetNonObservable<DataTable>(this, _Mobilize_References, 0, Data_k__BackingField, value) ){ _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_Data; } _Mobilize_LoadedFlag_0=_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_Data; _Mobilize_ControlFlag |= _Mobilize_HasChanged_Flag; Data_k__BackingField = value; }}
 
 
         }
@@ -69,7 +69,7 @@ namespace TestingDemo
         /// <summary>
         /// Bit 1 is IsNew, bit 2 HasChanged, bit 4 IsRefresh, bit 8 IsMarked.
         /// </summary>
-        protected uint _Mobilize_ControlFlag = 1U;  // Start as new.
+        protected uint _Mobilize_ControlFlag = _Mobilize_IsNew_Flag;  // Start as new.
 
         /// <summary>
         /// Bit 1 marks NumElements changed and bit 2 marks Data changed, matching the names yielded
@@ -135,11 +135,11 @@ namespace TestingDemo
 
         protected virtual IEnumerable<string> _Mobilize_GetChanges()
         {
-            if ((_Mobilize_DirtyFlag_0 & 1U) != 0U)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_NumElements) != 0U)
             {
                 yield return "NumElements";
             }
-            if ((_Mobilize_DirtyFlag_0 & 2U) != 0U)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Data) != 0U)
             {
                 yield return "Data";
             }
@@ -149,9 +149,9 @@ namespace TestingDemo
             switch (propertyName)
             {
                 case "NumElements":
-                    return (this._Mobilize_DirtyFlag_0 & 1U)!=0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_NumElements)!=0;
                 case "Data":
-                    return (this._Mobilize_DirtyFlag_0 & 2U)!=0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Data)!=0;
                 default:
                     // Unknown property names report no change rather than throwing.
                     return false;

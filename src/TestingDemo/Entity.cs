@@ -33,7 +33,7 @@ namespace TestingDemo
                 // Bit 1 marks m_firstName as changed. The setter, _Mobilize_GetChanges and
                 // _Mobilize_HasChanges must all use the same bit for each field, or changes are
                 // lost or reported under the wrong name.
-                this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 1);
+                this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_m_firstName);
                 CoreContext.Services.Instrumentation.Track(this);
                 // Bit 2 of the control flag is raised by every field write.
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
@@ -51,7 +51,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 2);
+                this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_m_middleName);
                 CoreContext.Services.Instrumentation.Track(this);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.m_middleName_k__BackingField = value;
@@ -68,7 +68,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 4);
+                this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_m_lastName);
                 CoreContext.Services.Instrumentation.Track(this);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.m_lastName_k__BackingField = value;
@@ -85,7 +85,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 8);
+                this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_m_suffix);
                 CoreContext.Services.Instrumentation.Track(this);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.m_suffix_k__BackingField = value;
@@ -225,19 +225,19 @@ namespace TestingDemo
                 
                 yield return _Mobilize_MacroItem_l;
             }
-            if ((this._Mobilize_DirtyFlag_0 & 1) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_firstName) != 0)
             {
                 yield return "m_firstName";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 2) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_middleName) != 0)
             {
                 yield return "m_middleName";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 4) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_lastName) != 0)
             {
                 yield return "m_lastName";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 8) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_suffix) != 0)
             {
                 yield return "m_suffix";
             }
@@ -255,13 +255,13 @@ namespace TestingDemo
             switch (propertyName)
             {
                 case "m_firstName":
-					return ((this._Mobilize_DirtyFlag_0 & 1) != 0);
+					return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_firstName) != 0);
 				case "m_middleName":
-					return ((this._Mobilize_DirtyFlag_0 & 2) != 0);
+					return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_middleName) != 0);
 				case "m_lastName":
-					return ((this._Mobilize_DirtyFlag_0 & 4) != 0);
+					return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_lastName) != 0);
 				case "m_suffix":
-					return ((this._Mobilize_DirtyFlag_0 & 8) != 0);
+					return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_suffix) != 0);
 				case "components":
 					return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0);
             }

@@ -22,7 +22,7 @@ namespace TestingDemo
 				// Lazy load: while the loaded bit is clear, the value is fetched from the
 				// reference slot rather than trusting the backing field, which is not serialized
 				// state.
-				if((this._Mobilize_LoadedFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
 				{
 					this.components_k__BackingField = 
 						(Mobilize.Web.Controls.Interfaces.IContainer)
@@ -30,7 +30,7 @@ namespace TestingDemo
 							this, this._Mobilize_References, (int)0);
 					// Setting the loaded bit after the fetch means later reads skip the lookup
 					// until _Mobilize_CleanChanges clears it.
-					this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
+					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
 				}
 				return components_k__BackingField;
 			}
@@ -41,11 +41,11 @@ namespace TestingDemo
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(
 					this, this._Mobilize_References, (int)0, this.components_k__BackingField, value))
 				{
-					this._Mobilize_DirtyFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
+					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
 				}
 				// The value is now known locally, so the loaded bit is set even when nothing
 				// changed, and the next read will not reload over it.
-				this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
+				this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
 				// Bit 2 of the control flag is shared by every tracked property and marks that
 				// some control field was assigned.
 				this._Mobilize_ControlFlag |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
@@ -55,8 +55,7 @@ namespace TestingDemo
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Mobilize.Web.Controls.Interfaces.IContainer components_k__BackingField;
 		/// <summary>
-		/// These constants mirror the literals used inline; changing one without the other breaks
-		/// the match between getters, setters and change reporting.
+		/// One bit per tracked member, shared by the getters, setters and change reporting.
 		/// </summary>
 		const uint _Mobilize_Dirty_components = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
 		const uint _Mobilize_Loaded_components = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
@@ -66,13 +65,13 @@ namespace TestingDemo
 		{
 			get {
 				// Same lazy-load pattern as components, using bit 2 and reference slot 1.
-				if((this._Mobilize_LoadedFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded__SSTab2_TabPage0) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
 				{
 					this._SSTab2_TabPage0_k__BackingField = 
 						(Mobilize.Web.TabPage)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(
 							this, this._Mobilize_References, (int)1);
-					this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
+					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded__SSTab2_TabPage0;
 				}
 				return _SSTab2_TabPage0_k__BackingField;
 			}
@@ -81,9 +80,9 @@ namespace TestingDemo
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.TabPage>(
 					this, this._Mobilize_References, (int)1, this._SSTab2_TabPage0_k__BackingField, value))
 				{
-					this._Mobilize_DirtyFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
+					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty__SSTab2_TabPage0;
 				}
-				this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
+				this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded__SSTab2_TabPage0;
 				this._Mobilize_ControlFlag |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
 				this._SSTab2_TabPage0_k__BackingField = value;
 			}
@@ -99,13 +98,13 @@ namespace TestingDemo
 		{
 			get {
 				// Bit 4 and reference slot 2 belong to Frame5.
-				if((this._Mobilize_LoadedFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_Frame5) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
 				{
 					this.Frame5_k__BackingField = 
 						(Mobilize.Web.GroupBox)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.GroupBox>(
 							this, this._Mobilize_References, (int)2);
-					this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100;
+					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_Frame5;
 				}
 				return Frame5_k__BackingField;
 			}
@@ -114,9 +113,9 @@ namespace TestingDemo
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.GroupBox>(
 					this, this._Mobilize_References, (int)2, this.Frame5_k__BackingField, value))
 				{
-					this._Mobilize_DirtyFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100;
+					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_Frame5;
 				}
-				this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100;
+				this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_Frame5;
 				this._Mobilize_ControlFlag |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
 				this.Frame5_k__BackingField = value;
 			}
@@ -132,13 +131,13 @@ namespace TestingDemo
 		{
 			get {
 				// Bit 8 and reference slot 3 belong to SSTab2.
-				if((this._Mobilize_LoadedFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_1000) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_SSTab2) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
 				{
 					this.SSTab2_k__BackingField = 
 						(Mobilize.Web.TabControl)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabControl>(
 							this, this._Mobilize_References, (int)3);
-					this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_1000;
+					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_SSTab2;
 				}
 				return SSTab2_k__BackingField;
 			}
@@ -147,9 +146,9 @@ namespace TestingDemo
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.TabControl>(
 					this, this._Mobilize_References, (int)3, this.SSTab2_k__BackingField, value))
 				{
-					this._Mobilize_DirtyFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_1000;
+					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_SSTab2;
 				}
-				this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_1000;
+				this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_SSTab2;
 				this._Mobilize_ControlFlag |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
 				this.SSTab2_k__BackingField = value;
 			}
@@ -255,19 +254,19 @@ namespace TestingDemo
 			foreach (string item in base._Mobilize_GetChanges()) {
 				yield return item;
 			}
-			if ((this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001) !=0)
+			if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) !=0)
 			{
 				yield return "components";
 			}
-			if ((this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010) !=0)
+			if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty__SSTab2_TabPage0) !=0)
 			{
 				yield return "_SSTab2_TabPage0";
 			}
-			if ((this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100) !=0)
+			if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Frame5) !=0)
 			{
 				yield return "Frame5";
 			}
-			if ((this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_1000) !=0)
+			if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_SSTab2) !=0)
 			{
 				yield return "SSTab2";
 			}
@@ -279,13 +278,13 @@ namespace TestingDemo
 		protected override bool _Mobilize_HasChanges(string propertyName) {
 			switch (propertyName) {
 				case "components":
-					return (this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001) != 0;
+					return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
 				case "_SSTab2_TabPage0":
-					return (this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010) != 0;
+					return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty__SSTab2_TabPage0) != 0;
 				case "Frame5":
-					return (this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100) != 0;
+					return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Frame5) != 0;
 				case "SSTab2":
-					return (this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_1000) != 0;
+					return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_SSTab2) != 0;
 				default:
 					return base._Mobilize_HasChanges(propertyName);
 			}

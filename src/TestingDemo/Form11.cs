@@ -20,13 +20,13 @@ namespace TestingDemo
 			get {
 				// While the loaded bit is clear, the value comes from reference slot 0 instead of
 				// the unserialized backing field.
-				if((this._Mobilize_LoadedFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
 				{
 					this.components_k__BackingField = 
 						(Mobilize.Web.Controls.Interfaces.IContainer)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(
 							this, this._Mobilize_References, (int)0);
-					this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
+					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
 				}
 				return components_k__BackingField;
 			}
@@ -36,11 +36,11 @@ namespace TestingDemo
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(
 					this, this._Mobilize_References, (int)0, this.components_k__BackingField, value))
 				{
-					this._Mobilize_DirtyFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
+					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
 				}
 				// Marked loaded even when the value is unchanged, so a later read will not
 				// overwrite it with a reload.
-				this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
+				this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
 				// Bit 2 of the control flag is shared by all tracked properties and records that a
 				// control field was assigned.
 				this._Mobilize_ControlFlag |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
@@ -57,13 +57,13 @@ namespace TestingDemo
 		{
 			get {
 				// Same pattern using bit 2 and reference slot 1.
-				if((this._Mobilize_LoadedFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button1) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
 				{
 					this.button1_k__BackingField = 
 						(Mobilize.Web.Button)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(
 							this, this._Mobilize_References, (int)1);
-					this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
+					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button1;
 				}
 				return button1_k__BackingField;
 			}
@@ -72,9 +72,9 @@ namespace TestingDemo
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(
 					this, this._Mobilize_References, (int)1, this.button1_k__BackingField, value))
 				{
-					this._Mobilize_DirtyFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
+					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_button1;
 				}
-				this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
+				this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button1;
 				this._Mobilize_ControlFlag |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
 				this.button1_k__BackingField = value;
 			}
@@ -90,13 +90,13 @@ namespace TestingDemo
 		{
 			get {
 				// Bit 4 and reference slot 2 belong to button2.
-				if((this._Mobilize_LoadedFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button2) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
 				{
 					this.button2_k__BackingField = 
 						(Mobilize.Web.Button)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(
 							this, this._Mobilize_References, (int)2);
-					this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100;
+					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button2;
 				}
 				return button2_k__BackingField;
 			}
@@ -105,9 +105,9 @@ namespace TestingDemo
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(
 					this, this._Mobilize_References, (int)2, this.button2_k__BackingField, value))
 				{
-					this._Mobilize_DirtyFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100;
+					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_button2;
 				}
-				this._Mobilize_LoadedFlag_0 |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100;
+				this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button2;
 				this._Mobilize_ControlFlag |= (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
 				this.button2_k__BackingField = value;
 			}
@@ -196,15 +196,15 @@ namespace TestingDemo
 			foreach (string item in base._Mobilize_GetChanges()) {
 				yield return item;
 			}
-			if ((this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001) !=0)
+			if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) !=0)
 			{
 				yield return "components";
 			}
-			if ((this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010) !=0)
+			if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) !=0)
 			{
 				yield return "button1";
 			}
-			if ((this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100) !=0)
+			if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) !=0)
 			{
 				yield return "button2";
 			}
@@ -215,11 +215,11 @@ namespace TestingDemo
 		protected override bool _Mobilize_HasChanges(string propertyName) {
 			switch (propertyName) {
 				case "components":
-					return (this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001) != 0;
+					return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
 				case "button1":
-					return (this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010) != 0;
+					return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0;
 				case "button2":
-					return (this._Mobilize_DirtyFlag_0 & (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100) != 0;
+					return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) != 0;
 				default:
 					return base._Mobilize_HasChanges(propertyName);
 			}

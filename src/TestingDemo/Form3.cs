@@ -233,25 +233,23 @@ namespace TestingDemo
         {
             foreach (string x in base._Mobilize_GetChanges())
                 yield return x;
-            // These literal masks repeat the _Mobilize_Dirty_ constants and must stay equal to
-            // them.
-            if ((_Mobilize_DirtyFlag_0 & 0x1) != 0)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_index) != 0)
                 yield return "index";
-            if ((_Mobilize_DirtyFlag_0 & 0x2) != 0)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0)
                 yield return "components";
-            if ((_Mobilize_DirtyFlag_0 & 0x4) != 0)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_listView1) != 0)
                 yield return "listView1";
-            if ((_Mobilize_DirtyFlag_0 & 0x8) != 0)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0)
                 yield return "button1";
-            if ((_Mobilize_DirtyFlag_0 & 0x10) != 0)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) != 0)
                 yield return "button2";
-            if ((_Mobilize_DirtyFlag_0 & 0x20) != 0)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0)
                 yield return "label1";
-            if ((_Mobilize_DirtyFlag_0 & 0x40) != 0)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label2) != 0)
                 yield return "label2";
-            if ((_Mobilize_DirtyFlag_0 & 0x80) != 0)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) != 0)
                 yield return "textBox1";
-            if ((_Mobilize_DirtyFlag_0 & 0x100) != 0)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox2) != 0)
                 yield return "textBox2";
         }
 
@@ -260,23 +258,23 @@ namespace TestingDemo
             switch (propertyName)
             {
                 case "index":
-                    return (_Mobilize_DirtyFlag_0 & 0x1) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_index) != 0;
                 case "components":
-                    return (_Mobilize_DirtyFlag_0 & 0x2) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
                 case "listView1":
-                    return (_Mobilize_DirtyFlag_0 & 0x4) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_listView1) != 0;
                 case "button1":
-                    return (_Mobilize_DirtyFlag_0 & 0x8) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0;
                 case "button2":
-                    return (_Mobilize_DirtyFlag_0 & 0x10) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) != 0;
                 case "label1":
-                    return (_Mobilize_DirtyFlag_0 & 0x20) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0;
                 case "label2":
-                    return (_Mobilize_DirtyFlag_0 & 0x40) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label2) != 0;
                 case "textBox1":
-                    return (_Mobilize_DirtyFlag_0 & 0x80) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) != 0;
                 case "textBox2":
-                    return (_Mobilize_DirtyFlag_0 & 0x100) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox2) != 0;
             }
             return base._Mobilize_HasChanges(propertyName);
         }

@@ -20,7 +20,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 |= 1;
+                this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_attached;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 this._Mobilize_ControlFlag |= 2;
                 this.attached_k__BackingField = value;
@@ -86,7 +86,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 |= 2;
+                this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_index;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 this._Mobilize_ControlFlag |= 2;
                 this.index_k__BackingField = value;
@@ -171,10 +171,10 @@ namespace TestingDemo
             {
                 // Until loaded bit 1 is set, the backing field is not trusted, and the value is
                 // taken from the instrumentation service instead.
-                if ((this._Mobilize_LoadedFlag_0 & 1) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_DynamicUC) == 0)
                 {
                     this.DynamicUC_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<MyUC2>(this, this._Mobilize_References, 0);
-                    this._Mobilize_LoadedFlag_0 |= 1;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_DynamicUC;
                 }
 
                 return this.DynamicUC_k__BackingField;
@@ -185,12 +185,12 @@ namespace TestingDemo
                 // Assigning the same object again leaves it clean.
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 0, this.DynamicUC_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 4;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_DynamicUC;
                 }
 
                 // Marked as loaded even when the value did not change, so the next get returns the
                 // field directly.
-                this._Mobilize_LoadedFlag_0 |= 1;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_DynamicUC;
                 this._Mobilize_ControlFlag |= 2;
                 this.DynamicUC_k__BackingField = value;
             }
@@ -236,10 +236,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 2) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)
                 {
                     this.components_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 1);
-                    this._Mobilize_LoadedFlag_0 |= 2;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
                 }
 
                 return this.components_k__BackingField;
@@ -248,10 +248,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable(this, this._Mobilize_References, 1, this.components_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 8;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 2;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
                 this._Mobilize_ControlFlag |= 2;
                 this.components_k__BackingField = value;
             }
@@ -432,10 +432,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 4) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicGroupBox1) == 0)
                 {
                     this.dynamicGroupBox1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 2);
-                    this._Mobilize_LoadedFlag_0 |= 4;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicGroupBox1;
                 }
 
                 return this.dynamicGroupBox1_k__BackingField;
@@ -444,10 +444,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 2, this.dynamicGroupBox1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 16;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicGroupBox1;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 4;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicGroupBox1;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicGroupBox1_k__BackingField = value;
             }
@@ -461,10 +461,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 8) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicPanel1) == 0)
                 {
                     this.dynamicPanel1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Panel>(this, this._Mobilize_References, 3);
-                    this._Mobilize_LoadedFlag_0 |= 8;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicPanel1;
                 }
 
                 return this.dynamicPanel1_k__BackingField;
@@ -473,10 +473,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 3, this.dynamicPanel1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 32;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicPanel1;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 8;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicPanel1;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicPanel1_k__BackingField = value;
             }
@@ -490,10 +490,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 16) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicGroupBox2) == 0)
                 {
                     this.dynamicGroupBox2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 4);
-                    this._Mobilize_LoadedFlag_0 |= 16;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicGroupBox2;
                 }
 
                 return this.dynamicGroupBox2_k__BackingField;
@@ -502,10 +502,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 4, this.dynamicGroupBox2_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 64;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicGroupBox2;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 16;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicGroupBox2;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicGroupBox2_k__BackingField = value;
             }
@@ -519,10 +519,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 32) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicBtn2) == 0)
                 {
                     this.dynamicBtn2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 5);
-                    this._Mobilize_LoadedFlag_0 |= 32;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn2;
                 }
 
                 return this.dynamicBtn2_k__BackingField;
@@ -531,10 +531,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 5, this.dynamicBtn2_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 128;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicBtn2;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 32;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn2;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicBtn2_k__BackingField = value;
             }
@@ -548,10 +548,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 64) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicBtn1) == 0)
                 {
                     this.dynamicBtn1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 6);
-                    this._Mobilize_LoadedFlag_0 |= 64;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn1;
                 }
 
                 return this.dynamicBtn1_k__BackingField;
@@ -560,10 +560,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 6, this.dynamicBtn1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 256;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicBtn1;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 64;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn1;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicBtn1_k__BackingField = value;
             }
@@ -577,10 +577,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 128) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicLabel1) == 0)
                 {
                     this.dynamicLabel1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 7);
-                    this._Mobilize_LoadedFlag_0 |= 128;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicLabel1;
                 }
 
                 return this.dynamicLabel1_k__BackingField;
@@ -589,10 +589,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 7, this.dynamicLabel1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 512;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicLabel1;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 128;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicLabel1;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicLabel1_k__BackingField = value;
             }
@@ -606,10 +606,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 256) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicBtn3) == 0)
                 {
                     this.dynamicBtn3_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 8);
-                    this._Mobilize_LoadedFlag_0 |= 256;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn3;
                 }
 
                 return this.dynamicBtn3_k__BackingField;
@@ -618,10 +618,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 8, this.dynamicBtn3_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 1024;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicBtn3;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 256;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn3;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicBtn3_k__BackingField = value;
             }
@@ -635,10 +635,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 512) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicBtn4) == 0)
                 {
                     this.dynamicBtn4_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 9);
-                    this._Mobilize_LoadedFlag_0 |= 512;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn4;
                 }
 
                 return this.dynamicBtn4_k__BackingField;
@@ -647,10 +647,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 9, this.dynamicBtn4_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 2048;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicBtn4;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 512;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn4;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicBtn4_k__BackingField = value;
             }
@@ -664,10 +664,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 1024) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicBtn6) == 0)
                 {
                     this.dynamicBtn6_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 10);
-                    this._Mobilize_LoadedFlag_0 |= 1024;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn6;
                 }
 
                 return this.dynamicBtn6_k__BackingField;
@@ -676,10 +676,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 10, this.dynamicBtn6_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 4096;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicBtn6;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 1024;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn6;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicBtn6_k__BackingField = value;
             }
@@ -693,10 +693,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 2048) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicTextBox1) == 0)
                 {
                     this.dynamicTextBox1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 11);
-                    this._Mobilize_LoadedFlag_0 |= 2048;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicTextBox1;
                 }
 
                 return this.dynamicTextBox1_k__BackingField;
@@ -705,10 +705,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 11, this.dynamicTextBox1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 8192;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicTextBox1;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 2048;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicTextBox1;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicTextBox1_k__BackingField = value;
             }
@@ -722,10 +722,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 4096) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicBtn5) == 0)
                 {
                     this.dynamicBtn5_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 12);
-                    this._Mobilize_LoadedFlag_0 |= 4096;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn5;
                 }
 
                 return this.dynamicBtn5_k__BackingField;
@@ -734,10 +734,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 12, this.dynamicBtn5_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 16384;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicBtn5;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 4096;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn5;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicBtn5_k__BackingField = value;
             }
@@ -751,10 +751,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 8192) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_panel2) == 0)
                 {
                     this.panel2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Panel>(this, this._Mobilize_References, 13);
-                    this._Mobilize_LoadedFlag_0 |= 8192;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_panel2;
                 }
 
                 return this.panel2_k__BackingField;
@@ -763,10 +763,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 13, this.panel2_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 32768;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_panel2;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 8192;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_panel2;
                 this._Mobilize_ControlFlag |= 2;
                 this.panel2_k__BackingField = value;
             }
@@ -780,10 +780,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 16384) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicBtn7) == 0)
                 {
                     this.dynamicBtn7_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 14);
-                    this._Mobilize_LoadedFlag_0 |= 16384;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn7;
                 }
 
                 return this.dynamicBtn7_k__BackingField;
@@ -792,10 +792,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 14, this.dynamicBtn7_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 65536;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicBtn7;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 16384;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn7;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicBtn7_k__BackingField = value;
             }
@@ -809,10 +809,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 32768) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicBtn8) == 0)
                 {
                     this.dynamicBtn8_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 15);
-                    this._Mobilize_LoadedFlag_0 |= 32768;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn8;
                 }
 
                 return this.dynamicBtn8_k__BackingField;
@@ -821,10 +821,10 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 15, this.dynamicBtn8_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 131072;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicBtn8;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 32768;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicBtn8;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicBtn8_k__BackingField = value;
             }
@@ -838,10 +838,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 65536) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dynamicMyUC21) == 0)
                 {
                     this.dynamicMyUC21_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<TestingDemo.MyUC2>(this, this._Mobilize_References, 16);
-                    this._Mobilize_LoadedFlag_0 |= 65536;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicMyUC21;
                 }
 
                 return this.dynamicMyUC21_k__BackingField;
@@ -853,7 +853,7 @@ namespace TestingDemo
                     this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dynamicMyUC21;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 65536;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_dynamicMyUC21;
                 this._Mobilize_ControlFlag |= 2;
                 this.dynamicMyUC21_k__BackingField = value;
             }
@@ -867,10 +867,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 131072) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_SetInitialWidthBtn) == 0)
                 {
                     this.SetInitialWidthBtn_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 17);
-                    this._Mobilize_LoadedFlag_0 |= 131072;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_SetInitialWidthBtn;
                 }
 
                 return this.SetInitialWidthBtn_k__BackingField;
@@ -882,7 +882,7 @@ namespace TestingDemo
                     this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_SetInitialWidthBtn;
                 }
 
-                this._Mobilize_LoadedFlag_0 |= 131072;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_SetInitialWidthBtn;
                 this._Mobilize_ControlFlag |= 2;
                 this.SetInitialWidthBtn_k__BackingField = value;
             }
@@ -1001,92 +1001,92 @@ namespace TestingDemo
                 yield return baseRef;
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 1) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_attached) != 0)
             {
                 yield return "attached";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 2) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_index) != 0)
             {
                 yield return "index";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 4) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_DynamicUC) != 0)
             {
                 yield return "DynamicUC";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 8) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0)
             {
                 yield return "components";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 16) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicGroupBox1) != 0)
             {
                 yield return "dynamicGroupBox1";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 32) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicPanel1) != 0)
             {
                 yield return "dynamicPanel1";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 64) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicGroupBox2) != 0)
             {
                 yield return "dynamicGroupBox2";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 128) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn2) != 0)
             {
                 yield return "dynamicBtn2";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 256) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn1) != 0)
             {
                 yield return "dynamicBtn1";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 512) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicLabel1) != 0)
             {
                 yield return "dynamicLabel1";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 1024) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn3) != 0)
             {
                 yield return "dynamicBtn3";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 2048) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn4) != 0)
             {
                 yield return "dynamicBtn4";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 4096) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn6) != 0)
             {
                 yield return "dynamicBtn6";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 8192) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicTextBox1) != 0)
             {
                 yield return "dynamicTextBox1";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 16384) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn5) != 0)
             {
                 yield return "dynamicBtn5";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 32768) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_panel2) != 0)
             {
                 yield return "panel2";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 65536) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn7) != 0)
             {
                 yield return "dynamicBtn7";
             }
 
-            if ((this._Mobilize_DirtyFlag_0 & 131072) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn8) != 0)
             {
                 yield return "dynamicBtn8";
             }
@@ -1111,41 +1111,41 @@ namespace TestingDemo
             switch (propertyName)
             {
                 case "attached":
-                return (this._Mobilize_DirtyFlag_0 & 1) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_attached) != 0;
                 case "index":
-                return (this._Mobilize_DirtyFlag_0 & 2) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_index) != 0;
                 case "DynamicUC":
-                return (this._Mobilize_DirtyFlag_0 & 4) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_DynamicUC) != 0;
                 case "components":
-                return (this._Mobilize_DirtyFlag_0 & 8) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
                 case "dynamicGroupBox1":
-                return (this._Mobilize_DirtyFlag_0 & 16) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicGroupBox1) != 0;
                 case "dynamicPanel1":
-                return (this._Mobilize_DirtyFlag_0 & 32) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicPanel1) != 0;
                 case "dynamicGroupBox2":
-                return (this._Mobilize_DirtyFlag_0 & 64) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicGroupBox2) != 0;
                 case "dynamicBtn2":
-                return (this._Mobilize_DirtyFlag_0 & 128) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn2) != 0;
                 case "dynamicBtn1":
-                return (this._Mobilize_DirtyFlag_0 & 256) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn1) != 0;
                 case "dynamicLabel1":
-                return (this._Mobilize_DirtyFlag_0 & 512) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicLabel1) != 0;
                 case "dynamicBtn3":
-                return (this._Mobilize_DirtyFlag_0 & 1024) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn3) != 0;
                 case "dynamicBtn4":
-                return (this._Mobilize_DirtyFlag_0 & 2048) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn4) != 0;
                 case "dynamicBtn6":
-                return (this._Mobilize_DirtyFlag_0 & 4096) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn6) != 0;
                 case "dynamicTextBox1":
-                return (this._Mobilize_DirtyFlag_0 & 8192) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicTextBox1) != 0;
                 case "dynamicBtn5":
-                return (this._Mobilize_DirtyFlag_0 & 16384) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn5) != 0;
                 case "panel2":
-                return (this._Mobilize_DirtyFlag_0 & 32768) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_panel2) != 0;
                 case "dynamicBtn7":
-                return (this._Mobilize_DirtyFlag_0 & 65536) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn7) != 0;
                 case "dynamicBtn8":
-                return (this._Mobilize_DirtyFlag_0 & 131072) != 0;
+                return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicBtn8) != 0;
                 case "dynamicMyUC21":
                 return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dynamicMyUC21) != 0;
                 case "SetInitialWidthBtn":

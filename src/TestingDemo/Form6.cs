@@ -35,10 +35,10 @@ namespace TestingDemo
 			{
 				// Bit 1 of the loaded mask marks that components has been fetched, so the
 				// instrumentation lookup runs only once until the flags are cleared.
-				if ((_Mobilize_LoadedFlag_0 & 1) == 0)
+				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)
 				{
 					components_k__BackingField = CoreContext.Services.Instrumentation.GetNonObservable<IContainer>(this, _Mobilize_References, 0);
-					_Mobilize_LoadedFlag_0 |= 1;
+					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
 				}
 				return components_k__BackingField;
 			}
@@ -48,9 +48,9 @@ namespace TestingDemo
 				// keeps unchanged values out of the set sent to the web client.
 				if (CoreContext.Services.Instrumentation.SetNonObservable(this, _Mobilize_References, 0, components_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 |= 1;
+					_Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
 				}
-				_Mobilize_LoadedFlag_0 |= 1;
+				_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
 				_Mobilize_ControlFlag |= 2;
 				components_k__BackingField = value;
 			}
@@ -63,10 +63,10 @@ namespace TestingDemo
 			{
 				// Dc1 uses bit 2 in the same masks, matching the constants below and the reference
 				// slot 1.
-				if ((_Mobilize_LoadedFlag_0 & 2) == 0)
+				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_Dc1) == 0)
 				{
 					Dc1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<ADODataControlHelper>(this, _Mobilize_References, 1);
-					_Mobilize_LoadedFlag_0 |= 2;
+					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_Dc1;
 				}
 				return Dc1_k__BackingField;
 			}
@@ -74,9 +74,9 @@ namespace TestingDemo
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, _Mobilize_References, 1, Dc1_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 |= 2;
+					_Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_Dc1;
 				}
-				_Mobilize_LoadedFlag_0 |= 2;
+				_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_Dc1;
 				_Mobilize_ControlFlag |= 2;
 				Dc1_k__BackingField = value;
 			}
@@ -135,16 +135,16 @@ Controls.DesignTime = false;
 			}
 			// These names must match the property names and the keys written in
 			// _Mobilize_GetReferenceMap.
-			if ((_Mobilize_DirtyFlag_0 & 1) != 0) yield return "components";
-			if ((_Mobilize_DirtyFlag_0 & 2) != 0) yield return "Dc1";
+			if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0) yield return "components";
+			if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Dc1) != 0) yield return "Dc1";
 		}
 
 		protected override bool _Mobilize_HasChanges(string propertyName)
 		{
 			switch (propertyName)
 			{
-				case "components": return (_Mobilize_DirtyFlag_0 & 1) != 0;
-				case "Dc1": return (_Mobilize_DirtyFlag_0 & 2) != 0;
+				case "components": return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
+				case "Dc1": return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Dc1) != 0;
 				default: return base._Mobilize_HasChanges(propertyName);
 			}
 		}

@@ -15,17 +15,17 @@ namespace TestingDemo
         [Mobilize.WebMap.Common.Attributes.Intercepted()]
         private Mobilize.Web.Controls.Interfaces.IContainer components {
             get {
-                if (((_Mobilize_LoadedFlag_0 & 1) == 0)) {
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)) {
                     this.components_k__BackingField = ((Mobilize.Web.Controls.Interfaces.IContainer)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0)));
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 1);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
                 }
                 return this.components_k__BackingField;
             }
             set {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0, this.components_k__BackingField, value)) {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 1);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_components);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 1);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.components_k__BackingField = ((Mobilize.Web.Controls.Interfaces.IContainer)(value));
             }
@@ -149,17 +149,17 @@ namespace TestingDemo
         [Mobilize.WebMap.Common.Attributes.Intercepted()]
         public Mobilize.Web.Label label1 {
             get {
-                if (((_Mobilize_LoadedFlag_0 & 2) == 0)) {
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_label1) == 0)) {
                     this.label1_k__BackingField = ((Mobilize.Web.Label)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 1)));
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 2);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_label1);
                 }
                 return this.label1_k__BackingField;
             }
             set {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 1, this.label1_k__BackingField, value)) {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 2);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_label1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 2);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_label1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.label1_k__BackingField = ((Mobilize.Web.Label)(value));
             }
@@ -168,17 +168,17 @@ namespace TestingDemo
         [Mobilize.WebMap.Common.Attributes.Intercepted()]
         public Mobilize.Web.Button button1 {
             get {
-                if (((_Mobilize_LoadedFlag_0 & 4) == 0)) {
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button1) == 0)) {
                     this.button1_k__BackingField = ((Mobilize.Web.Button)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 2)));
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 4);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button1);
                 }
                 return this.button1_k__BackingField;
             }
             set {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 2, this.button1_k__BackingField, value)) {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 4);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_button1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 4);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.button1_k__BackingField = ((Mobilize.Web.Button)(value));
             }
@@ -187,17 +187,17 @@ namespace TestingDemo
         [Mobilize.WebMap.Common.Attributes.Intercepted()]
         public Mobilize.Web.Button button2 {
             get {
-                if (((_Mobilize_LoadedFlag_0 & 8) == 0)) {
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button2) == 0)) {
                     this.button2_k__BackingField = ((Mobilize.Web.Button)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 3)));
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 8);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button2);
                 }
                 return this.button2_k__BackingField;
             }
             set {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 3, this.button2_k__BackingField, value)) {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 8);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_button2);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 8);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button2);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.button2_k__BackingField = ((Mobilize.Web.Button)(value));
             }
@@ -206,17 +206,17 @@ namespace TestingDemo
         [Mobilize.WebMap.Common.Attributes.Intercepted()]
         public Mobilize.Web.Button button3 {
             get {
-                if (((_Mobilize_LoadedFlag_0 & 16) == 0)) {
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button3) == 0)) {
                     this.button3_k__BackingField = ((Mobilize.Web.Button)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 4)));
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 16);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button3);
                 }
                 return this.button3_k__BackingField;
             }
             set {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 4, this.button3_k__BackingField, value)) {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 16);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_button3);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 16);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button3);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.button3_k__BackingField = ((Mobilize.Web.Button)(value));
             }
@@ -225,17 +225,17 @@ namespace TestingDemo
         [Mobilize.WebMap.Common.Attributes.Intercepted()]
         private Mobilize.Web.Button button4             {
             get {
-                if (((_Mobilize_LoadedFlag_0 & 32) == 0)) {
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button4) == 0)) {
                     this.button4_k__BackingField = ((Mobilize.Web.Button)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 5)));
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 32);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button4);
                 }
                 return this.button4_k__BackingField;
             }
             set {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 5, this.button4_k__BackingField, value)) {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 32);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_button4);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 32);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button4);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.button4_k__BackingField = ((Mobilize.Web.Button)(value));
             }
@@ -244,17 +244,17 @@ namespace TestingDemo
         [Mobilize.WebMap.Common.Attributes.Intercepted()]
         private Mobilize.Web.Button button5             {
             get {
-                if (((_Mobilize_LoadedFlag_0 & 64) == 0)) {
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button5) == 0)) {
                     this.button5_k__BackingField = ((Mobilize.Web.Button)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 6)));
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 64);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button5);
                 }
                 return this.button5_k__BackingField;
             }
             set {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 6, this.button5_k__BackingField, value)) {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 64);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_button5);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 64);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button5);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.button5_k__BackingField = ((Mobilize.Web.Button)(value));
             }
@@ -263,17 +263,17 @@ namespace TestingDemo
         [Mobilize.WebMap.Common.Attributes.Intercepted()]
         private Mobilize.Web.GroupBox groupBox1             {
             get {
-                if (((_Mobilize_LoadedFlag_0 & 128) == 0)) {
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_groupBox1) == 0)) {
                     this.groupBox1_k__BackingField = ((Mobilize.Web.GroupBox)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 7)));
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 128);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_groupBox1);
                 }
                 return this.groupBox1_k__BackingField;
             }
             set {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 7, this.groupBox1_k__BackingField, value)) {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 128);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_groupBox1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 128);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_groupBox1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.groupBox1_k__BackingField = ((Mobilize.Web.GroupBox)(value));
             }
@@ -346,28 +346,28 @@ namespace TestingDemo
             foreach (string baseRef in base._Mobilize_GetChanges()) {
                 yield return baseRef;
             }
-            if (((this._Mobilize_DirtyFlag_0 & 1) != 0)) {
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0)) {
                 yield return "components";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 2) != 0)) {
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0)) {
                 yield return "label1";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 4) != 0)) {
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0)) {
                 yield return "button1";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 8) != 0)) {
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) != 0)) {
                 yield return "button2";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 16) != 0)) {
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button3) != 0)) {
                 yield return "button3";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 32) != 0)) {
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button4) != 0)) {
                 yield return "button4";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 64) != 0)) {
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button5) != 0)) {
                 yield return "button5";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 128) != 0)) {
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox1) != 0)) {
                 yield return "groupBox1";
             }
         }
@@ -375,21 +375,21 @@ namespace TestingDemo
         protected override bool _Mobilize_HasChanges(string propertyName) {
             switch (propertyName) {
                 case "components":
-                    return ((this._Mobilize_DirtyFlag_0 & 1) != 0);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0);
                 case "label1":
-                    return ((this._Mobilize_DirtyFlag_0 & 2) != 0);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0);
                 case "button1":
-                    return ((this._Mobilize_DirtyFlag_0 & 4) != 0);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0);
                 case "button2":
-                    return ((this._Mobilize_DirtyFlag_0 & 8) != 0);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) != 0);
                 case "button3":
-                    return ((this._Mobilize_DirtyFlag_0 & 16) != 0);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button3) != 0);
                 case "button4":
-                    return ((this._Mobilize_DirtyFlag_0 & 32) != 0);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button4) != 0);
                 case "button5":
-                    return ((this._Mobilize_DirtyFlag_0 & 64) != 0);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button5) != 0);
                 case "groupBox1":
-                    return ((this._Mobilize_DirtyFlag_0 & 128) != 0);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox1) != 0);
                 default:
                     return base._Mobilize_HasChanges(propertyName);
             }

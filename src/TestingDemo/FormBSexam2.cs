@@ -285,16 +285,16 @@ using Stub._System.Windows.Forms;
             foreach (string _change in base._Mobilize_GetChanges()) {
                 yield return _change;
             }
-            if ((_Mobilize_DirtyFlag_0 & 1) != 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_panel1) != 0) {
                 yield return "panel1";
             }
-            if ((_Mobilize_DirtyFlag_0 & 2) != 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBoxTabPage) != 0) {
                 yield return "textBoxTabPage";
             }
-            if ((_Mobilize_DirtyFlag_0 & 4) != 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_buttonHide) != 0) {
                 yield return "buttonHide";
             }
-            if ((_Mobilize_DirtyFlag_0 & 8) != 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0) {
                 yield return "components";
             }
         }
@@ -303,13 +303,13 @@ using Stub._System.Windows.Forms;
         {
             switch (propertyName) {
                 case "panel1":
-                    return (_Mobilize_DirtyFlag_0 & 1) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_panel1) != 0;
                 case "textBoxTabPage":
-                    return (_Mobilize_DirtyFlag_0 & 2) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBoxTabPage) != 0;
                 case "buttonHide":
-                    return (_Mobilize_DirtyFlag_0 & 4) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_buttonHide) != 0;
                 case "components":
-                    return (_Mobilize_DirtyFlag_0 & 8) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
                 default:
                     return base._Mobilize_HasChanges(propertyName);
             }

@@ -119,7 +119,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 |= 1;
+                this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_IdFormMultiple;
                 CoreContext.Services.Instrumentation.Track(this);
                 // Bit 2 of the control flag is set by every setter in this class, marking that
                 // some tracked member of this form changed.
@@ -137,7 +137,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 |= 2;
+                this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_IdBwSingle;
                 CoreContext.Services.Instrumentation.Track(this);
                 this._Mobilize_ControlFlag |= 2;
                 this.IdBwSingle_k__BackingField = value;
@@ -153,7 +153,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 |= 4;
+                this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_IdBwCombobox;
                 CoreContext.Services.Instrumentation.Track(this);
                 this._Mobilize_ControlFlag |= 2;
                 this.IdBwCombobox_k__BackingField = value;
@@ -169,7 +169,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 |= 8;
+                this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_numElements;
                 CoreContext.Services.Instrumentation.Track(this);
                 this._Mobilize_ControlFlag |= 2;
                 this.numElements_k__BackingField = value;
@@ -185,7 +185,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 |= 16;
+                this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_PosTop;
                 CoreContext.Services.Instrumentation.Track(this);
                 this._Mobilize_ControlFlag |= 2;
                 this.PosTop_k__BackingField = value;
@@ -201,7 +201,7 @@ namespace TestingDemo
             }
             set
             {
-                this._Mobilize_DirtyFlag_0 |= 32;
+                this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_PosLeft;
                 CoreContext.Services.Instrumentation.Track(this);
                 this._Mobilize_ControlFlag |= 2;
                 this.PosLeft_k__BackingField = value;
@@ -216,10 +216,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 1) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)
                 {
                     this.components_k__BackingField = CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0);
-                    this._Mobilize_LoadedFlag_0 |= 1;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
                 }
                 return this.components_k__BackingField;
             }
@@ -229,11 +229,11 @@ namespace TestingDemo
                 // changed, unlike the int properties, which mark dirty on every write.
                 if (CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0, this.components_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 64;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
                 }
                 // The loaded bit is set even without a change so that a later get returns the
                 // assigned value instead of refetching from the slot.
-                this._Mobilize_LoadedFlag_0 |= 1;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
                 this._Mobilize_ControlFlag |= 2;
                 this.components_k__BackingField = value;
             }
@@ -456,10 +456,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 2) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_groupBox1) == 0)
                 {
                     this.groupBox1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 1);
-                    this._Mobilize_LoadedFlag_0 |= 2;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_groupBox1;
                 }
                 return this.groupBox1_k__BackingField;
             }
@@ -467,9 +467,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 1, this.groupBox1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 128;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_groupBox1;
                 }
-                this._Mobilize_LoadedFlag_0 |= 2;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_groupBox1;
                 this._Mobilize_ControlFlag |= 2;
                 this.groupBox1_k__BackingField = value;
             }
@@ -479,10 +479,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 4) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_b_cancelsingle) == 0)
                 {
                     this.b_cancelsingle_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 2);
-                    this._Mobilize_LoadedFlag_0 |= 4;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_b_cancelsingle;
                 }
                 return this.b_cancelsingle_k__BackingField;
             }
@@ -490,9 +490,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 2, this.b_cancelsingle_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 256;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_b_cancelsingle;
                 }
-                this._Mobilize_LoadedFlag_0 |= 4;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_b_cancelsingle;
                 this._Mobilize_ControlFlag |= 2;
                 this.b_cancelsingle_k__BackingField = value;
             }
@@ -502,10 +502,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 8) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_lb_single) == 0)
                 {
                     this.lb_single_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.ListBox>(this, this._Mobilize_References, 3);
-                    this._Mobilize_LoadedFlag_0 |= 8;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_lb_single;
                 }
                 return this.lb_single_k__BackingField;
             }
@@ -513,9 +513,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.ListBox>(this, this._Mobilize_References, 3, this.lb_single_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 512;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_lb_single;
                 }
-                this._Mobilize_LoadedFlag_0 |= 8;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_lb_single;
                 this._Mobilize_ControlFlag |= 2;
                 this.lb_single_k__BackingField = value;
             }
@@ -525,10 +525,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 16) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_b_runsingle) == 0)
                 {
                     this.b_runsingle_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 4);
-                    this._Mobilize_LoadedFlag_0 |= 16;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_b_runsingle;
                 }
                 return this.b_runsingle_k__BackingField;
             }
@@ -536,9 +536,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 4, this.b_runsingle_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 1024;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_b_runsingle;
                 }
-                this._Mobilize_LoadedFlag_0 |= 16;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_b_runsingle;
                 this._Mobilize_ControlFlag |= 2;
                 this.b_runsingle_k__BackingField = value;
             }
@@ -548,10 +548,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 32) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_bw_single) == 0)
                 {
                     this.bw_single_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.BackgroundWorker>(this, this._Mobilize_References, 5);
-                    this._Mobilize_LoadedFlag_0 |= 32;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_bw_single;
                 }
                 return this.bw_single_k__BackingField;
             }
@@ -559,9 +559,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.BackgroundWorker>(this, this._Mobilize_References, 5, this.bw_single_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 2048;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_bw_single;
                 }
-                this._Mobilize_LoadedFlag_0 |= 32;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_bw_single;
                 this._Mobilize_ControlFlag |= 2;
                 this.bw_single_k__BackingField = value;
             }
@@ -571,10 +571,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 64) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_groupBox2) == 0)
                 {
                     this.groupBox2_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 6);
-                    this._Mobilize_LoadedFlag_0 |= 64;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_groupBox2;
                 }
                 return this.groupBox2_k__BackingField;
             }
@@ -582,9 +582,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 6, this.groupBox2_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 4096;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_groupBox2;
                 }
-                this._Mobilize_LoadedFlag_0 |= 64;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_groupBox2;
                 this._Mobilize_ControlFlag |= 2;
                 this.groupBox2_k__BackingField = value;
             }
@@ -594,10 +594,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 128) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_b_showformmultiple) == 0)
                 {
                     this.b_showformmultiple_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 7);
-                    this._Mobilize_LoadedFlag_0 |= 128;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_b_showformmultiple;
                 }
                 return this.b_showformmultiple_k__BackingField;
             }
@@ -605,9 +605,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 7, this.b_showformmultiple_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 8192;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_b_showformmultiple;
                 }
-                this._Mobilize_LoadedFlag_0 |= 128;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_b_showformmultiple;
                 this._Mobilize_ControlFlag |= 2;
                 this.b_showformmultiple_k__BackingField = value;
             }
@@ -620,10 +620,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 256) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_lb_multiple) == 0)
                 {
                     this.lb_multiple_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.ListBox>(this, this._Mobilize_References, 8);
-                    this._Mobilize_LoadedFlag_0 |= 256;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_lb_multiple;
                 }
                 return this.lb_multiple_k__BackingField;
             }
@@ -631,9 +631,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.ListBox>(this, this._Mobilize_References, 8, this.lb_multiple_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 16384;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_lb_multiple;
                 }
-                this._Mobilize_LoadedFlag_0 |= 256;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_lb_multiple;
                 this._Mobilize_ControlFlag |= 2;
                 this.lb_multiple_k__BackingField = value;
             }
@@ -643,10 +643,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 512) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_groupBox3) == 0)
                 {
                     this.groupBox3_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 9);
-                    this._Mobilize_LoadedFlag_0 |= 512;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_groupBox3;
                 }
                 return this.groupBox3_k__BackingField;
             }
@@ -654,9 +654,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 9, this.groupBox3_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 32768;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_groupBox3;
                 }
-                this._Mobilize_LoadedFlag_0 |= 512;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_groupBox3;
                 this._Mobilize_ControlFlag |= 2;
                 this.groupBox3_k__BackingField = value;
             }
@@ -666,10 +666,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 1024) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_b_runcombobox) == 0)
                 {
                     this.b_runcombobox_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 10);
-                    this._Mobilize_LoadedFlag_0 |= 1024;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_b_runcombobox;
                 }
                 return this.b_runcombobox_k__BackingField;
             }
@@ -677,9 +677,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 10, this.b_runcombobox_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 |= 65536;
+                    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_b_runcombobox;
                 }
-                this._Mobilize_LoadedFlag_0 |= 1024;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_b_runcombobox;
                 this._Mobilize_ControlFlag |= 2;
                 this.b_runcombobox_k__BackingField = value;
             }
@@ -689,10 +689,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 2048) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_comboBox1) == 0)
                 {
                     this.comboBox1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.ComboBox>(this, this._Mobilize_References, 11);
-                    this._Mobilize_LoadedFlag_0 |= 2048;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_comboBox1;
                 }
                 return this.comboBox1_k__BackingField;
             }
@@ -702,7 +702,7 @@ namespace TestingDemo
                 {
                     this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_comboBox1;
                 }
-                this._Mobilize_LoadedFlag_0 |= 2048;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_comboBox1;
                 this._Mobilize_ControlFlag |= 2;
                 this.comboBox1_k__BackingField = value;
             }
@@ -715,10 +715,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 4096) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_lb_combobox) == 0)
                 {
                     this.lb_combobox_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.ListBox>(this, this._Mobilize_References, 12);
-                    this._Mobilize_LoadedFlag_0 |= 4096;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_lb_combobox;
                 }
                 return this.lb_combobox_k__BackingField;
             }
@@ -728,7 +728,7 @@ namespace TestingDemo
                 {
                     this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_lb_combobox;
                 }
-                this._Mobilize_LoadedFlag_0 |= 4096;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_lb_combobox;
                 this._Mobilize_ControlFlag |= 2;
                 this.lb_combobox_k__BackingField = value;
             }
@@ -738,10 +738,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 8192) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_b_cancelcombobox) == 0)
                 {
                     this.b_cancelcombobox_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 13);
-                    this._Mobilize_LoadedFlag_0 |= 8192;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_b_cancelcombobox;
                 }
                 return this.b_cancelcombobox_k__BackingField;
             }
@@ -751,7 +751,7 @@ namespace TestingDemo
                 {
                     this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_b_cancelcombobox;
                 }
-                this._Mobilize_LoadedFlag_0 |= 8192;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_b_cancelcombobox;
                 this._Mobilize_ControlFlag |= 2;
                 this.b_cancelcombobox_k__BackingField = value;
             }
@@ -761,10 +761,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 16384) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tbNumElements) == 0)
                 {
                     this.tbNumElements_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 14);
-                    this._Mobilize_LoadedFlag_0 |= 16384;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tbNumElements;
                 }
                 return this.tbNumElements_k__BackingField;
             }
@@ -774,7 +774,7 @@ namespace TestingDemo
                 {
                     this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_tbNumElements;
                 }
-                this._Mobilize_LoadedFlag_0 |= 16384;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tbNumElements;
                 this._Mobilize_ControlFlag |= 2;
                 this.tbNumElements_k__BackingField = value;
             }
@@ -784,10 +784,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 32768) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_label1) == 0)
                 {
                     this.label1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 15);
-                    this._Mobilize_LoadedFlag_0 |= 32768;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label1;
                 }
                 return this.label1_k__BackingField;
             }
@@ -797,7 +797,7 @@ namespace TestingDemo
                 {
                     this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_label1;
                 }
-                this._Mobilize_LoadedFlag_0 |= 32768;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label1;
                 this._Mobilize_ControlFlag |= 2;
                 this.label1_k__BackingField = value;
             }
@@ -807,10 +807,10 @@ namespace TestingDemo
         {
             get
             {
-                if ((this._Mobilize_LoadedFlag_0 & 65536) == 0)
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_bw_combobox) == 0)
                 {
                     this.bw_combobox_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.BackgroundWorker>(this, this._Mobilize_References, 16);
-                    this._Mobilize_LoadedFlag_0 |= 65536;
+                    this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_bw_combobox;
                 }
                 return this.bw_combobox_k__BackingField;
             }
@@ -820,7 +820,7 @@ namespace TestingDemo
                 {
                     this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_bw_combobox;
                 }
-                this._Mobilize_LoadedFlag_0 |= 65536;
+                this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_bw_combobox;
                 this._Mobilize_ControlFlag |= 2;
                 this.bw_combobox_k__BackingField = value;
             }
@@ -836,71 +836,71 @@ namespace TestingDemo
             {
                 yield return item;
             }
-            if ((this._Mobilize_DirtyFlag_0 & 1) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_IdFormMultiple) != 0)
             {
                 yield return "IdFormMultiple";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 2) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_IdBwSingle) != 0)
             {
                 yield return "IdBwSingle";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 4) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_IdBwCombobox) != 0)
             {
                 yield return "IdBwCombobox";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 8) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_numElements) != 0)
             {
                 yield return "numElements";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 16) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_PosTop) != 0)
             {
                 yield return "PosTop";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 32) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_PosLeft) != 0)
             {
                 yield return "PosLeft";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 64) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0)
             {
                 yield return "components";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 128) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox1) != 0)
             {
                 yield return "groupBox1";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 256) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_b_cancelsingle) != 0)
             {
                 yield return "b_cancelsingle";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 512) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_lb_single) != 0)
             {
                 yield return "lb_single";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 1024) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_b_runsingle) != 0)
             {
                 yield return "b_runsingle";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 2048) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_bw_single) != 0)
             {
                 yield return "bw_single";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 4096) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox2) != 0)
             {
                 yield return "groupBox2";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 8192) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_b_showformmultiple) != 0)
             {
                 yield return "b_showformmultiple";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 16384) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_lb_multiple) != 0)
             {
                 yield return "lb_multiple";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 32768) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox3) != 0)
             {
                 yield return "groupBox3";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 65536) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_b_runcombobox) != 0)
             {
                 yield return "b_runcombobox";
             }
@@ -939,39 +939,39 @@ namespace TestingDemo
             switch (propertyName)
             {
                 case "IdFormMultiple":
-                    return (this._Mobilize_DirtyFlag_0 & 1) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_IdFormMultiple) != 0;
                 case "IdBwSingle":
-                    return (this._Mobilize_DirtyFlag_0 & 2) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_IdBwSingle) != 0;
                 case "IdBwCombobox":
-                    return (this._Mobilize_DirtyFlag_0 & 4) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_IdBwCombobox) != 0;
                 case "numElements":
-                    return (this._Mobilize_DirtyFlag_0 & 8) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_numElements) != 0;
                 case "PosTop":
-                    return (this._Mobilize_DirtyFlag_0 & 16) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_PosTop) != 0;
                 case "PosLeft":
-                    return (this._Mobilize_DirtyFlag_0 & 32) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_PosLeft) != 0;
                 case "components":
-                    return (this._Mobilize_DirtyFlag_0 & 64) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
                 case "groupBox1":
-                    return (this._Mobilize_DirtyFlag_0 & 128) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox1) != 0;
                 case "b_cancelsingle":
-                    return (this._Mobilize_DirtyFlag_0 & 256) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_b_cancelsingle) != 0;
                 case "lb_single":
-                    return (this._Mobilize_DirtyFlag_0 & 512) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_lb_single) != 0;
                 case "b_runsingle":
-                    return (this._Mobilize_DirtyFlag_0 & 1024) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_b_runsingle) != 0;
                 case "bw_single":
-                    return (this._Mobilize_DirtyFlag_0 & 2048) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_bw_single) != 0;
                 case "groupBox2":
-                    return (this._Mobilize_DirtyFlag_0 & 4096) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox2) != 0;
                 case "b_showformmultiple":
-                    return (this._Mobilize_DirtyFlag_0 & 8192) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_b_showformmultiple) != 0;
                 case "lb_multiple":
-                    return (this._Mobilize_DirtyFlag_0 & 16384) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_lb_multiple) != 0;
                 case "groupBox3":
-                    return (this._Mobilize_DirtyFlag_0 & 32768) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox3) != 0;
                 case "b_runcombobox":
-                    return (this._Mobilize_DirtyFlag_0 & 65536) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_b_runcombobox) != 0;
                 case "comboBox1":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_comboBox1) != 0;
                 case "lb_combobox":

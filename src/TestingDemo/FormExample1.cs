@@ -55,13 +55,13 @@ namespace TestingDemo
                 // The first read after construction or after a cleanup loads the value from the
                 // instrumentation service. Later reads return the cached field until the loaded
                 // bit is cleared.
-                if (((this._Mobilize_LoadedFlag_0 & 1) 
+                if (((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dataSet) 
                             == 0))
                 {
                     this.dataSet_k__BackingField = CoreContext.Services.Instrumentation.GetNonObservable<System.Data.DataSet>(this, this._Mobilize_References, 0);
                     // The loaded bit is set after the fetch, so a getter that throws leaves the
                     // bit clear and the next read tries again.
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 1);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_dataSet);
                 }
                 return this.dataSet_k__BackingField;
             }
@@ -71,11 +71,11 @@ namespace TestingDemo
                 // a value the call treats as unchanged leaves the member out of the change list.
                 if (CoreContext.Services.Instrumentation.SetNonObservable<System.Data.DataSet>(this, this._Mobilize_References, 0, this.dataSet_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 1);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_dataSet);
                 }
                 // The loaded bit is always set here. Without it, the next get would overwrite the
                 // value just assigned with whatever the reference slot returns.
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 1);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_dataSet);
                 // Bit 2 of the control flag is raised on every assignment, even one not counted as
                 // dirty. In Persona this same bit is the HasChanged flag.
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
@@ -145,11 +145,11 @@ namespace TestingDemo
         {
             get
             {
-                if (((this._Mobilize_LoadedFlag_0 & 2) 
+                if (((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_Personas) 
                             == 0))
                 {
                     this.Personas_k__BackingField = CoreContext.Services.Instrumentation.GetNonObservable<System.Collections.ObjectModel.ObservableCollection<FormExample1.Persona>>(this, this._Mobilize_References, 1);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 2);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_Personas);
                 }
                 return this.Personas_k__BackingField;
             }
@@ -157,9 +157,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetNonObservable<System.Collections.ObjectModel.ObservableCollection<FormExample1.Persona>>(this, this._Mobilize_References, 1, this.Personas_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 2);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_Personas);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 2);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_Personas);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.Personas_k__BackingField = value;
             }
@@ -194,11 +194,11 @@ namespace TestingDemo
         {
             get
             {
-                if (((this._Mobilize_LoadedFlag_0 & 4) 
+                if (((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) 
                             == 0))
                 {
                     this.components_k__BackingField = CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 2);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 4);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
                 }
                 return this.components_k__BackingField;
             }
@@ -206,9 +206,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 2, this.components_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 4);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_components);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 4);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.components_k__BackingField = value;
             }
@@ -360,11 +360,11 @@ namespace TestingDemo
         {
             get
             {
-                if (((this._Mobilize_LoadedFlag_0 & 8) 
+                if (((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_timeTextBoxObbevik1) 
                             == 0))
                 {
                     this.timeTextBoxObbevik1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<NumericTextBox>(this, this._Mobilize_References, 3);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 8);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_timeTextBoxObbevik1);
                 }
                 return this.timeTextBoxObbevik1_k__BackingField;
             }
@@ -372,9 +372,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<NumericTextBox>(this, this._Mobilize_References, 3, this.timeTextBoxObbevik1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 8);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_timeTextBoxObbevik1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 8);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_timeTextBoxObbevik1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.timeTextBoxObbevik1_k__BackingField = value;
             }
@@ -392,11 +392,11 @@ namespace TestingDemo
         {
             get
             {
-                if (((this._Mobilize_LoadedFlag_0 & 16) 
+                if (((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_label1) 
                             == 0))
                 {
                     this.label1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 4);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 16);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_label1);
                 }
                 return this.label1_k__BackingField;
             }
@@ -404,9 +404,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 4, this.label1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 16);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_label1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 16);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_label1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.label1_k__BackingField = value;
             }
@@ -424,11 +424,11 @@ namespace TestingDemo
         {
             get
             {
-                if (((this._Mobilize_LoadedFlag_0 & 32) 
+                if (((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_textBox1) 
                             == 0))
                 {
                     this.textBox1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 5);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 32);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_textBox1);
                 }
                 return this.textBox1_k__BackingField;
             }
@@ -436,9 +436,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 5, this.textBox1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 32);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_textBox1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 32);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_textBox1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.textBox1_k__BackingField = value;
             }
@@ -456,11 +456,11 @@ namespace TestingDemo
         {
             get
             {
-                if (((this._Mobilize_LoadedFlag_0 & 64) 
+                if (((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_dataGridView1) 
                             == 0))
                 {
                     this.dataGridView1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.DataGridView>(this, this._Mobilize_References, 6);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 64);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_dataGridView1);
                 }
                 return this.dataGridView1_k__BackingField;
             }
@@ -468,9 +468,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.DataGridView>(this, this._Mobilize_References, 6, this.dataGridView1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 64);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_dataGridView1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 64);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_dataGridView1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.dataGridView1_k__BackingField = value;
             }
@@ -488,11 +488,11 @@ namespace TestingDemo
         {
             get
             {
-                if (((this._Mobilize_LoadedFlag_0 & 128) 
+                if (((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_Column1) 
                             == 0))
                 {
                     this.Column1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Stub._System.Windows.Forms.DataGridViewTextBoxColumn>(this, this._Mobilize_References, 7);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 128);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_Column1);
                 }
                 return this.Column1_k__BackingField;
             }
@@ -500,9 +500,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Stub._System.Windows.Forms.DataGridViewTextBoxColumn>(this, this._Mobilize_References, 7, this.Column1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 128);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_Column1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 128);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_Column1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.Column1_k__BackingField = value;
             }
@@ -520,11 +520,11 @@ namespace TestingDemo
         {
             get
             {
-                if (((this._Mobilize_LoadedFlag_0 & 256) 
+                if (((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button1) 
                             == 0))
                 {
                     this.button1_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 8);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 256);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button1);
                 }
                 return this.button1_k__BackingField;
             }
@@ -532,9 +532,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 8, this.button1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 256);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_button1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 256);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.button1_k__BackingField = value;
             }
@@ -552,11 +552,11 @@ namespace TestingDemo
         {
             get
             {
-                if (((this._Mobilize_LoadedFlag_0 & 512) 
+                if (((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button2) 
                             == 0))
                 {
                     this.button2_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 9);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 512);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button2);
                 }
                 return this.button2_k__BackingField;
             }
@@ -564,9 +564,9 @@ namespace TestingDemo
             {
                 if (CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 9, this.button2_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 512);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_button2);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 512);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button2);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.button2_k__BackingField = value;
             }
@@ -583,43 +583,43 @@ namespace TestingDemo
             {
                 yield return change;
             }
-            if ((this._Mobilize_DirtyFlag_0 & 1) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dataSet) != 0)
             {
                 yield return "dataSet";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 2) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Personas) != 0)
             {
                 yield return "Personas";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 4) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0)
             {
                 yield return "components";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 8) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_timeTextBoxObbevik1) != 0)
             {
                 yield return "timeTextBoxObbevik1";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 16) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0)
             {
                 yield return "label1";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 32) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) != 0)
             {
                 yield return "textBox1";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 64) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dataGridView1) != 0)
             {
                 yield return "dataGridView1";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 128) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Column1) != 0)
             {
                 yield return "Column1";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 256) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0)
             {
                 yield return "button1";
             }
-            if ((this._Mobilize_DirtyFlag_0 & 512) != 0)
+            if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) != 0)
             {
                 yield return "button2";
             }
@@ -634,25 +634,25 @@ namespace TestingDemo
             switch (propertyName)
             {
                 case ("dataSet"):
-                    return (this._Mobilize_DirtyFlag_0 & 1) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dataSet) != 0;
                 case ("Personas"):
-                    return (this._Mobilize_DirtyFlag_0 & 2) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Personas) != 0;
                 case ("components"):
-                    return (this._Mobilize_DirtyFlag_0 & 4) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
                 case ("timeTextBoxObbevik1"):
-                    return (this._Mobilize_DirtyFlag_0 & 8) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_timeTextBoxObbevik1) != 0;
                 case ("label1"):
-                    return (this._Mobilize_DirtyFlag_0 & 16) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0;
                 case ("textBox1"):
-                    return (this._Mobilize_DirtyFlag_0 & 32) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) != 0;
                 case ("dataGridView1"):
-                    return (this._Mobilize_DirtyFlag_0 & 64) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dataGridView1) != 0;
                 case ("Column1"):
-                    return (this._Mobilize_DirtyFlag_0 & 128) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Column1) != 0;
                 case ("button1"):
-                    return (this._Mobilize_DirtyFlag_0 & 256) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0;
                 case ("button2"):
-                    return (this._Mobilize_DirtyFlag_0 & 512) != 0;
+                    return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) != 0;
                 default:
                     return base._Mobilize_HasChanges(propertyName);
             }
@@ -815,9 +815,9 @@ namespace TestingDemo
                 {
                     // Unlike the form's members, any assignment here counts as a change, even one
                     // that writes back the same value.
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 1);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_Nombre);
                     CoreContext.Services.Instrumentation.Track(this);
-                    this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
+                    this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | _Mobilize_HasChanged_Flag);
                     this.Nombre_k__BackingField = value;
                 }
             }
@@ -832,9 +832,9 @@ namespace TestingDemo
                 }
                 set
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 2);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_Hora);
                     CoreContext.Services.Instrumentation.Track(this);
-                    this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
+                    this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | _Mobilize_HasChanged_Flag);
                     this.Hora_k__BackingField = value;
                 }
             }
@@ -847,7 +847,7 @@ namespace TestingDemo
             /// The initial value 1 is the IsNew bit. _Mobilize_CleanChanges sets it back to 0 when
             /// it runs.
             /// </summary>
-            protected uint _Mobilize_ControlFlag = 1;
+            protected uint _Mobilize_ControlFlag = _Mobilize_IsNew_Flag;
             
             private int _Mobilize_RefCount = 0;
 
@@ -883,13 +883,13 @@ namespace TestingDemo
             {
                 get
                 {
-                    return (this._Mobilize_ControlFlag & 1) != 0;
+                    return (this._Mobilize_ControlFlag & _Mobilize_IsNew_Flag) != 0;
                 }
                 set
                 {
                     // Sets or clears only bit 1 and leaves the HasChanged, IsRefresh and IsMarked
                     // bits as they are.
-                    this._Mobilize_ControlFlag = value ? this._Mobilize_ControlFlag | 1 : this._Mobilize_ControlFlag & ~1U;
+                    this._Mobilize_ControlFlag = value ? this._Mobilize_ControlFlag | _Mobilize_IsNew_Flag : this._Mobilize_ControlFlag & ~_Mobilize_IsNew_Flag;
                 }
             }
 
@@ -962,7 +962,7 @@ namespace TestingDemo
             {
                 get
                 {
-                    return (this._Mobilize_ControlFlag & 2) != 0;
+                    return (this._Mobilize_ControlFlag & _Mobilize_HasChanged_Flag) != 0;
                 }
             }
 
@@ -970,11 +970,11 @@ namespace TestingDemo
             {
                 get
                 {
-                    return (this._Mobilize_ControlFlag & 4) != 0;
+                    return (this._Mobilize_ControlFlag & _Mobilize_IsRefresh_Flag) != 0;
                 }
                 set
                 {
-                    this._Mobilize_ControlFlag = value ? this._Mobilize_ControlFlag | 4 : this._Mobilize_ControlFlag & ~4U;
+                    this._Mobilize_ControlFlag = value ? this._Mobilize_ControlFlag | _Mobilize_IsRefresh_Flag : this._Mobilize_ControlFlag & ~_Mobilize_IsRefresh_Flag;
                 }
             }
 
@@ -982,11 +982,11 @@ namespace TestingDemo
             {
                 get
                 {
-                    return (this._Mobilize_ControlFlag & 8) != 0;
+                    return (this._Mobilize_ControlFlag & _Mobilize_IsMarked_Flag) != 0;
                 }
                 set
                 {
-                    this._Mobilize_ControlFlag = value ? this._Mobilize_ControlFlag | 8 : this._Mobilize_ControlFlag & ~8U;
+                    this._Mobilize_ControlFlag = value ? this._Mobilize_ControlFlag | _Mobilize_IsMarked_Flag : this._Mobilize_ControlFlag & ~_Mobilize_IsMarked_Flag;
                 }
             }
 
@@ -998,11 +998,11 @@ namespace TestingDemo
             {
                 get
                 {
-                    return (this._Mobilize_ControlFlag & 1) != 0;
+                    return (this._Mobilize_ControlFlag & _Mobilize_IsNew_Flag) != 0;
                 }
                 set
                 {
-                    this._Mobilize_ControlFlag = value ? this._Mobilize_ControlFlag | 1 : this._Mobilize_ControlFlag & ~1U;
+                    this._Mobilize_ControlFlag = value ? this._Mobilize_ControlFlag | _Mobilize_IsNew_Flag : this._Mobilize_ControlFlag & ~_Mobilize_IsNew_Flag;
                 }
             }
 
@@ -1038,12 +1038,12 @@ namespace TestingDemo
             protected virtual global::System.Collections.Generic.
                 IEnumerable<string> _Mobilize_GetChanges()
             {
-                if ((this._Mobilize_DirtyFlag_0 & 1) != 0)
+                if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Nombre) != 0)
                 {
                     yield return "Nombre";
                 }
 
-                if ((this._Mobilize_DirtyFlag_0 & 2) != 0)
+                if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Hora) != 0)
                 {
                     yield return "Hora";
                 }
@@ -1057,9 +1057,9 @@ namespace TestingDemo
                 switch (propertyName)
                 {
                     case ("Nombre"):
-                        return (this._Mobilize_DirtyFlag_0 & 1) != 0;
+                        return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Nombre) != 0;
                     case ("Hora"):
-                        return (this._Mobilize_DirtyFlag_0 & 2) != 0;
+                        return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Hora) != 0;
                     default:
                         return false;
                 }

@@ -425,8 +425,7 @@ namespace TestingDemo
             foreach (string baseChange in baseChanges) {
                 yield return baseChange;
             }
-            // The literal 1 equals _Mobilize_Dirty_formMain.
-            if ((_Mobilize_DirtyFlag_0 & 1) > 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_formMain) > 0) {
                 yield return "formMain";
             }
             if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_idForm) > 0) {
@@ -460,7 +459,7 @@ namespace TestingDemo
         /// </summary>
         protected override bool _Mobilize_HasChanges(string propertyName) {
             if ((propertyName == "formMain")) {
-                return ((_Mobilize_DirtyFlag_0 & 1) > 0);
+                return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_formMain) > 0);
             }
             if ((propertyName == "idForm")) {
                 return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_idForm) > 0);
@@ -571,17 +570,17 @@ namespace TestingDemo
         [Mobilize.WebMap.Common.Attributes.Intercepted()]
         private FormBackgroundWorker formMain {
             get {
-                if ((_Mobilize_LoadedFlag_0 & 1) == 0) {
+                if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_formMain) == 0) {
                     formMain_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<FormBackgroundWorker>(this, _Mobilize_References, 0);
-                    _Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 1);
+                    _Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_formMain);
                 }
                 return formMain_k__BackingField;
             }
             set {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<FormBackgroundWorker>(this, _Mobilize_References, 0, formMain_k__BackingField, value)) {
-                    _Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 1);
+                    _Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_formMain);
                 }
-                _Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 1);
+                _Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_formMain);
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2u);
                 formMain_k__BackingField = value;
             }
@@ -598,7 +597,7 @@ namespace TestingDemo
                 return idForm_k__BackingField;
             }
             set {
-                _Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 2);
+                _Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_idForm);
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2u);
                 idForm_k__BackingField = value;
@@ -612,7 +611,7 @@ namespace TestingDemo
                 return IdBwMultiple_k__BackingField;
             }
             set {
-                _Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 4);
+                _Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_IdBwMultiple);
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2u);
                 IdBwMultiple_k__BackingField = value;

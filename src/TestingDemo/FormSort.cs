@@ -331,22 +331,22 @@ using Stub._System.Windows.Forms;
             foreach (string _change in base._Mobilize_GetChanges()) {
                 yield return _change;
             }
-            if ((_Mobilize_DirtyFlag_0 & 1) != 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0) {
                 yield return "components";
             }
-            if ((_Mobilize_DirtyFlag_0 & 2) != 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) != 0) {
                 yield return "textBox1";
             }
-            if ((_Mobilize_DirtyFlag_0 & 4) != 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_bindingSource1) != 0) {
                 yield return "bindingSource1";
             }
-            if ((_Mobilize_DirtyFlag_0 & 8) != 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dataSet1) != 0) {
                 yield return "dataSet1";
             }
-            if ((_Mobilize_DirtyFlag_0 & 16) != 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0) {
                 yield return "button1";
             }
-            if ((_Mobilize_DirtyFlag_0 & 32) != 0) {
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox2) != 0) {
                 yield return "textBox2";
             }
         }
@@ -358,17 +358,17 @@ using Stub._System.Windows.Forms;
         {
             switch (propertyName) {
                 case "components":
-                    return (_Mobilize_DirtyFlag_0 & 1) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
                 case "textBox1":
-                    return (_Mobilize_DirtyFlag_0 & 2) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) != 0;
                 case "bindingSource1":
-                    return (_Mobilize_DirtyFlag_0 & 4) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_bindingSource1) != 0;
                 case "dataSet1":
-                    return (_Mobilize_DirtyFlag_0 & 8) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dataSet1) != 0;
                 case "button1":
-                    return (_Mobilize_DirtyFlag_0 & 16) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0;
                 case "textBox2":
-                    return (_Mobilize_DirtyFlag_0 & 32) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox2) != 0;
                 default:
                     return base._Mobilize_HasChanges(propertyName);
             }

@@ -17,10 +17,10 @@ namespace TestingDemo
                 // Bit 1 of the loaded flags gates the store read. After the first get, or after
                 // any set, the backing field is returned directly until _Mobilize_CleanChanges
                 // clears the loaded bits.
-                if (((_Mobilize_LoadedFlag_0 & 1) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_MyStructData1) == 0))
                 {
                     this.MyStructData1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<StructData>(this, this._Mobilize_References, 0);
-                    _Mobilize_LoadedFlag_0 |= 1;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_MyStructData1;
                 }
                 return this.MyStructData1_k__BackingField;
             }
@@ -31,11 +31,11 @@ namespace TestingDemo
                 // value is still stored below.
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<StructData>(this, this._Mobilize_References, 0, this.MyStructData1_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 1;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_MyStructData1;
                 }
                 // The loaded bit is set even when nothing was marked dirty, so the next get
                 // returns the assigned value instead of fetching from the store.
-                _Mobilize_LoadedFlag_0 |= 1;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_MyStructData1;
                 // Bit 2 of _Mobilize_ControlFlag is set on every assignment, whatever
                 // SetObservable returned. _Mobilize_CleanChanges is the only place here that
                 // resets it.
@@ -55,10 +55,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 2) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_MyStructData2) == 0))
                 {
                     this.MyStructData2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<StructData>(this, this._Mobilize_References, 1);
-                    _Mobilize_LoadedFlag_0 |= 2;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_MyStructData2;
                 }
                 return this.MyStructData2_k__BackingField;
             }
@@ -66,9 +66,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<StructData>(this, this._Mobilize_References, 1, this.MyStructData2_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 2;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_MyStructData2;
                 }
-                _Mobilize_LoadedFlag_0 |= 2;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_MyStructData2;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.MyStructData2_k__BackingField = value;
             }
@@ -82,10 +82,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 4) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_MyStructData3) == 0))
                 {
                     this.MyStructData3_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<StructData>(this, this._Mobilize_References, 2);
-                    _Mobilize_LoadedFlag_0 |= 4;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_MyStructData3;
                 }
                 return this.MyStructData3_k__BackingField;
             }
@@ -93,9 +93,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<StructData>(this, this._Mobilize_References, 2, this.MyStructData3_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 4;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_MyStructData3;
                 }
-                _Mobilize_LoadedFlag_0 |= 4;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_MyStructData3;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.MyStructData3_k__BackingField = value;
             }
@@ -172,8 +172,8 @@ namespace TestingDemo
         private uint _Mobilize_LoadedFlag_0;
         
         /// <summary>
-        /// These constants mirror the literal bit values written out in the accessors and change
-        /// methods. Moving a member to another bit has to be done in both places.
+        /// Each member's bit in the dirty and loaded flag words, used by the accessors and change
+        /// methods.
         /// </summary>
         private const uint _Mobilize_Dirty_MyStructData1 = 1;
         
@@ -248,10 +248,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 8) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0))
                 {
                     this.components_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 3);
-                    _Mobilize_LoadedFlag_0 |= 8;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
                 }
                 return this.components_k__BackingField;
             }
@@ -259,9 +259,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 3, this.components_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 8;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
                 }
-                _Mobilize_LoadedFlag_0 |= 8;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.components_k__BackingField = value;
             }
@@ -275,10 +275,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 16) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tostring) == 0))
                 {
                     this.tostring_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 4);
-                    _Mobilize_LoadedFlag_0 |= 16;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tostring;
                 }
                 return this.tostring_k__BackingField;
             }
@@ -286,9 +286,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 4, this.tostring_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 16;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_tostring;
                 }
-                _Mobilize_LoadedFlag_0 |= 16;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tostring;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.tostring_k__BackingField = value;
             }
@@ -302,10 +302,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 32) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button5) == 0))
                 {
                     this.button5_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 5);
-                    _Mobilize_LoadedFlag_0 |= 32;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button5;
                 }
                 return this.button5_k__BackingField;
             }
@@ -313,9 +313,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 5, this.button5_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 32;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_button5;
                 }
-                _Mobilize_LoadedFlag_0 |= 32;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button5;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.button5_k__BackingField = value;
             }
@@ -329,10 +329,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 64) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_equals) == 0))
                 {
                     this.equals_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 6);
-                    _Mobilize_LoadedFlag_0 |= 64;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_equals;
                 }
                 return this.equals_k__BackingField;
             }
@@ -340,9 +340,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 6, this.equals_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 64;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_equals;
                 }
-                _Mobilize_LoadedFlag_0 |= 64;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_equals;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.equals_k__BackingField = value;
             }
@@ -356,10 +356,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 128) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button3) == 0))
                 {
                     this.button3_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 7);
-                    _Mobilize_LoadedFlag_0 |= 128;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button3;
                 }
                 return this.button3_k__BackingField;
             }
@@ -367,9 +367,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 7, this.button3_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 128;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_button3;
                 }
-                _Mobilize_LoadedFlag_0 |= 128;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button3;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.button3_k__BackingField = value;
             }
@@ -383,10 +383,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 256) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_label3) == 0))
                 {
                     this.label3_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 8);
-                    _Mobilize_LoadedFlag_0 |= 256;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label3;
                 }
                 return this.label3_k__BackingField;
             }
@@ -394,9 +394,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 8, this.label3_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 256;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_label3;
                 }
-                _Mobilize_LoadedFlag_0 |= 256;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label3;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.label3_k__BackingField = value;
             }
@@ -410,10 +410,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 512) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_label2) == 0))
                 {
                     this.label2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 9);
-                    _Mobilize_LoadedFlag_0 |= 512;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label2;
                 }
                 return this.label2_k__BackingField;
             }
@@ -421,9 +421,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 9, this.label2_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 512;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_label2;
                 }
-                _Mobilize_LoadedFlag_0 |= 512;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label2;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.label2_k__BackingField = value;
             }
@@ -437,10 +437,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 1024) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_textBox2) == 0))
                 {
                     this.textBox2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 10);
-                    _Mobilize_LoadedFlag_0 |= 1024;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox2;
                 }
                 return this.textBox2_k__BackingField;
             }
@@ -448,9 +448,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 10, this.textBox2_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 1024;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_textBox2;
                 }
-                _Mobilize_LoadedFlag_0 |= 1024;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox2;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.textBox2_k__BackingField = value;
             }
@@ -464,10 +464,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 2048) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_textBox1) == 0))
                 {
                     this.textBox1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 11);
-                    _Mobilize_LoadedFlag_0 |= 2048;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox1;
                 }
                 return this.textBox1_k__BackingField;
             }
@@ -475,9 +475,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 11, this.textBox1_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 2048;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_textBox1;
                 }
-                _Mobilize_LoadedFlag_0 |= 2048;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox1;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.textBox1_k__BackingField = value;
             }
@@ -491,10 +491,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 4096) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_property2Value) == 0))
                 {
                     this.property2Value_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 12);
-                    _Mobilize_LoadedFlag_0 |= 4096;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_property2Value;
                 }
                 return this.property2Value_k__BackingField;
             }
@@ -502,9 +502,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 12, this.property2Value_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 4096;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_property2Value;
                 }
-                _Mobilize_LoadedFlag_0 |= 4096;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_property2Value;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.property2Value_k__BackingField = value;
             }
@@ -518,10 +518,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 8192) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_label1) == 0))
                 {
                     this.label1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 13);
-                    _Mobilize_LoadedFlag_0 |= 8192;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label1;
                 }
                 return this.label1_k__BackingField;
             }
@@ -529,9 +529,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 13, this.label1_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 8192;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_label1;
                 }
-                _Mobilize_LoadedFlag_0 |= 8192;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label1;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.label1_k__BackingField = value;
             }
@@ -545,10 +545,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 16384) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button2) == 0))
                 {
                     this.button2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 14);
-                    _Mobilize_LoadedFlag_0 |= 16384;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button2;
                 }
                 return this.button2_k__BackingField;
             }
@@ -556,9 +556,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 14, this.button2_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 16384;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_button2;
                 }
-                _Mobilize_LoadedFlag_0 |= 16384;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button2;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.button2_k__BackingField = value;
             }
@@ -573,10 +573,10 @@ namespace TestingDemo
         {
             get
             {
-                if (((_Mobilize_LoadedFlag_0 & 32768) == 0))
+                if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button1) == 0))
                 {
                     this.button1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 15);
-                    _Mobilize_LoadedFlag_0 |= 32768;
+                    _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button1;
                 }
                 return this.button1_k__BackingField;
             }
@@ -584,9 +584,9 @@ namespace TestingDemo
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 15, this.button1_k__BackingField, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 32768;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_button1;
                 }
-                _Mobilize_LoadedFlag_0 |= 32768;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button1;
                 _Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
                 this.button1_k__BackingField = value;
             }
@@ -606,82 +606,82 @@ namespace TestingDemo
             }
             // Example: with _Mobilize_DirtyFlag_0 = 17 (bits 1 and 16), this part yields
             // "MyStructData1" and later "tostring", and nothing else.
-            if (((_Mobilize_DirtyFlag_0 & 1) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_MyStructData1) 
                         != 0))
             {
                 yield return "MyStructData1";
             }
-            if (((_Mobilize_DirtyFlag_0 & 2) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_MyStructData2) 
                         != 0))
             {
                 yield return "MyStructData2";
             }
-            if (((_Mobilize_DirtyFlag_0 & 4) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_MyStructData3) 
                         != 0))
             {
                 yield return "MyStructData3";
             }
-            if (((_Mobilize_DirtyFlag_0 & 8) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) 
                         != 0))
             {
                 yield return "components";
             }
-            if (((_Mobilize_DirtyFlag_0 & 16) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_tostring) 
                         != 0))
             {
                 yield return "tostring";
             }
-            if (((_Mobilize_DirtyFlag_0 & 32) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button5) 
                         != 0))
             {
                 yield return "button5";
             }
-            if (((_Mobilize_DirtyFlag_0 & 64) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_equals) 
                         != 0))
             {
                 yield return "equals";
             }
-            if (((_Mobilize_DirtyFlag_0 & 128) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button3) 
                         != 0))
             {
                 yield return "button3";
             }
-            if (((_Mobilize_DirtyFlag_0 & 256) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label3) 
                         != 0))
             {
                 yield return "label3";
             }
-            if (((_Mobilize_DirtyFlag_0 & 512) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label2) 
                         != 0))
             {
                 yield return "label2";
             }
-            if (((_Mobilize_DirtyFlag_0 & 1024) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox2) 
                         != 0))
             {
                 yield return "textBox2";
             }
-            if (((_Mobilize_DirtyFlag_0 & 2048) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) 
                         != 0))
             {
                 yield return "textBox1";
             }
-            if (((_Mobilize_DirtyFlag_0 & 4096) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_property2Value) 
                         != 0))
             {
                 yield return "property2Value";
             }
-            if (((_Mobilize_DirtyFlag_0 & 8192) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) 
                         != 0))
             {
                 yield return "label1";
             }
-            if (((_Mobilize_DirtyFlag_0 & 16384) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) 
                         != 0))
             {
                 yield return "button2";
             }
-            if (((_Mobilize_DirtyFlag_0 & 32768) 
+            if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) 
                         != 0))
             {
                 yield return "button1";
@@ -698,67 +698,67 @@ namespace TestingDemo
             {
                 case "MyStructData1"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 1) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_MyStructData1) 
                                 != 0);
                 case "MyStructData2"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 2) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_MyStructData2) 
                                 != 0);
                 case "MyStructData3"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 4) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_MyStructData3) 
                                 != 0);
                 case "components"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 8) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) 
                                 != 0);
                 case "tostring"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 16) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_tostring) 
                                 != 0);
                 case "button5"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 32) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button5) 
                                 != 0);
                 case "equals"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 64) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_equals) 
                                 != 0);
                 case "button3"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 128) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button3) 
                                 != 0);
                 case "label3"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 256) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label3) 
                                 != 0);
                 case "label2"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 512) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label2) 
                                 != 0);
                 case "textBox2"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 1024) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox2) 
                                 != 0);
                 case "textBox1"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 2048) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) 
                                 != 0);
                 case "property2Value"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 4096) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_property2Value) 
                                 != 0);
                 case "label1"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 8192) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) 
                                 != 0);
                 case "button2"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 16384) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) 
                                 != 0);
                 case "button1"
 :
-                    return ((_Mobilize_DirtyFlag_0 & 32768) 
+                    return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) 
                                 != 0);
             }
             return base._Mobilize_HasChanges(propertyName);

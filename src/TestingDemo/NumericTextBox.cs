@@ -33,9 +33,8 @@ namespace TestingDemo
         private TimeSpan _timeSpanValue;
 
         /// <summary>
-        /// Each tracked field owns one bit, from 1u up to 524288u (bit 19). The literals in the
-        /// setters, in _Mobilize_GetChanges and in _Mobilize_HasChanges must all match these
-        /// constants.
+        /// Each tracked field owns one bit, from 1u up to 524288u (bit 19). The setters,
+        /// _Mobilize_GetChanges and _Mobilize_HasChanges use these constants.
         /// </summary>
         private uint _Mobilize_DirtyFlag_0;
         private uint _Mobilize_LoadedFlag_0;
@@ -74,11 +73,11 @@ namespace TestingDemo
             {
                 // Loaded bit 2 guards the components slot. Until it is set, the value comes from
                 // the instrumentation service through reference slot 1 and not from the field.
-                if ((_Mobilize_LoadedFlag_0 & 2u) == 0u)
+                if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0u)
                 {
                     // After the fetch, bit 2 is set so later reads use the cached field until the
                     // flags are cleaned.
-                    _components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<IContainer>(this, _Mobilize_References, 1); _Mobilize_LoadedFlag_0 |= 2u;
+                    _components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<IContainer>(this, _Mobilize_References, 1); _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
                 }
                 return _components;
             }
@@ -90,7 +89,7 @@ namespace TestingDemo
                 {
                     _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
                 }
-                _Mobilize_LoadedFlag_0 |= 2u;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
                 _Mobilize_ControlFlag |= 2u;
                 _components = value;
             }
@@ -148,7 +147,7 @@ namespace TestingDemo
             {
                 // Value-typed setters always mark dirty, even when the new value equals the old
                 // one.
-                _Mobilize_DirtyFlag_0 |= 1u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_m_numericValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _numericValue = value;
@@ -226,7 +225,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 2u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_boolValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _boolValue = value;
@@ -257,7 +256,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 4u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_stringValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _stringValue = value;
@@ -288,7 +287,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 8u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_charValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _charValue = value;
@@ -318,7 +317,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 16u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_sbyteValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _sbyteValue = value;
@@ -348,7 +347,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 32u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_byteValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _byteValue = value;
@@ -378,7 +377,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 64u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_shortValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _shortValue = value;
@@ -408,7 +407,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 128u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_ushortValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _ushortValue = value;
@@ -438,7 +437,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 256u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_intValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _intValue = value;
@@ -468,7 +467,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 512u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_uintValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _uintValue = value;
@@ -498,7 +497,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 1024u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_longValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _longValue = value;
@@ -528,7 +527,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 2048u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_ulongValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _ulongValue = value;
@@ -558,7 +557,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 4096u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_floatValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _floatValue = value;
@@ -588,7 +587,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 8192u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_doubleValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _doubleValue = value;
@@ -618,7 +617,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 16384u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_decimalValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _decimalValue = value;
@@ -648,7 +647,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 32768u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_dateTimeValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _dateTimeValue = value;
@@ -676,9 +675,9 @@ namespace TestingDemo
                 // Same lazy-load pattern as components, but on loaded bit 1 and reference slot 0.
                 // The loaded constants are separate from the dirty constants, so 1u here is not
                 // the m_numericValue dirty bit.
-                if ((_Mobilize_LoadedFlag_0 & 1u) == 0u)
+                if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_objectValue) == 0u)
                 {
-                    _objectValue = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<object>(this, _Mobilize_References, 0); _Mobilize_LoadedFlag_0 |= 1u;
+                    _objectValue = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<object>(this, _Mobilize_References, 0); _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_objectValue;
                 }
                 return _objectValue;
             }
@@ -688,9 +687,9 @@ namespace TestingDemo
                 // SetNonObservable reports a change.
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<object>(this, _Mobilize_References, 0, _objectValue, value))
                 {
-                    _Mobilize_DirtyFlag_0 |= 65536u;
+                    _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_objectValue;
                 }
-                _Mobilize_LoadedFlag_0 |= 1u;
+                _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_objectValue;
                 _Mobilize_ControlFlag |= 2u;
                 _objectValue = value;
             }
@@ -719,7 +718,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 131072u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_guidValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _guidValue = value;
@@ -749,7 +748,7 @@ namespace TestingDemo
             }
             set
             {
-                _Mobilize_DirtyFlag_0 |= 262144u;
+                _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_timeSpanValue;
                 Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.Track(this);
                 _Mobilize_ControlFlag |= 2u;
                 _timeSpanValue = value;
@@ -784,102 +783,102 @@ namespace TestingDemo
                 yield return _Mobilize_V;
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 1u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_numericValue) != 0u)
             {
                 yield return "m_numericValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 2u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_boolValue) != 0u)
             {
                 yield return "boolValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 4u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_stringValue) != 0u)
             {
                 yield return "stringValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 8u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_charValue) != 0u)
             {
                 yield return "charValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 16u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_sbyteValue) != 0u)
             {
                 yield return "sbyteValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 32u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_byteValue) != 0u)
             {
                 yield return "byteValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 64u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_shortValue) != 0u)
             {
                 yield return "shortValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 128u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_ushortValue) != 0u)
             {
                 yield return "ushortValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 256u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_intValue) != 0u)
             {
                 yield return "intValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 512u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_uintValue) != 0u)
             {
                 yield return "uintValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 1024u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_longValue) != 0u)
             {
                 yield return "longValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 2048u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_ulongValue) != 0u)
             {
                 yield return "ulongValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 4096u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_floatValue) != 0u)
             {
                 yield return "floatValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 8192u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_doubleValue) != 0u)
             {
                 yield return "doubleValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 16384u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_decimalValue) != 0u)
             {
                 yield return "decimalValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 32768u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dateTimeValue) != 0u)
             {
                 yield return "dateTimeValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 65536u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_objectValue) != 0u)
             {
                 yield return "objectValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 131072u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_guidValue) != 0u)
             {
                 yield return "guidValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 262144u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_timeSpanValue) != 0u)
             {
                 yield return "timeSpanValue";
             }
 
-            if ((_Mobilize_DirtyFlag_0 & 524288u) != 0u)
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0u)
             {
                 yield return "components";
             }
@@ -894,45 +893,45 @@ namespace TestingDemo
             switch (propertyName)
             {
                 case "m_numericValue":
-                    return (_Mobilize_DirtyFlag_0 & 1u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_numericValue) != 0u;
                 case "boolValue":
-                    return (_Mobilize_DirtyFlag_0 & 2u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_boolValue) != 0u;
                 case "stringValue":
-                    return (_Mobilize_DirtyFlag_0 & 4u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_stringValue) != 0u;
                 case "charValue":
-                    return (_Mobilize_DirtyFlag_0 & 8u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_charValue) != 0u;
                 case "sbyteValue":
-                    return (_Mobilize_DirtyFlag_0 & 16u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_sbyteValue) != 0u;
                 case "byteValue":
-                    return (_Mobilize_DirtyFlag_0 & 32u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_byteValue) != 0u;
                 case "shortValue":
-                    return (_Mobilize_DirtyFlag_0 & 64u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_shortValue) != 0u;
                 case "ushortValue":
-                    return (_Mobilize_DirtyFlag_0 & 128u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_ushortValue) != 0u;
                 case "intValue":
-                    return (_Mobilize_DirtyFlag_0 & 256u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_intValue) != 0u;
                 case "uintValue":
-                    return (_Mobilize_DirtyFlag_0 & 512u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_uintValue) != 0u;
                 case "longValue":
-                    return (_Mobilize_DirtyFlag_0 & 1024u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_longValue) != 0u;
                 case "ulongValue":
-                    return (_Mobilize_DirtyFlag_0 & 2048u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_ulongValue) != 0u;
                 case "floatValue":
-                    return (_Mobilize_DirtyFlag_0 & 4096u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_floatValue) != 0u;
                 case "doubleValue":
-                    return (_Mobilize_DirtyFlag_0 & 8192u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_doubleValue) != 0u;
                 case "decimalValue":
-                    return (_Mobilize_DirtyFlag_0 & 16384u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_decimalValue) != 0u;
                 case "dateTimeValue":
-                    return (_Mobilize_DirtyFlag_0 & 32768u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dateTimeValue) != 0u;
                 case "objectValue":
-                    return (_Mobilize_DirtyFlag_0 & 65536u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_objectValue) != 0u;
                 case "guidValue":
-                    return (_Mobilize_DirtyFlag_0 & 131072u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_guidValue) != 0u;
                 case "timeSpanValue":
-                    return (_Mobilize_DirtyFlag_0 & 262144u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_timeSpanValue) != 0u;
                 case "components":
-                    return (_Mobilize_DirtyFlag_0 & 524288u) != 0u;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0u;
             }
             return base._Mobilize_HasChanges(propertyName);
         }

@@ -252,8 +252,7 @@ namespace TestingDemo
 
         /// <summary>
         /// Dirty and Loaded constants share the bit index of their member. That index is also the
-        /// _Mobilize_References slot and the literal shift used in _Mobilize_GetChanges and
-        /// _Mobilize_HasChanges. A new member needs bit 11, a twelfth array slot and entries in
+        /// _Mobilize_References slot. A new member needs bit 11, a twelfth array slot and entries in
         /// every tracking method.
         /// </summary>
         private const uint _Mobilize_Dirty_components = 1 << 0;
@@ -294,17 +293,17 @@ namespace TestingDemo
         /// </summary>
         protected override IEnumerable<string> _Mobilize_GetChanges() {
             foreach (var item in base._Mobilize_GetChanges()) yield return item;
-            if ((_Mobilize_DirtyFlag_0 & (1 << 0)) != 0) yield return "components";
-            if ((_Mobilize_DirtyFlag_0 & (1 << 1)) != 0) yield return "bsDataBinding";
-            if ((_Mobilize_DirtyFlag_0 & (1 << 2)) != 0) yield return "dsDataBinding";
-            if ((_Mobilize_DirtyFlag_0 & (1 << 3)) != 0) yield return "dataGridView1";
-            if ((_Mobilize_DirtyFlag_0 & (1 << 4)) != 0) yield return "numericTextBox1";
-            if ((_Mobilize_DirtyFlag_0 & (1 << 5)) != 0) yield return "numericTextBox2";
-            if ((_Mobilize_DirtyFlag_0 & (1 << 6)) != 0) yield return "numericTextBox3";
-            if ((_Mobilize_DirtyFlag_0 & (1 << 7)) != 0) yield return "button1";
-            if ((_Mobilize_DirtyFlag_0 & (1 << 8)) != 0) yield return "label1";
-            if ((_Mobilize_DirtyFlag_0 & (1 << 9)) != 0) yield return "label2";
-            if ((_Mobilize_DirtyFlag_0 & (1 << 10)) != 0) yield return "label3";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0) yield return "components";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_bsDataBinding) != 0) yield return "bsDataBinding";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dsDataBinding) != 0) yield return "dsDataBinding";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dataGridView1) != 0) yield return "dataGridView1";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_numericTextBox1) != 0) yield return "numericTextBox1";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_numericTextBox2) != 0) yield return "numericTextBox2";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_numericTextBox3) != 0) yield return "numericTextBox3";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0) yield return "button1";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0) yield return "label1";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label2) != 0) yield return "label2";
+            if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label3) != 0) yield return "label3";
         }
          /// <summary>
          /// Names not tracked here fall through to the base class.
@@ -312,27 +311,27 @@ namespace TestingDemo
          protected override bool _Mobilize_HasChanges(string propertyName) {
             switch (propertyName) {
                 case "components":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 0)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
                 case "bsDataBinding":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 1)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_bsDataBinding) != 0;
                 case "dsDataBinding":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 2)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dsDataBinding) != 0;
                 case "dataGridView1":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 3)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dataGridView1) != 0;
                 case "numericTextBox1":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 4)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_numericTextBox1) != 0;
                 case "numericTextBox2":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 5)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_numericTextBox2) != 0;
                 case "numericTextBox3":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 6)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_numericTextBox3) != 0;
                 case "button1":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 7)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0;
                 case "label1":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 8)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0;
                 case "label2":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 9)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label2) != 0;
                 case "label3":
-                    return (_Mobilize_DirtyFlag_0 & (1 << 10)) != 0;
+                    return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label3) != 0;
                 default:
                     return base._Mobilize_HasChanges(propertyName);
             }

@@ -198,13 +198,13 @@ namespace TestingDemo.FlexGrid
 				// The first read fetches the value through Instrumentation and sets the loaded
 				// bit. Later reads return the cached field until _Mobilize_CleanChanges clears the
 				// bit.
-				if (((_Mobilize_LoadedFlag_0 & 1) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) 
 							== 0))
 				{
 					// components is tracked as a non-observable value, unlike the controls, which
 					// use the observable calls.
 					components_k__BackingField = CoreContext.Services.Instrumentation.GetNonObservable<IContainer>(this, this._Mobilize_References, 0);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 1);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
 				}
 				return components_k__BackingField;
 			}
@@ -214,9 +214,9 @@ namespace TestingDemo.FlexGrid
 				// is always set, so the getter will not overwrite the value just assigned.
 				if (CoreContext.Services.Instrumentation.SetNonObservable(this, this._Mobilize_References, 0, components_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 1);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_components);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 1);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
 				// Every tracked setter also raises bit 2 of _Mobilize_ControlFlag, on top of this
 				// member's own bit.
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
@@ -399,11 +399,11 @@ namespace TestingDemo.FlexGrid
 			{
 				// This is the same lazy load and dirty tracking pattern as components, using bit 2
 				// and slot 1. Each control property below follows it with its own bit and slot.
-				if (((_Mobilize_LoadedFlag_0 & 2) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_LabelName) 
 							== 0))
 				{
 					LabelName_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Label>(this, this._Mobilize_References, 1);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 2);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelName);
 				}
 				return LabelName_k__BackingField;
 			}
@@ -411,9 +411,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 1, LabelName_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 2);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_LabelName);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 2);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelName);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				LabelName_k__BackingField = value;
 			}
@@ -424,11 +424,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 4) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_LabelQuantity) 
 							== 0))
 				{
 					LabelQuantity_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Label>(this, this._Mobilize_References, 2);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 4);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelQuantity);
 				}
 				return LabelQuantity_k__BackingField;
 			}
@@ -436,9 +436,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 2, LabelQuantity_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 4);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_LabelQuantity);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 4);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelQuantity);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				LabelQuantity_k__BackingField = value;
 			}
@@ -449,11 +449,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 8) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_LabelPrice) 
 							== 0))
 				{
 					LabelPrice_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Label>(this, this._Mobilize_References, 3);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 8);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelPrice);
 				}
 				return LabelPrice_k__BackingField;
 			}
@@ -461,9 +461,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 3, LabelPrice_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 8);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_LabelPrice);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 8);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelPrice);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				LabelPrice_k__BackingField = value;
 			}
@@ -474,11 +474,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 16) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_LabelComments) 
 							== 0))
 				{
 					LabelComments_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Label>(this, this._Mobilize_References, 4);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 16);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelComments);
 				}
 				return LabelComments_k__BackingField;
 			}
@@ -486,9 +486,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 4, LabelComments_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 16);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_LabelComments);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 16);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelComments);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				LabelComments_k__BackingField = value;
 			}
@@ -499,11 +499,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 32) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_TextBoxName) 
 							== 0))
 				{
 					TextBoxName_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<TextBox>(this, this._Mobilize_References, 5);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 32);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_TextBoxName);
 				}
 				return TextBoxName_k__BackingField;
 			}
@@ -511,9 +511,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 5, TextBoxName_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 32);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_TextBoxName);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 32);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_TextBoxName);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				TextBoxName_k__BackingField = value;
 			}
@@ -524,11 +524,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 64) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_TextBoxQuantity) 
 							== 0))
 				{
 					TextBoxQuantity_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<TextBox>(this, this._Mobilize_References, 6);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 64);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_TextBoxQuantity);
 				}
 				return TextBoxQuantity_k__BackingField;
 			}
@@ -536,9 +536,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 6, TextBoxQuantity_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 64);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_TextBoxQuantity);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 64);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_TextBoxQuantity);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				TextBoxQuantity_k__BackingField = value;
 			}
@@ -549,11 +549,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 128) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_TextBoxPrice) 
 							== 0))
 				{
 					TextBoxPrice_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<TextBox>(this, this._Mobilize_References, 7);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 128);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_TextBoxPrice);
 				}
 				return TextBoxPrice_k__BackingField;
 			}
@@ -561,9 +561,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 7, TextBoxPrice_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 128);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_TextBoxPrice);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 128);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_TextBoxPrice);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				TextBoxPrice_k__BackingField = value;
 			}
@@ -574,11 +574,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 256) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_TextBoxComments) 
 							== 0))
 				{
 					TextBoxComments_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<TextBox>(this, this._Mobilize_References, 8);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 256);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_TextBoxComments);
 				}
 				return TextBoxComments_k__BackingField;
 			}
@@ -586,9 +586,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 8, TextBoxComments_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 256);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_TextBoxComments);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 256);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_TextBoxComments);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				TextBoxComments_k__BackingField = value;
 			}
@@ -599,11 +599,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 512) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_BtnAdd) 
 							== 0))
 				{
 					BtnAdd_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Button>(this, this._Mobilize_References, 9);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 512);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_BtnAdd);
 				}
 				return BtnAdd_k__BackingField;
 			}
@@ -611,9 +611,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 9, BtnAdd_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 512);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_BtnAdd);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 512);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_BtnAdd);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				BtnAdd_k__BackingField = value;
 			}
@@ -624,11 +624,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 1024) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_BtnCancel) 
 							== 0))
 				{
 					BtnCancel_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Button>(this, this._Mobilize_References, 10);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 1024);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_BtnCancel);
 				}
 				return BtnCancel_k__BackingField;
 			}
@@ -636,9 +636,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 10, BtnCancel_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 1024);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_BtnCancel);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 1024);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_BtnCancel);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				BtnCancel_k__BackingField = value;
 			}
@@ -649,11 +649,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 2048) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_LabelSpecificIndex) 
 							== 0))
 				{
 					LabelSpecificIndex_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Label>(this, this._Mobilize_References, 11);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 2048);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelSpecificIndex);
 				}
 				return LabelSpecificIndex_k__BackingField;
 			}
@@ -661,9 +661,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 11, LabelSpecificIndex_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 2048);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_LabelSpecificIndex);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 2048);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelSpecificIndex);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				LabelSpecificIndex_k__BackingField = value;
 			}
@@ -674,11 +674,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 4096) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_TextBoxIndex) 
 							== 0))
 				{
 					TextBoxIndex_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<TextBox>(this, this._Mobilize_References, 12);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 4096);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_TextBoxIndex);
 				}
 				return TextBoxIndex_k__BackingField;
 			}
@@ -686,9 +686,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 12, TextBoxIndex_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 4096);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_TextBoxIndex);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 4096);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_TextBoxIndex);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				TextBoxIndex_k__BackingField = value;
 			}
@@ -699,11 +699,11 @@ namespace TestingDemo.FlexGrid
 		{
 			get
 			{
-				if (((_Mobilize_LoadedFlag_0 & 8192) 
+				if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_LabelOptional) 
 							== 0))
 				{
 					LabelOptional_k__BackingField = CoreContext.Services.Instrumentation.GetObservable<Label>(this, this._Mobilize_References, 13);
-					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 8192);
+					_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelOptional);
 				}
 				return LabelOptional_k__BackingField;
 			}
@@ -711,9 +711,9 @@ namespace TestingDemo.FlexGrid
 			{
 				if (CoreContext.Services.Instrumentation.SetObservable(this, this._Mobilize_References, 13, LabelOptional_k__BackingField, value))
 				{
-					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | 8192);
+					_Mobilize_DirtyFlag_0 = (_Mobilize_DirtyFlag_0 | _Mobilize_Dirty_LabelOptional);
 				}
-				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | 8192);
+				_Mobilize_LoadedFlag_0 = (_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_LabelOptional);
 				_Mobilize_ControlFlag = (_Mobilize_ControlFlag | 2);
 				LabelOptional_k__BackingField = value;
 			}
@@ -730,72 +730,72 @@ namespace TestingDemo.FlexGrid
 			{
 				yield return item;
 			}
-			if (((_Mobilize_DirtyFlag_0 & 1) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) 
 						!= 0))
 			{
 				yield return "components";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 2) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelName) 
 						!= 0))
 			{
 				yield return "LabelName";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 4) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelQuantity) 
 						!= 0))
 			{
 				yield return "LabelQuantity";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 8) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelPrice) 
 						!= 0))
 			{
 				yield return "LabelPrice";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 16) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelComments) 
 						!= 0))
 			{
 				yield return "LabelComments";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 32) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_TextBoxName) 
 						!= 0))
 			{
 				yield return "TextBoxName";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 64) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_TextBoxQuantity) 
 						!= 0))
 			{
 				yield return "TextBoxQuantity";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 128) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_TextBoxPrice) 
 						!= 0))
 			{
 				yield return "TextBoxPrice";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 256) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_TextBoxComments) 
 						!= 0))
 			{
 				yield return "TextBoxComments";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 512) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_BtnAdd) 
 						!= 0))
 			{
 				yield return "BtnAdd";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 1024) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_BtnCancel) 
 						!= 0))
 			{
 				yield return "BtnCancel";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 2048) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelSpecificIndex) 
 						!= 0))
 			{
 				yield return "LabelSpecificIndex";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 4096) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_TextBoxIndex) 
 						!= 0))
 			{
 				yield return "TextBoxIndex";
 			}
-			if (((_Mobilize_DirtyFlag_0 & 8192) 
+			if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelOptional) 
 						!= 0))
 			{
 				yield return "LabelOptional";
@@ -811,46 +811,46 @@ namespace TestingDemo.FlexGrid
 			switch (propertyName)
 			{
 				case "components":
-					return ((_Mobilize_DirtyFlag_0 & 1) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) 
 								!= 0);
 				case "LabelName":
-					return ((_Mobilize_DirtyFlag_0 & 2) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelName) 
 								!= 0);
 				case "LabelQuantity":
-					return ((_Mobilize_DirtyFlag_0 & 4) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelQuantity) 
 								!= 0);
 				case "LabelPrice":
-					return ((_Mobilize_DirtyFlag_0 & 8) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelPrice) 
 								!= 0);
 				case "LabelComments":
-					return ((_Mobilize_DirtyFlag_0 & 16) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelComments) 
 								!= 0);
 				case "TextBoxName":
-					return ((_Mobilize_DirtyFlag_0 & 32) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_TextBoxName) 
 								!= 0);
 				case "TextBoxQuantity":
-					return ((_Mobilize_DirtyFlag_0 & 64) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_TextBoxQuantity) 
 								!= 0);
 				case "TextBoxPrice":
-					return ((_Mobilize_DirtyFlag_0 & 128) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_TextBoxPrice) 
 								!= 0);
 				case "TextBoxComments":
-					return ((_Mobilize_DirtyFlag_0 & 256) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_TextBoxComments) 
 								!= 0);
 				case "BtnAdd":
-					return ((_Mobilize_DirtyFlag_0 & 512) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_BtnAdd) 
 								!= 0);
 				case "BtnCancel":
-					return ((_Mobilize_DirtyFlag_0 & 1024) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_BtnCancel) 
 								!= 0);
 				case "LabelSpecificIndex":
-					return ((_Mobilize_DirtyFlag_0 & 2048) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelSpecificIndex) 
 								!= 0);
 				case "TextBoxIndex":
-					return ((_Mobilize_DirtyFlag_0 & 4096) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_TextBoxIndex) 
 								!= 0);
 				case "LabelOptional":
-					return ((_Mobilize_DirtyFlag_0 & 8192) 
+					return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_LabelOptional) 
 								!= 0);
 				default:
 					return base._Mobilize_HasChanges(propertyName);

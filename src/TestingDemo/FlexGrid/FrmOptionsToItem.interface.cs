@@ -39,10 +39,10 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
     {
         // Lazily fetches the value from instrumentation the first time after a reset, then serves
         // the cached backing field until the loaded bit is cleared.
-        if (((_Mobilize_LoadedFlag_0 & (uint)1u) == 0u))
+        if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0u))
         {
             this.components_k__BackingField = global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<global::Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0);
-            this._Mobilize_LoadedFlag_0 |= (uint)1u;
+            this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
         }
         return this.components_k__BackingField;
     }
@@ -53,9 +53,9 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
         // regardless so the next get skips the lookup.
         if (global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<global::Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0, this.components_k__BackingField, value))
         {
-            this._Mobilize_DirtyFlag_0 |= (uint)1u;
+            this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
         }
-        this._Mobilize_LoadedFlag_0 |= (uint)1u;
+        this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
         // Bit 2 of the control flag is raised on every control-member assignment, changed or not.
         this._Mobilize_ControlFlag |= (uint)2u;
         this.components_k__BackingField = value;
@@ -63,10 +63,10 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
     
     private global::Mobilize.Web.Button _Mobilize_Get_BtnEdit()
     {
-        if (((_Mobilize_LoadedFlag_0 & (uint)2u) == 0u))
+        if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_BtnEdit) == 0u))
         {
             this.BtnEdit_k__BackingField = global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<global::Mobilize.Web.Button>(this, this._Mobilize_References, 1);
-            this._Mobilize_LoadedFlag_0 |= (uint)2u;
+            this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_BtnEdit;
         }
         return this.BtnEdit_k__BackingField;
     }
@@ -77,19 +77,19 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
         // tracked for client sync.
         if (global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.Button>(this, this._Mobilize_References, 1, this.BtnEdit_k__BackingField, value))
         {
-            this._Mobilize_DirtyFlag_0 |= (uint)2u;
+            this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_BtnEdit;
         }
-        this._Mobilize_LoadedFlag_0 |= (uint)2u;
+        this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_BtnEdit;
         this._Mobilize_ControlFlag |= (uint)2u;
         this.BtnEdit_k__BackingField = value;
     }
     
     private global::Mobilize.Web.Button _Mobilize_Get_BtnDelete()
     {
-        if (((_Mobilize_LoadedFlag_0 & (uint)4u) == 0u))
+        if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_BtnDelete) == 0u))
         {
             this.BtnDelete_k__BackingField = global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<global::Mobilize.Web.Button>(this, this._Mobilize_References, 2);
-            this._Mobilize_LoadedFlag_0 |= (uint)4u;
+            this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_BtnDelete;
         }
         return this.BtnDelete_k__BackingField;
     }
@@ -98,9 +98,9 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
     {
         if (global::Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.Button>(this, this._Mobilize_References, 2, this.BtnDelete_k__BackingField, value))
         {
-            this._Mobilize_DirtyFlag_0 |= (uint)4u;
+            this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_BtnDelete;
         }
-        this._Mobilize_LoadedFlag_0 |= (uint)4u;
+        this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_BtnDelete;
         this._Mobilize_ControlFlag |= (uint)2u;
         this.BtnDelete_k__BackingField = value;
     }
@@ -114,15 +114,15 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
         {
             yield return item;
         }
-        if (((_Mobilize_DirtyFlag_0 & (uint)1u) != 0u))
+        if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0u))
         {
             yield return "components";
         }
-        if (((_Mobilize_DirtyFlag_0 & (uint)2u) != 0u))
+        if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_BtnEdit) != 0u))
         {
             yield return "BtnEdit";
         }
-        if (((_Mobilize_DirtyFlag_0 & (uint)4u) != 0u))
+        if (((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_BtnDelete) != 0u))
         {
             yield return "BtnDelete";
         }
@@ -136,15 +136,15 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
         {
             case "components":
             {
-                return ((_Mobilize_DirtyFlag_0 & (uint)1u) != 0u);
+                return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0u);
             }
             case "BtnEdit":
             {
-                return ((_Mobilize_DirtyFlag_0 & (uint)2u) != 0u);
+                return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_BtnEdit) != 0u);
             }
             case "BtnDelete":
             {
-                return ((_Mobilize_DirtyFlag_0 & (uint)4u) != 0u);
+                return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_BtnDelete) != 0u);
             }
         }
         return base._Mobilize_HasChanges(propertyName);

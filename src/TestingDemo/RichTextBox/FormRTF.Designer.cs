@@ -171,33 +171,33 @@ public partial class FormRTF : Form
 		{
 			yield return item;
 		}
-		if ((_Mobilize_DirtyFlag_0 & 1u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0) 
 			yield return "components";
-		if ((_Mobilize_DirtyFlag_0 & 2u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_rtb) != 0) 
 			yield return "rtb";
-		if ((_Mobilize_DirtyFlag_0 & 4u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_richTextBox1) != 0) 
 			yield return "richTextBox1";
-		if ((_Mobilize_DirtyFlag_0 & 8u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox1) != 0) 
 			yield return "groupBox1";
-		if ((_Mobilize_DirtyFlag_0 & 16u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0) 
 			yield return "button1";
-		if ((_Mobilize_DirtyFlag_0 & 32u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox2) != 0) 
 			yield return "groupBox2";
-		if ((_Mobilize_DirtyFlag_0 & 64u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button4) != 0) 
 			yield return "button4";
-		if ((_Mobilize_DirtyFlag_0 & 128u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button3) != 0) 
 			yield return "button3";
-		if ((_Mobilize_DirtyFlag_0 & 256u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) != 0) 
 			yield return "button2";
-		if ((_Mobilize_DirtyFlag_0 & 512u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_richTextBox2) != 0) 
 			yield return "richTextBox2";
-		if ((_Mobilize_DirtyFlag_0 & 1024u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_backgroundWorker1) != 0) 
 			yield return "backgroundWorker1";
-		if ((_Mobilize_DirtyFlag_0 & 2048u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) != 0) 
 			yield return "textBox1";
-		if ((_Mobilize_DirtyFlag_0 & 4096u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0) 
 			yield return "label1";
-		if ((_Mobilize_DirtyFlag_0 & 8192u) != 0) 
+		if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button5) != 0) 
 			yield return "button5";
 
 	}
@@ -206,20 +206,20 @@ public partial class FormRTF : Form
 	{
 		switch (propertyName)
 		{
-			case "components":	return (_Mobilize_DirtyFlag_0 & 1u) != 0;
-			case "rtb":	return (_Mobilize_DirtyFlag_0 & 2u) != 0;
-			case "richTextBox1":	return (_Mobilize_DirtyFlag_0 & 4u) != 0;
-			case "groupBox1":	return (_Mobilize_DirtyFlag_0 & 8u) != 0;
-			case "button1":	return (_Mobilize_DirtyFlag_0 & 16u) != 0;
-			case "groupBox2":	return (_Mobilize_DirtyFlag_0 & 32u) != 0;
-			case "button4":	return (_Mobilize_DirtyFlag_0 & 64u) != 0;
-			case "button3":	return (_Mobilize_DirtyFlag_0 & 128u) != 0;
-			case "button2":	return (_Mobilize_DirtyFlag_0 & 256u) != 0;
-			case "richTextBox2":	return (_Mobilize_DirtyFlag_0 & 512u) != 0;
-			case "backgroundWorker1":	return (_Mobilize_DirtyFlag_0 & 1024u) != 0;
-			case "textBox1":	return (_Mobilize_DirtyFlag_0 & 2048u) != 0;
-			case "label1":	return (_Mobilize_DirtyFlag_0 & 4096u) != 0;
-			case "button5":	return (_Mobilize_DirtyFlag_0 & 8192u) != 0;
+			case "components":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
+			case "rtb":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_rtb) != 0;
+			case "richTextBox1":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_richTextBox1) != 0;
+			case "groupBox1":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox1) != 0;
+			case "button1":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0;
+			case "groupBox2":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_groupBox2) != 0;
+			case "button4":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button4) != 0;
+			case "button3":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button3) != 0;
+			case "button2":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) != 0;
+			case "richTextBox2":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_richTextBox2) != 0;
+			case "backgroundWorker1":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_backgroundWorker1) != 0;
+			case "textBox1":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) != 0;
+			case "label1":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0;
+			case "button5":	return (_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button5) != 0;
 			default: return base._Mobilize_HasChanges(propertyName);
 		}
 	}

@@ -39,10 +39,10 @@ namespace DataTransfer.UserControl.Project
             {
                 // Bit 1 of the loaded mask is components; the control properties use bits 2
                 // through 64 in declaration order.
-                if (!(((this._Mobilize_LoadedFlag_0 & 1) == 1)))
+                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == _Mobilize_Loaded_components)))
                 {
                     this.components_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 1);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
                 }
                 return this.components_k__BackingField;
             }
@@ -52,9 +52,9 @@ namespace DataTransfer.UserControl.Project
                 // and field are always updated.
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0, this.components_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 1);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_components);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 1);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.components_k__BackingField = value;
             }
@@ -201,10 +201,10 @@ namespace DataTransfer.UserControl.Project
         private ContainerControl containerControl1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & 2) == 2)))
+                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_containerControl1) == _Mobilize_Loaded_containerControl1)))
                 {
                     this.containerControl1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<ContainerControl>(this, this._Mobilize_References, 1);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 2);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_containerControl1);
                 }
                 return this.containerControl1_k__BackingField;
             }
@@ -212,9 +212,9 @@ namespace DataTransfer.UserControl.Project
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<ContainerControl>(this, this._Mobilize_References, 1, this.containerControl1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 2);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_containerControl1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 2);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_containerControl1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.containerControl1_k__BackingField = value;
             }
@@ -226,10 +226,10 @@ namespace DataTransfer.UserControl.Project
         private CustomControl customControl1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & 4) == 4)))
+                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_customControl1) == _Mobilize_Loaded_customControl1)))
                 {
                     this.customControl1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<CustomControl>(this, this._Mobilize_References, 2);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 4);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_customControl1);
                 }
                 return this.customControl1_k__BackingField;
             }
@@ -237,9 +237,9 @@ namespace DataTransfer.UserControl.Project
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<CustomControl>(this, this._Mobilize_References, 2, this.customControl1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 4);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_customControl1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 4);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_customControl1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.customControl1_k__BackingField = value;
             }
@@ -251,10 +251,10 @@ namespace DataTransfer.UserControl.Project
         private RegularUserControl regularUserControl1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & 8) == 8)))
+                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_regularUserControl1) == _Mobilize_Loaded_regularUserControl1)))
                 {
                     this.regularUserControl1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<RegularUserControl>(this, this._Mobilize_References, 3);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 8);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_regularUserControl1);
                 }
                 return this.regularUserControl1_k__BackingField;
             }
@@ -262,9 +262,9 @@ namespace DataTransfer.UserControl.Project
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<RegularUserControl>(this, this._Mobilize_References, 3, this.regularUserControl1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 8);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_regularUserControl1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 8);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_regularUserControl1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.regularUserControl1_k__BackingField = value;
             }
@@ -276,10 +276,10 @@ namespace DataTransfer.UserControl.Project
         private UserControlSpecial userControlSpecial1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & 16) == 16)))
+                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_userControlSpecial1) == _Mobilize_Loaded_userControlSpecial1)))
                 {
                     this.userControlSpecial1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<UserControlSpecial>(this, this._Mobilize_References, 4);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 16);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_userControlSpecial1);
                 }
                 return this.userControlSpecial1_k__BackingField;
             }
@@ -287,9 +287,9 @@ namespace DataTransfer.UserControl.Project
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<UserControlSpecial>(this, this._Mobilize_References, 4, this.userControlSpecial1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 16);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_userControlSpecial1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 16);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_userControlSpecial1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.userControlSpecial1_k__BackingField = value;
             }
@@ -301,10 +301,10 @@ namespace DataTransfer.UserControl.Project
         private SpecialButton specialButton1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & 32) == 32)))
+                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_specialButton1) == _Mobilize_Loaded_specialButton1)))
                 {
                     this.specialButton1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<SpecialButton>(this, this._Mobilize_References, 5);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 32);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_specialButton1);
                 }
                 return this.specialButton1_k__BackingField;
             }
@@ -312,9 +312,9 @@ namespace DataTransfer.UserControl.Project
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<SpecialButton>(this, this._Mobilize_References, 5, this.specialButton1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 32);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_specialButton1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 32);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_specialButton1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.specialButton1_k__BackingField = value;
             }
@@ -327,10 +327,10 @@ namespace DataTransfer.UserControl.Project
         private CustomSpecialButton customSpecialButton1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & 64) == 64)))
+                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_customSpecialButton1) == _Mobilize_Loaded_customSpecialButton1)))
                 {
                     this.customSpecialButton1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<CustomSpecialButton>(this, this._Mobilize_References, 6);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 64);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_customSpecialButton1);
                 }
                 return this.customSpecialButton1_k__BackingField;
             }
@@ -338,9 +338,9 @@ namespace DataTransfer.UserControl.Project
             {
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<CustomSpecialButton>(this, this._Mobilize_References, 6, this.customSpecialButton1_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 64);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_customSpecialButton1);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 64);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_customSpecialButton1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.customSpecialButton1_k__BackingField = value;
             }
@@ -383,31 +383,31 @@ namespace DataTransfer.UserControl.Project
             {
                 yield return item;
             }
-            if (((this._Mobilize_DirtyFlag_0 & 1) == 1))
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) == _Mobilize_Dirty_components))
             {
                 yield return "components";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 2) == 2))
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_containerControl1) == _Mobilize_Dirty_containerControl1))
             {
                 yield return "containerControl1";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 4) == 4))
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_customControl1) == _Mobilize_Dirty_customControl1))
             {
                 yield return "customControl1";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 8) == 8))
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_regularUserControl1) == _Mobilize_Dirty_regularUserControl1))
             {
                 yield return "regularUserControl1";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 16) == 16))
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_userControlSpecial1) == _Mobilize_Dirty_userControlSpecial1))
             {
                 yield return "userControlSpecial1";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 32) == 32))
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_specialButton1) == _Mobilize_Dirty_specialButton1))
             {
                 yield return "specialButton1";
             }
-            if (((this._Mobilize_DirtyFlag_0 & 64) == 64))
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_customSpecialButton1) == _Mobilize_Dirty_customSpecialButton1))
             {
                 yield return "customSpecialButton1";
             }
@@ -418,19 +418,19 @@ namespace DataTransfer.UserControl.Project
             switch (propertyName)
             {
                 case ("components"):
-                    return ((this._Mobilize_DirtyFlag_0 & 1) == 1);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) == _Mobilize_Dirty_components);
                 case ("containerControl1"):
-                    return ((this._Mobilize_DirtyFlag_0 & 2) == 2);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_containerControl1) == _Mobilize_Dirty_containerControl1);
                 case ("customControl1"):
-                    return ((this._Mobilize_DirtyFlag_0 & 4) == 4);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_customControl1) == _Mobilize_Dirty_customControl1);
                 case ("regularUserControl1"):
-                    return ((this._Mobilize_DirtyFlag_0 & 8) == 8);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_regularUserControl1) == _Mobilize_Dirty_regularUserControl1);
                 case ("userControlSpecial1"):
-                    return ((this._Mobilize_DirtyFlag_0 & 16) == 16);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_userControlSpecial1) == _Mobilize_Dirty_userControlSpecial1);
                 case ("specialButton1"):
-                    return ((this._Mobilize_DirtyFlag_0 & 32) == 32);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_specialButton1) == _Mobilize_Dirty_specialButton1);
                 case ("customSpecialButton1"):
-                    return ((this._Mobilize_DirtyFlag_0 & 64) == 64);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_customSpecialButton1) == _Mobilize_Dirty_customSpecialButton1);
                 default:
                     return base._Mobilize_HasChanges(propertyName);
             }

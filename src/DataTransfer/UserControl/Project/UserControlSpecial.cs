@@ -16,10 +16,10 @@ namespace DataTransfer.UserControl.Project
             {
                 // Bit 1 marks components as loaded; while it is clear the getter reloads the value
                 // from reference slot 0 on each read.
-                if (!(((this._Mobilize_LoadedFlag_0 & 1) == 1)))
+                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == _Mobilize_Loaded_components)))
                 {
                     this.components_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0);
-                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 1);
+                    this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
                 }
                 return this.components_k__BackingField;
             }
@@ -29,9 +29,9 @@ namespace DataTransfer.UserControl.Project
                 // flag bit 2 and backing field are updated unconditionally.
                 if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0, this.components_k__BackingField, value))
                 {
-                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | 1);
+                    this._Mobilize_DirtyFlag_0 = (this._Mobilize_DirtyFlag_0 | _Mobilize_Dirty_components);
                 }
-                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | 1);
+                this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
                 this.components_k__BackingField = value;
             }
@@ -86,9 +86,7 @@ namespace DataTransfer.UserControl.Project
             {
                 yield return item;
             }
-            // The literal 1 is the same bit as _Mobilize_Dirty_components; the two must change
-            // together.
-            if (((this._Mobilize_DirtyFlag_0 & 1) == 1))
+            if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) == _Mobilize_Dirty_components))
             {
                 yield return "components";
             }
@@ -99,7 +97,7 @@ namespace DataTransfer.UserControl.Project
             switch (propertyName)
             {
                 case ("components"):
-                    return ((this._Mobilize_DirtyFlag_0 & 1) == 1);
+                    return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) == _Mobilize_Dirty_components);
                 default:
                     return base._Mobilize_HasChanges(propertyName);
             }
