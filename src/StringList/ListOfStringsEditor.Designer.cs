@@ -218,8 +218,8 @@ namespace StringList
 			this.Name = "ListOfStringsEditor";
 			this.Properties().StartPosition = global::Mobilize.Web.FormStartPosition.CenterScreen;
 			this.Text = "List Of Strings Editor";
-			Stub.SystemStubs.Event loadEvent1011 = this.Load;
-			this.Load = (System.EventHandler)System.Delegate.Combine(loadEvent1011, new System.EventHandler(ListOfStringsEditor_Load));
+			Stub.SystemStubs.Event loadEvent = this.Load;
+			this.Load = (System.EventHandler)System.Delegate.Combine(loadEvent, new System.EventHandler(ListOfStringsEditor_Load));
 			this.ResumeLayout(false);
 			this.Controls.DesignTime = false;
 

@@ -220,10 +220,10 @@ namespace TestingDemo
         {
            
             // Changes from the base class are listed before this class's own fields.
-            foreach (var _Mobilize_MacroItem_l in base._Mobilize_GetChanges())
+            foreach (var baseChange in base._Mobilize_GetChanges())
             {
                 
-                yield return _Mobilize_MacroItem_l;
+                yield return baseChange;
             }
             if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_firstName) != 0)
             {

@@ -996,9 +996,9 @@ namespace TestingDemo
         /// </summary>
         protected override System.Collections.Generic.IEnumerable<string> _Mobilize_GetChanges()
         {
-            foreach (string baseRef in base._Mobilize_GetChanges())
+            foreach (string baseChange in base._Mobilize_GetChanges())
             {
-                yield return baseRef;
+                yield return baseChange;
             }
 
             if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_attached) != 0)

@@ -129,9 +129,9 @@ Controls.DesignTime = false;
 
 		protected override System.Collections.Generic.IEnumerable<string> _Mobilize_GetChanges()
 		{
-			foreach (var baseRef in base._Mobilize_GetChanges())
+			foreach (var baseChange in base._Mobilize_GetChanges())
 			{
-				yield return baseRef;
+				yield return baseChange;
 			}
 			// These names must match the property names and the keys written in
 			// _Mobilize_GetReferenceMap.

@@ -1394,8 +1394,8 @@ namespace TestingDemo
         /// <inheritdoc/>
         protected override System.Collections.Generic.IEnumerable<string> _Mobilize_GetChanges()
         {
-            foreach (var baseRef in base._Mobilize_GetChanges())
-                yield return baseRef;
+            foreach (var baseChange in base._Mobilize_GetChanges())
+                yield return baseChange;
 
             if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_timer_tick) != 0)
                 yield return nameof(timer_tick);

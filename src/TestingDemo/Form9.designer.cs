@@ -343,8 +343,8 @@ namespace TestingDemo
         private Mobilize.WebMap.Common.Core.Identifier[] _Mobilize_References = new Mobilize.WebMap.Common.Core.Identifier[8];
 
         protected override System.Collections.Generic.IEnumerable<string> _Mobilize_GetChanges() {
-            foreach (string baseRef in base._Mobilize_GetChanges()) {
-                yield return baseRef;
+            foreach (string baseChange in base._Mobilize_GetChanges()) {
+                yield return baseChange;
             }
             if (((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0)) {
                 yield return "components";

@@ -778,9 +778,9 @@ namespace TestingDemo
         /// </summary>
         protected override System.Collections.Generic.IEnumerable<string> _Mobilize_GetChanges()
         {
-            foreach (string _Mobilize_V in base._Mobilize_GetChanges())
+            foreach (string baseChange in base._Mobilize_GetChanges())
             {
-                yield return _Mobilize_V;
+                yield return baseChange;
             }
 
             if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_m_numericValue) != 0u)
@@ -961,9 +961,9 @@ namespace TestingDemo
         }
         protected override System.Collections.Generic.IEnumerable<Mobilize.WebMap.Common.Core.IObservable> _Mobilize_GetReferences()
         {
-            foreach (Mobilize.WebMap.Common.Core.IObservable _Mobilize_refs in base._Mobilize_GetReferences())
+            foreach (Mobilize.WebMap.Common.Core.IObservable baseRef in base._Mobilize_GetReferences())
             {
-                yield return _Mobilize_refs;
+                yield return baseRef;
             }
 
             // The getter is used rather than the field so an unloaded reference is fetched before

@@ -46,17 +46,17 @@ public class TextBoxDisplay : Form
             // 0. Only the setter or _Mobilize_CleanChanges changes that bit.
             if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0u)
             {
-                _Mobilize_01_components = Instrumentation.GetNonObservable<IContainer>(this, _Mobilize_References, 0);
+                components_k__BackingField = Instrumentation.GetNonObservable<IContainer>(this, _Mobilize_References, 0);
                 _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
             }
-            return _Mobilize_01_components;
+            return components_k__BackingField;
         }
 
         set
         {
             // The dirty bit is set only when SetNonObservable returns true. Assigning a value that
             // the call does not report as a change leaves the member out of _Mobilize_GetChanges.
-            if (Instrumentation.SetNonObservable(this, _Mobilize_References, 0, _Mobilize_01_components, value))
+            if (Instrumentation.SetNonObservable(this, _Mobilize_References, 0, components_k__BackingField, value))
             {
                 _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
             }
@@ -65,7 +65,7 @@ public class TextBoxDisplay : Form
             // replace the value just assigned with whatever reference slot 0 holds.
             _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
             _Mobilize_ControlFlag |= 0x2u;
-            _Mobilize_01_components = value;
+            components_k__BackingField = value;
         }
     }
 
@@ -127,24 +127,24 @@ public class TextBoxDisplay : Form
             // observable variants.
             if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_listView1) == 0u)
             {
-                _Mobilize_02_listView1 = Instrumentation.GetObservable<ListView>(this, _Mobilize_References, 1);
+                listView1_k__BackingField = Instrumentation.GetObservable<ListView>(this, _Mobilize_References, 1);
                 _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_listView1;
             }
-            return _Mobilize_02_listView1;
+            return listView1_k__BackingField;
         }
 
         set
         {
             // SetObservable takes the old and new values. Only a reported change sets the dirty
             // bit.
-            if (Instrumentation.SetObservable(this, _Mobilize_References, 1, _Mobilize_02_listView1, value))
+            if (Instrumentation.SetObservable(this, _Mobilize_References, 1, listView1_k__BackingField, value))
             {
                 _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_listView1;
             }
 
             _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_listView1;
             _Mobilize_ControlFlag |= 0x2u;
-            _Mobilize_02_listView1 = value;
+            listView1_k__BackingField = value;
         }
     }
 
@@ -155,22 +155,22 @@ public class TextBoxDisplay : Form
         {
             if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_columnHeader1) == 0u)
             {
-                _Mobilize_03_columnHeader1 = Instrumentation.GetObservable<ListViewColumnHeader>(this, _Mobilize_References, 2);
+                columnHeader1_k__BackingField = Instrumentation.GetObservable<ListViewColumnHeader>(this, _Mobilize_References, 2);
                 _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_columnHeader1;
             }
-            return _Mobilize_03_columnHeader1;
+            return columnHeader1_k__BackingField;
         }
 
         set
         {
-            if (Instrumentation.SetObservable(this, _Mobilize_References, 2, _Mobilize_03_columnHeader1, value))
+            if (Instrumentation.SetObservable(this, _Mobilize_References, 2, columnHeader1_k__BackingField, value))
             {
                 _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_columnHeader1;
             }
 
             _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_columnHeader1;
             _Mobilize_ControlFlag |= 0x2u;
-            _Mobilize_03_columnHeader1 = value;
+            columnHeader1_k__BackingField = value;
         }
     }
 
@@ -181,22 +181,22 @@ public class TextBoxDisplay : Form
         {
             if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_columnHeader2) == 0u)
             {
-                _Mobilize_04_columnHeader2 = Instrumentation.GetObservable<ListViewColumnHeader>(this, _Mobilize_References, 3);
+                columnHeader2_k__BackingField = Instrumentation.GetObservable<ListViewColumnHeader>(this, _Mobilize_References, 3);
                 _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_columnHeader2;
             }
-            return _Mobilize_04_columnHeader2;
+            return columnHeader2_k__BackingField;
         }
 
         set
         {
-            if (Instrumentation.SetObservable(this, _Mobilize_References, 3, _Mobilize_04_columnHeader2, value))
+            if (Instrumentation.SetObservable(this, _Mobilize_References, 3, columnHeader2_k__BackingField, value))
             {
                 _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_columnHeader2;
             }
 
             _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_columnHeader2;
             _Mobilize_ControlFlag |= 0x2u;
-            _Mobilize_04_columnHeader2 = value;
+            columnHeader2_k__BackingField = value;
         }
     }
 
@@ -207,22 +207,22 @@ public class TextBoxDisplay : Form
         {
             if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_textBox1) == 0u)
             {
-                _Mobilize_05_textBox1 = Instrumentation.GetObservable<TextBox>(this, _Mobilize_References, 4);
+                textBox1_k__BackingField = Instrumentation.GetObservable<TextBox>(this, _Mobilize_References, 4);
                 _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox1;
             }
-            return _Mobilize_05_textBox1;
+            return textBox1_k__BackingField;
         }
 
         set
         {
-            if (Instrumentation.SetObservable(this, _Mobilize_References, 4, _Mobilize_05_textBox1, value))
+            if (Instrumentation.SetObservable(this, _Mobilize_References, 4, textBox1_k__BackingField, value))
             {
                 _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_textBox1;
             }
 
             _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox1;
             _Mobilize_ControlFlag |= 0x2u;
-            _Mobilize_05_textBox1 = value;
+            textBox1_k__BackingField = value;
         }
     }
 
@@ -233,22 +233,22 @@ public class TextBoxDisplay : Form
         {
             if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_checkBox1) == 0u)
             {
-                _Mobilize_06_checkBox1 = Instrumentation.GetObservable<CheckBox>(this, _Mobilize_References, 5);
+                checkBox1_k__BackingField = Instrumentation.GetObservable<CheckBox>(this, _Mobilize_References, 5);
                 _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_checkBox1;
             }
-            return _Mobilize_06_checkBox1;
+            return checkBox1_k__BackingField;
         }
 
         set
         {
-            if (Instrumentation.SetObservable(this, _Mobilize_References, 5, _Mobilize_06_checkBox1, value))
+            if (Instrumentation.SetObservable(this, _Mobilize_References, 5, checkBox1_k__BackingField, value))
             {
                 _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_checkBox1;
             }
 
             _Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_checkBox1;
             _Mobilize_ControlFlag |= 0x2u;
-            _Mobilize_06_checkBox1 = value;
+            checkBox1_k__BackingField = value;
         }
     }
 
@@ -286,17 +286,17 @@ public class TextBoxDisplay : Form
 
     private uint _Mobilize_LoadedFlag_0;
 
-    private IContainer _Mobilize_01_components = null;
+    private IContainer components_k__BackingField = null;
 
-    private ListView _Mobilize_02_listView1 = null;
+    private ListView listView1_k__BackingField = null;
 
-    private ListViewColumnHeader _Mobilize_03_columnHeader1 = null;
+    private ListViewColumnHeader columnHeader1_k__BackingField = null;
 
-    private ListViewColumnHeader _Mobilize_04_columnHeader2 = null;
+    private ListViewColumnHeader columnHeader2_k__BackingField = null;
 
-    private TextBox _Mobilize_05_textBox1 = null;
+    private TextBox textBox1_k__BackingField = null;
 
-    private CheckBox _Mobilize_06_checkBox1 = null;
+    private CheckBox checkBox1_k__BackingField = null;
 
     protected override System.Collections.Generic.IEnumerable<string> _Mobilize_GetChanges()
     {

@@ -355,10 +355,10 @@ public partial class FormRTF : Form
 
 	private void ReLoadForm(bool addEvents)
 	{
-		Initializertb();
+		InitializeRtb();
 	}
 
-	private void Initializertb()
+	private void InitializeRtb()
 	{
 		rtb = new Mobilize.Web.RichTextBox[3];
         int i = 0;
