@@ -7,18 +7,17 @@ internal sealed class ModuleStrings
     /// </summary>
     internal static uint ComputeStringHash(string s)
     {
-        uint p = 0;
-        if ((s != null))
+        uint hash = 0;
+        if (s != null)
         {
-            p = 2166136261u;
-            int i = 0;
-            for (; (i < s.Length); i = (i + (1 + 0)))
+            hash = 2166136261u;
+            for (int i = 0; i < s.Length; i++)
             {
                 // Multiplication wraps modulo 2^32 since the project does not enable checked
                 // arithmetic here.
-                p = ((s[i] ^ p) * 16777619u);
+                hash = (s[i] ^ hash) * 16777619u;
             }
         }
-        return p;
+        return hash;
     }
 }

@@ -68,7 +68,7 @@ namespace StringList
 		}
 		private void ListOfStringsEditor_Load(object sender, System.EventArgs e)
 		{
-			if ((! (Value == null)))
+			if (Value != null)
 			{
 				for (int i = 0; i <= Value.Count - 1; i++)
 				{
@@ -113,7 +113,7 @@ namespace StringList
      {
         if (disposing && this.components != null)
         {
-          ((global::System.IDisposable)this.components).Dispose();
+          this.components.Dispose();
         }
       }
       finally
@@ -166,8 +166,7 @@ namespace StringList
 			this.btnCancel.TabIndex = 2;
 			this.btnCancel.UseVisualStyleBackColor = true;
 			this.btnCancel.Text = ((string)(resources.GetObject("CancelText")));
-			Stub.SystemStubs.Event cancel_clickEvent = btnCancel.Click;
-			btnCancel.Click = (System.EventHandler)System.Delegate.Combine(cancel_clickEvent, new System.EventHandler(this.btnCancel_Click));
+			btnCancel.Click = (System.EventHandler)System.Delegate.Combine(btnCancel.Click, new System.EventHandler(this.btnCancel_Click));
 			//btnOK
 			this.btnOK.Location = new System.Drawing.Point(255, 237);
 			this.btnOK.Name = "btnOK";
@@ -175,8 +174,7 @@ namespace StringList
 			this.btnOK.TabIndex = 1;
 			this.btnOK.Text = resources.GetString("OKText");
 			this.btnOK.UseVisualStyleBackColor = true;
-			Stub.SystemStubs.Event ok_clickEvent = btnOK.Click;
-			btnOK.Click = (System.EventHandler)System.Delegate.Combine(ok_clickEvent, new System.EventHandler(this.btnOK_Click));
+			btnOK.Click = (System.EventHandler)System.Delegate.Combine(btnOK.Click, new System.EventHandler(this.btnOK_Click));
 			//dgvListOfStringsEditor
 			dgvListOfStringsEditor.Properties().AllowUserToResizeColumns = false;
 			dgvListOfStringsEditor.Properties().AllowUserToResizeRows = false;
@@ -193,10 +191,8 @@ namespace StringList
 			this.dgvListOfStringsEditor.SelectionMode = global::Mobilize.Web.DataGridViewSelectionMode.CellSelect;
 			this.dgvListOfStringsEditor.Size = new System.Drawing.Size(466, 219);
 			this.dgvListOfStringsEditor.TabIndex = 0;
-			Stub.SystemStubs.Event dgvlos_gotfocusEvent = dgvListOfStringsEditor.GotFocus;
-			dgvListOfStringsEditor.GotFocus = (System.EventHandler)System.Delegate.Combine(dgvlos_gotfocusEvent, new System.EventHandler(this.dgvListOfStringsEditor_GotFocus));
-			Stub.SystemStubs.Event dgvlos_lostfocusEvent = dgvListOfStringsEditor.LostFocus;
-			dgvListOfStringsEditor.LostFocus = (System.EventHandler)System.Delegate.Combine(dgvlos_lostfocusEvent, new System.EventHandler(this.dgvListOfStringsEditor_LostFocus));
+			dgvListOfStringsEditor.GotFocus = (System.EventHandler)System.Delegate.Combine(dgvListOfStringsEditor.GotFocus, new System.EventHandler(this.dgvListOfStringsEditor_GotFocus));
+			dgvListOfStringsEditor.LostFocus = (System.EventHandler)System.Delegate.Combine(dgvListOfStringsEditor.LostFocus, new System.EventHandler(this.dgvListOfStringsEditor_LostFocus));
 			//Item
 			Item.AutoSizeMode = global::Mobilize.Web.DataGridViewAutoSizeColumnMode.Fill;
 			Item.HeaderText = "Item";
@@ -218,8 +214,7 @@ namespace StringList
 			this.Name = "ListOfStringsEditor";
 			this.Properties().StartPosition = global::Mobilize.Web.FormStartPosition.CenterScreen;
 			this.Text = "List Of Strings Editor";
-			Stub.SystemStubs.Event loadEvent = this.Load;
-			this.Load = (System.EventHandler)System.Delegate.Combine(loadEvent, new System.EventHandler(ListOfStringsEditor_Load));
+			this.Load = (System.EventHandler)System.Delegate.Combine(this.Load, new System.EventHandler(ListOfStringsEditor_Load));
 			this.ResumeLayout(false);
 			this.Controls.DesignTime = false;
 

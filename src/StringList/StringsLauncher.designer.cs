@@ -33,8 +33,8 @@ namespace StringList
 			this.m_captionComboBoxItems = this.userControl11.CaptionComboBoxItems;
 			ListOfStringsEditor strForm = new ListOfStringsEditor(this.m_captionComboBoxItems);
 			strForm.ShowDialog();
-			SpecialForm test = new SpecialForm();
-			test.ShowDialog();
+			SpecialForm specialForm = new SpecialForm();
+			specialForm.ShowDialog();
 		}
 
 		#endregion
@@ -49,14 +49,14 @@ namespace StringList
 			{
 				if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_m_captionComboBoxItems) == 0)
 				{
-					this._m_captionComboBoxItems = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<System.Collections.Generic.List<System.String>>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 2);
+					this._m_captionComboBoxItems = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<System.Collections.Generic.List<System.String>>(this, _Mobilize_References, 2);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_m_captionComboBoxItems;
 				}
 				return this._m_captionComboBoxItems;
 			}
 			set
 			{
-				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<System.Collections.Generic.List<System.String>>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 2, this._m_captionComboBoxItems, value))
+				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<System.Collections.Generic.List<System.String>>(this, _Mobilize_References, 2, this._m_captionComboBoxItems, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_m_captionComboBoxItems;
 				}
@@ -106,14 +106,14 @@ namespace StringList
 			{
 				if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)
 				{
-					this._components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 0);
+					this._components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, _Mobilize_References, 0);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
 				}
 				return this._components;
 			}
 			set
 			{
-				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 0, this._components, value))
+				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, _Mobilize_References, 0, this._components, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
 				}
@@ -136,14 +136,14 @@ namespace StringList
 			{
 				if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button1) == 0)
 				{
-					this._button1 = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 1);
+					this._button1 = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, _Mobilize_References, 1);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button1;
 				}
 				return this._button1;
 			}
 			set
 			{
-				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 1, this._button1, value))
+				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(this, _Mobilize_References, 1, this._button1, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_button1;
 				}
@@ -163,14 +163,14 @@ namespace StringList
 			{
 				if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_userControl11) == 0)
 				{
-					this._userControl11 = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<CustomControl>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 3);
+					this._userControl11 = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<CustomControl>(this, _Mobilize_References, 3);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_userControl11;
 				}
 				return this._userControl11;
 			}
 			set
 			{
-				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<CustomControl>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 3, this._userControl11, value))
+				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<CustomControl>(this, _Mobilize_References, 3, this._userControl11, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_userControl11;
 				}
@@ -294,10 +294,10 @@ namespace StringList
 			Mobilize.WebMap.Common.Core.ReferenceMap refs)
 		{
 			base._Mobilize_GetReferenceMap(refs);
-			refs["components"] = _Mobilize_References[0u];
-			refs["button1"] = _Mobilize_References[1u];
-			refs["m_captionComboBoxItems"] = _Mobilize_References[2u];
-			refs["userControl11"] = _Mobilize_References[3u];
+			refs["components"] = _Mobilize_References[0];
+			refs["button1"] = _Mobilize_References[1];
+			refs["m_captionComboBoxItems"] = _Mobilize_References[2];
+			refs["userControl11"] = _Mobilize_References[3];
 			return refs;
 		}
 		protected override void _Mobilize_CleanChanges()
@@ -316,13 +316,13 @@ namespace StringList
 			{
 				yield return baseRef;
 			}
-			var ref_components = (Mobilize.WebMap.Common.Core.IObservable)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.components);
+			var ref_components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.components);
 			if (ref_components != null) yield return ref_components;
-			var ref_button1 = (Mobilize.WebMap.Common.Core.IObservable)this.button1;
+			var ref_button1 = this.button1;
 			if (ref_button1 != null) yield return ref_button1;
-			var ref_m_captionComboBoxItems = (Mobilize.WebMap.Common.Core.IObservable)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.m_captionComboBoxItems);
+			var ref_m_captionComboBoxItems = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.m_captionComboBoxItems);
 			if (ref_m_captionComboBoxItems != null) yield return ref_m_captionComboBoxItems;
-			var ref_userControl11 = (Mobilize.WebMap.Common.Core.IObservable)this.userControl11;
+			var ref_userControl11 = this.userControl11;
 			if (ref_userControl11 != null) yield return ref_userControl11;
 		}
 		#endregion

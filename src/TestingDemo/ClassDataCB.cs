@@ -27,7 +27,7 @@ namespace TestingDemo
         /// changed.
         /// </summary>
         [InterceptedAttribute]
-        private DataTable Data { get { if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_Data)==0) { Data_k__BackingField = CoreContext.Services.Instrumentation.GetNonObservable<DataTable>(this, _Mobilize_References, 0); _Mobilize_LoadedFlag_0=_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_Data; }; return Data_k__BackingField;}  set{{ if(CoreContext.Services.Instrumentation.SetNonObservable<DataTable>(this, _Mobilize_References, 0, Data_k__BackingField, value) ){ _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_Data; } _Mobilize_LoadedFlag_0=_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_Data; _Mobilize_ControlFlag |= _Mobilize_HasChanged_Flag; Data_k__BackingField = value; }}
+        private DataTable Data { get { if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_Data)==0) { Data_k__BackingField = CoreContext.Services.Instrumentation.GetNonObservable<DataTable>(this, _Mobilize_References, 0); _Mobilize_LoadedFlag_0=_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_Data; } return Data_k__BackingField;}  set{ if(CoreContext.Services.Instrumentation.SetNonObservable<DataTable>(this, _Mobilize_References, 0, Data_k__BackingField, value) ){ _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_Data; } _Mobilize_LoadedFlag_0=_Mobilize_LoadedFlag_0 | _Mobilize_Loaded_Data; _Mobilize_ControlFlag |= _Mobilize_HasChanged_Flag; Data_k__BackingField = value; }
 
 
         }

@@ -283,9 +283,8 @@ namespace TestingDemo
                 var resources = new global::System.ComponentModel.ComponentResourceManager(typeof(Form8));
 
                 // icon initialize.
-                var icon = new Icon("assets/images/TestingDemo.Form8.Form8.Icon.png");
-                var name = "name";
-                var name2 = resources.GetObject(name);
+                new Icon("assets/images/TestingDemo.Form8.Form8.Icon.png");
+                resources.GetObject("name");
             }
             catch { }
             InitializeComponent();
@@ -298,10 +297,10 @@ namespace TestingDemo
             listView1.View = ListViewMode.Details;
             foreach (var item in states)
             {
-                var i = listView1.Items.Add(item[0]);
-                i.SubItems.Add(item[1]);
-                i.SubItems.Add(item[2]);
-                i.SubItems.Add(item[3]);
+                var listItem = listView1.Items.Add(item[0]);
+                listItem.SubItems.Add(item[1]);
+                listItem.SubItems.Add(item[2]);
+                listItem.SubItems.Add(item[3]);
             }
             var processMng = new DemoUtils.PartialClassUtil.ProcessorManager();
             // The locations are read from the designer-built controls before the swap callbacks

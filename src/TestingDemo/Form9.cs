@@ -22,7 +22,7 @@ namespace TestingDemo
             var dialogResponse = MessageBox.Show("Are you sure to close form?", "Closing Form", MessageBoxButtons.OkCancel);
             // Any answer other than OK, including dismissing the prompt, cancels the close and
             // keeps the form open.
-            e.Cancel = !(dialogResponse == DialogResult.OK);
+            e.Cancel = dialogResponse != DialogResult.OK;
         }
 
         private void button3_Click(object sender, EventArgs e)

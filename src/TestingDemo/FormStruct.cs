@@ -13,7 +13,7 @@ namespace TestingDemo
         {
             // Runs before InitializeComponent and before the records are replaced below, so the
             // tracked members already have values.
-            this.Mobilize_Initialize_Properties(); // * Mobilize * //
+            this.Mobilize_Initialize_Properties();
             InitializeComponent();
             MyStructData1 = new StructData("testStruct", 10, 30, new List<string> { "A", "B" }, 40, "testStruct2", 50);
             MyStructData2 = new StructData("testStruct", 10, 30, new List<string> { "A", "B" }, 40, "testStruct2", 50);

@@ -28,7 +28,7 @@ namespace TestingDemo
         {
             // AddNew starts a pending row. Salary stays null until a bound box supplies a value,
             // and the row only stays in the table once the edit is committed.
-            object newRow = this.bsDataBinding.AddNew();
+            this.bsDataBinding.AddNew();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -44,7 +44,7 @@ namespace TestingDemo
             // from throwing in that case.
             if (disposing && (components != null))
             {
-                ((IDisposable)(components)).Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -376,25 +376,25 @@ namespace TestingDemo
             // Reading components goes through the property getter and may load it from slot 0.
             var ref_components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(components);
 			if(ref_components != null) yield return ref_components;
-            var ref_bsDataBinding = (this.bsDataBinding);
+            var ref_bsDataBinding = this.bsDataBinding;
 			if(ref_bsDataBinding != null) yield return ref_bsDataBinding;
             var ref_dsDataBinding = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(dsDataBinding);
 			if(ref_dsDataBinding != null) yield return ref_dsDataBinding;
-            var ref_dataGridView1 = (this.dataGridView1);
+            var ref_dataGridView1 = this.dataGridView1;
 			if(ref_dataGridView1 != null) yield return ref_dataGridView1;
-            var ref_numericTextBox1 = (this.numericTextBox1);
+            var ref_numericTextBox1 = this.numericTextBox1;
 			if(ref_numericTextBox1 != null) yield return ref_numericTextBox1;
-            var ref_numericTextBox2 = (this.numericTextBox2);
+            var ref_numericTextBox2 = this.numericTextBox2;
 			if(ref_numericTextBox2 != null) yield return ref_numericTextBox2;
-            var ref_numericTextBox3 = (this.numericTextBox3);
+            var ref_numericTextBox3 = this.numericTextBox3;
 			if(ref_numericTextBox3 != null) yield return ref_numericTextBox3;
-            var ref_button1 = (this.button1);
+            var ref_button1 = this.button1;
 			if(ref_button1 != null) yield return ref_button1;
-            var ref_label1 = (this.label1);
+            var ref_label1 = this.label1;
 			if(ref_label1 != null) yield return ref_label1;
-            var ref_label2 = (this.label2);
+            var ref_label2 = this.label2;
 			if(ref_label2 != null) yield return ref_label2;
-            var ref_label3 = (this.label3);
+            var ref_label3 = this.label3;
 			if(ref_label3 != null) yield return ref_label3;
         }
 

@@ -8,7 +8,7 @@ namespace TestingDemo {
 
         protected override void Dispose(bool disposing) {
             if (disposing && (components != null)) {
-                ((System.IDisposable)components).Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

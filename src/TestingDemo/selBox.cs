@@ -61,26 +61,26 @@ namespace TestingDemo
             m_dataSet = dataSet;
             m_valueMember = valueMember;
             m_displayMember = displayMember;
-            DataSet dv = new DataSet();
-            dv.EnforceConstraints = false;
+            DataSet dataSetCopy = new DataSet();
+            dataSetCopy.EnforceConstraints = false;
             // Load binds a copy, so rows added or edited in the control's source never reach the
             // caller's dataset. The fresh DataSet built above is replaced here, so its
             // EnforceConstraints setting does not carry over.
-            dv = m_dataSet.Copy();
-            LoadComboBox(dv, selectedIndex);
+            dataSetCopy = m_dataSet.Copy();
+            LoadComboBox(dataSetCopy, selectedIndex);
 
             // Keeps the combo box above textBox1, which shares almost the same area.
             cboData.BringToFront();
         }
 
-        private void LoadComboBox(DataSet dv, int selectedIndex)
+        private void LoadComboBox(DataSet dataSet, int selectedIndex)
         {
             // DisplayMember and ValueMember are set before DataSource so the combo binds with the
             // right columns from the start.
             DisplayMember = m_displayMember;
             ValueMember = m_valueMember;
             // Only the first table is shown; a dataset with no tables throws here.
-            DataSource = dv.Tables[0];
+            DataSource = dataSet.Tables[0];
             // The index must lie within the table's row count, or be -1 for no selection; the
             // default of 0 picks the first row.
             SelectedIndex = selectedIndex;

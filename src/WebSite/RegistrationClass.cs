@@ -32,9 +32,9 @@ namespace WebSite
 		    services.AddSingleton<IMapperCatalog>(provider => {
 		            // GetService returns null when no ILoggerFactory is registered, and the
 		            // CreateLogger call below would then throw.
-		            ILoggerFactory logger = provider.GetService<ILoggerFactory>();
-		            var mapper = new Mobilize.WebMap.Messaging.MapperCatalog(logger);
-		            AssemblyRegistration.RegisterMappers(assembliesForRegistrations, logger.CreateLogger("Information"), mapper);
+		            ILoggerFactory loggerFactory = provider.GetService<ILoggerFactory>();
+		            var mapper = new Mobilize.WebMap.Messaging.MapperCatalog(loggerFactory);
+		            AssemblyRegistration.RegisterMappers(assembliesForRegistrations, loggerFactory.CreateLogger("Information"), mapper);
 		            return mapper;
 		        }
 		    );
