@@ -69,7 +69,7 @@ public class _Mobilize_AssemblySharedStateCatalog : global::Mobilize.WebMap.Comm
 	}
 	
 	IDelta ITrackable.Delta { 
-	  get { return (IDelta) this; }
+	  get { return this; }
 	}
 	
 	void ITrackable.CleanChanges()
@@ -200,8 +200,7 @@ public class _Mobilize_AssemblySharedStateCatalog : global::Mobilize.WebMap.Comm
 		
 	public static _Mobilize_AssemblySharedStateCatalog GetCached()
 	{
-	    var target = CoreContext.Services.Instrumentation.GetAssemblySharedStateCatalog<_Mobilize_AssemblySharedStateCatalog>(Key);
-		return target;
+	    return CoreContext.Services.Instrumentation.GetAssemblySharedStateCatalog<_Mobilize_AssemblySharedStateCatalog>(Key);
 	}
 					
 					
@@ -221,11 +220,9 @@ public class _Mobilize_AssemblySharedStateCatalog : global::Mobilize.WebMap.Comm
 		}
 		set
 		{
-		  var old = this.Next_k__BackingField;
-			
 		  // The dirty bit is set only when SetObservable returns true. The loaded bit and
 		  // HasChanged are set on every write.
-		  if (CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.WebMap.Common.Core.Static.IStaticSlot>(this, this._Mobilize_References, 0, old, value)) {
+		  if (CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.WebMap.Common.Core.Static.IStaticSlot>(this, this._Mobilize_References, 0, this.Next_k__BackingField, value)) {
 		    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_Next;			
 		  }
 		  this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_Next;
@@ -256,9 +253,7 @@ public class _Mobilize_AssemblySharedStateCatalog : global::Mobilize.WebMap.Comm
 		}
 		set
 		{
-		  var old = this.TestingDemo_Form4_k__BackingField;
-			
-		  if (CoreContext.Services.Instrumentation.SetObservable<TestingDemo.Form4._Mobilize_SharedState>(this, this._Mobilize_References, 1, old, value)) {
+		  if (CoreContext.Services.Instrumentation.SetObservable<TestingDemo.Form4._Mobilize_SharedState>(this, this._Mobilize_References, 1, this.TestingDemo_Form4_k__BackingField, value)) {
 		    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_TestingDemo_Form4;			
 		  }
 		  this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_TestingDemo_Form4;
@@ -288,9 +283,7 @@ public class _Mobilize_AssemblySharedStateCatalog : global::Mobilize.WebMap.Comm
 		}
 		set
 		{
-		  var old = this.TestingDemo_ServiceForFom1_k__BackingField;
-			
-		  if (CoreContext.Services.Instrumentation.SetObservable<TestingDemo.ServiceForFom1._Mobilize_SharedState>(this, this._Mobilize_References, 2, old, value)) {
+		  if (CoreContext.Services.Instrumentation.SetObservable<TestingDemo.ServiceForFom1._Mobilize_SharedState>(this, this._Mobilize_References, 2, this.TestingDemo_ServiceForFom1_k__BackingField, value)) {
 		    this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_TestingDemo_ServiceForFom1;			
 		  }
 		  this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_TestingDemo_ServiceForFom1;

@@ -43,14 +43,14 @@ namespace StringList
 			{
 				if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_m_listviewItems) == 0)
 				{
-					this._m_listviewItems = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<System.Collections.Generic.List<System.String>>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 0);
+					this._m_listviewItems = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<System.Collections.Generic.List<System.String>>(this, _Mobilize_References, 0);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_m_listviewItems;
 				}
 				return this._m_listviewItems;
 			}
 			set
 			{
-				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<System.Collections.Generic.List<System.String>>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 0, this._m_listviewItems, value))
+				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<System.Collections.Generic.List<System.String>>(this, _Mobilize_References, 0, this._m_listviewItems, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_m_listviewItems;
 				}
@@ -101,14 +101,14 @@ namespace StringList
 			{
 				if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)
 				{
-					this._components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 1);
+					this._components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, _Mobilize_References, 1);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
 				}
 				return this._components;
 			}
 			set
 			{
-				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 1, this._components, value))
+				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, _Mobilize_References, 1, this._components, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
 				}
@@ -131,14 +131,14 @@ namespace StringList
 			{
 				if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_listBox1) == 0)
 				{
-					this._listBox1 = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.ListBox>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 2);
+					this._listBox1 = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.ListBox>(this, _Mobilize_References, 2);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_listBox1;
 				}
 				return this._listBox1;
 			}
 			set
 			{
-				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.ListBox>((Mobilize.WebMap.Common.Core.IObservable)this, _Mobilize_References, 2, this._listBox1, value))
+				if (Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.ListBox>(this, _Mobilize_References, 2, this._listBox1, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_listBox1;
 				}
@@ -243,9 +243,9 @@ namespace StringList
 			Mobilize.WebMap.Common.Core.ReferenceMap refs)
 		{
 			base._Mobilize_GetReferenceMap(refs);
-			refs["m_listviewItems"] = _Mobilize_References[0u];
-			refs["components"] = _Mobilize_References[1u];
-			refs["listBox1"] = _Mobilize_References[2u];
+			refs["m_listviewItems"] = _Mobilize_References[0];
+			refs["components"] = _Mobilize_References[1];
+			refs["listBox1"] = _Mobilize_References[2];
 			return refs;
 		}
 		protected override void _Mobilize_CleanChanges()
@@ -264,9 +264,9 @@ namespace StringList
 			{
 				yield return baseRef;
 			}
-			var ref_m_listviewItems = (Mobilize.WebMap.Common.Core.IObservable)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.m_listviewItems);
+			var ref_m_listviewItems = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.m_listviewItems);
 			if (ref_m_listviewItems != null) yield return ref_m_listviewItems;
-			var ref_components = (Mobilize.WebMap.Common.Core.IObservable)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.components);
+			var ref_components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.components);
 			if (ref_components != null) yield return ref_components;
 			var ref_listBox1 = (Mobilize.WebMap.Common.Core.IObservable)this.listBox1;
 			if (ref_listBox1 != null) yield return ref_listBox1;

@@ -95,7 +95,7 @@ namespace TestingDemo
                 // The message is marked dirty only when SetNonObservable reports a change, but
                 // HasChanged is raised and the loaded bit set on every assignment, so a read right
                 // after a set returns this value without a fetch.
-                if ((CoreContext.Services.Instrumentation.SetNonObservable<object>(this, _Mobilize_References, 0, messageField, value)))
+                if (CoreContext.Services.Instrumentation.SetNonObservable<object>(this, _Mobilize_References, 0, messageField, value))
                 {
                     _Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_message;
                 }

@@ -94,8 +94,8 @@ namespace TestingDemo
 
         public Entity()
         {
-            // The fields are set before InitializeComponent runs, so the layout code never sees
-            // null backing fields.
+            // The name fields are set to "" before InitializeComponent runs, so the layout code
+            // never sees them null.
             this.Mobilize_Initialize_Properties();
             this.InitializeComponent();
         }
@@ -152,7 +152,7 @@ namespace TestingDemo
         {
             // Bindings are removed from the end so the remaining indexes stay valid. Calling
             // Initialize again replaces the binding instead of adding a second one.
-            for (int i = (this.DataBindings.Count - 1); (i >= 0d); i = (i + -1))
+            for (int i = this.DataBindings.Count - 1; i >= 0; i--)
             {
                 this.DataBindings.Remove(this.DataBindings[i]);
             }
@@ -284,11 +284,11 @@ namespace TestingDemo
             // cleanup. The base cleanup always runs.
             if ((!this.IsNew || (this.RefCount > 0)))
             {
-                this._Mobilize_DirtyFlag_0 = ((uint)(0U));
+                this._Mobilize_DirtyFlag_0 = 0U;
                 // Clearing the loaded bit makes the next read of components fetch it from slot 0
                 // again.
-                this._Mobilize_LoadedFlag_0 = ((uint)(0U));
-                this._Mobilize_ControlFlag = ((uint)(0U));
+                this._Mobilize_LoadedFlag_0 = 0U;
+                this._Mobilize_ControlFlag = 0U;
             }
             base._Mobilize_CleanChanges();
         }

@@ -22,12 +22,11 @@ namespace TestingDemo
 				// Lazy load: while the loaded bit is clear, the value is fetched from the
 				// reference slot rather than trusting the backing field, which is not serialized
 				// state.
-				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)
 				{
 					this.components_k__BackingField = 
-						(Mobilize.Web.Controls.Interfaces.IContainer)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(
-							this, this._Mobilize_References, (int)0);
+							this, this._Mobilize_References, 0);
 					// Setting the loaded bit after the fetch means later reads skip the lookup
 					// until _Mobilize_CleanChanges clears it.
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
@@ -39,7 +38,7 @@ namespace TestingDemo
 				// The dirty bit is set only when the instrumentation reports a change; assigning
 				// the same value leaves the property clean.
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(
-					this, this._Mobilize_References, (int)0, this.components_k__BackingField, value))
+					this, this._Mobilize_References, 0, this.components_k__BackingField, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
 				}
@@ -57,20 +56,19 @@ namespace TestingDemo
 		/// <summary>
 		/// One bit per tracked member, shared by the getters, setters and change reporting.
 		/// </summary>
-		const uint _Mobilize_Dirty_components = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
-		const uint _Mobilize_Loaded_components = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
+		const uint _Mobilize_Dirty_components = 0b_0000_0000_0000_0000_0000_0000_0000_0001;
+		const uint _Mobilize_Loaded_components = 0b_0000_0000_0000_0000_0000_0000_0000_0001;
 		#region SSTab2_TabPage0 Property
 		[InterceptedAttribute]
 		private Mobilize.Web.TabPage _SSTab2_TabPage0
 		{
 			get {
 				// Same lazy-load pattern as components, using bit 2 and reference slot 1.
-				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded__SSTab2_TabPage0) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded__SSTab2_TabPage0) == 0)
 				{
 					this._SSTab2_TabPage0_k__BackingField = 
-						(Mobilize.Web.TabPage)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(
-							this, this._Mobilize_References, (int)1);
+							this, this._Mobilize_References, 1);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded__SSTab2_TabPage0;
 				}
 				return _SSTab2_TabPage0_k__BackingField;
@@ -78,7 +76,7 @@ namespace TestingDemo
 			set
 			{
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.TabPage>(
-					this, this._Mobilize_References, (int)1, this._SSTab2_TabPage0_k__BackingField, value))
+					this, this._Mobilize_References, 1, this._SSTab2_TabPage0_k__BackingField, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty__SSTab2_TabPage0;
 				}
@@ -89,8 +87,8 @@ namespace TestingDemo
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Mobilize.Web.TabPage _SSTab2_TabPage0_k__BackingField;
-		const uint _Mobilize_Dirty__SSTab2_TabPage0 = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
-		const uint _Mobilize_Loaded__SSTab2_TabPage0 = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
+		const uint _Mobilize_Dirty__SSTab2_TabPage0 = 0b_0000_0000_0000_0000_0000_0000_0000_0010;
+		const uint _Mobilize_Loaded__SSTab2_TabPage0 = 0b_0000_0000_0000_0000_0000_0000_0000_0010;
 		#endregion
 		#region Frame5 Property
 		[InterceptedAttribute]
@@ -98,12 +96,11 @@ namespace TestingDemo
 		{
 			get {
 				// Bit 4 and reference slot 2 belong to Frame5.
-				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_Frame5) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_Frame5) == 0)
 				{
 					this.Frame5_k__BackingField = 
-						(Mobilize.Web.GroupBox)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.GroupBox>(
-							this, this._Mobilize_References, (int)2);
+							this, this._Mobilize_References, 2);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_Frame5;
 				}
 				return Frame5_k__BackingField;
@@ -111,7 +108,7 @@ namespace TestingDemo
 			set
 			{
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.GroupBox>(
-					this, this._Mobilize_References, (int)2, this.Frame5_k__BackingField, value))
+					this, this._Mobilize_References, 2, this.Frame5_k__BackingField, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_Frame5;
 				}
@@ -122,8 +119,8 @@ namespace TestingDemo
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Mobilize.Web.GroupBox Frame5_k__BackingField;
-		const uint _Mobilize_Dirty_Frame5 = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100;
-		const uint _Mobilize_Loaded_Frame5 = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100;
+		const uint _Mobilize_Dirty_Frame5 = 0b_0000_0000_0000_0000_0000_0000_0000_0100;
+		const uint _Mobilize_Loaded_Frame5 = 0b_0000_0000_0000_0000_0000_0000_0000_0100;
 		#endregion
 		#region SSTab2 Property
 		[InterceptedAttribute]
@@ -131,12 +128,11 @@ namespace TestingDemo
 		{
 			get {
 				// Bit 8 and reference slot 3 belong to SSTab2.
-				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_SSTab2) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_SSTab2) == 0)
 				{
 					this.SSTab2_k__BackingField = 
-						(Mobilize.Web.TabControl)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabControl>(
-							this, this._Mobilize_References, (int)3);
+							this, this._Mobilize_References, 3);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_SSTab2;
 				}
 				return SSTab2_k__BackingField;
@@ -144,7 +140,7 @@ namespace TestingDemo
 			set
 			{
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.TabControl>(
-					this, this._Mobilize_References, (int)3, this.SSTab2_k__BackingField, value))
+					this, this._Mobilize_References, 3, this.SSTab2_k__BackingField, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_SSTab2;
 				}
@@ -155,8 +151,8 @@ namespace TestingDemo
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Mobilize.Web.TabControl SSTab2_k__BackingField;
-		const uint _Mobilize_Dirty_SSTab2 = (uint)0b_0000_0000_0000_0000_0000_0000_0000_1000;
-		const uint _Mobilize_Loaded_SSTab2 = (uint)0b_0000_0000_0000_0000_0000_0000_0000_1000;
+		const uint _Mobilize_Dirty_SSTab2 = 0b_0000_0000_0000_0000_0000_0000_0000_1000;
+		const uint _Mobilize_Loaded_SSTab2 = 0b_0000_0000_0000_0000_0000_0000_0000_1000;
 		#endregion
 		private uint _Mobilize_DirtyFlag_0 = 0;
 		private uint _Mobilize_LoadedFlag_0 = 0;

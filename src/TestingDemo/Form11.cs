@@ -20,12 +20,11 @@ namespace TestingDemo
 			get {
 				// While the loaded bit is clear, the value comes from reference slot 0 instead of
 				// the unserialized backing field.
-				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)
 				{
 					this.components_k__BackingField = 
-						(Mobilize.Web.Controls.Interfaces.IContainer)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(
-							this, this._Mobilize_References, (int)0);
+							this, this._Mobilize_References, 0);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
 				}
 				return components_k__BackingField;
@@ -34,7 +33,7 @@ namespace TestingDemo
 			{
 				// The dirty bit is set only when the instrumentation reports an actual change.
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(
-					this, this._Mobilize_References, (int)0, this.components_k__BackingField, value))
+					this, this._Mobilize_References, 0, this.components_k__BackingField, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
 				}
@@ -49,20 +48,19 @@ namespace TestingDemo
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Mobilize.Web.Controls.Interfaces.IContainer components_k__BackingField;
-		const uint _Mobilize_Dirty_components = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
-		const uint _Mobilize_Loaded_components = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0001;
+		const uint _Mobilize_Dirty_components = 0b_0000_0000_0000_0000_0000_0000_0000_0001;
+		const uint _Mobilize_Loaded_components = 0b_0000_0000_0000_0000_0000_0000_0000_0001;
 		#region button1 Property
 		[InterceptedAttribute]
 		private Mobilize.Web.Button button1
 		{
 			get {
 				// Same pattern using bit 2 and reference slot 1.
-				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button1) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button1) == 0)
 				{
 					this.button1_k__BackingField = 
-						(Mobilize.Web.Button)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(
-							this, this._Mobilize_References, (int)1);
+							this, this._Mobilize_References, 1);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button1;
 				}
 				return button1_k__BackingField;
@@ -70,7 +68,7 @@ namespace TestingDemo
 			set
 			{
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(
-					this, this._Mobilize_References, (int)1, this.button1_k__BackingField, value))
+					this, this._Mobilize_References, 1, this.button1_k__BackingField, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_button1;
 				}
@@ -81,8 +79,8 @@ namespace TestingDemo
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Mobilize.Web.Button button1_k__BackingField;
-		const uint _Mobilize_Dirty_button1 = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
-		const uint _Mobilize_Loaded_button1 = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0010;
+		const uint _Mobilize_Dirty_button1 = 0b_0000_0000_0000_0000_0000_0000_0000_0010;
+		const uint _Mobilize_Loaded_button1 = 0b_0000_0000_0000_0000_0000_0000_0000_0010;
 		#endregion
 		#region button2 Property
 		[InterceptedAttribute]
@@ -90,12 +88,11 @@ namespace TestingDemo
 		{
 			get {
 				// Bit 4 and reference slot 2 belong to button2.
-				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button2) ==(uint)0b_0000_0000_0000_0000_0000_0000_0000_0000)
+				if((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button2) == 0)
 				{
 					this.button2_k__BackingField = 
-						(Mobilize.Web.Button)
 						Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(
-							this, this._Mobilize_References, (int)2);
+							this, this._Mobilize_References, 2);
 					this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button2;
 				}
 				return button2_k__BackingField;
@@ -103,7 +100,7 @@ namespace TestingDemo
 			set
 			{
 				if(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.SetObservable<Mobilize.Web.Button>(
-					this, this._Mobilize_References, (int)2, this.button2_k__BackingField, value))
+					this, this._Mobilize_References, 2, this.button2_k__BackingField, value))
 				{
 					this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_button2;
 				}
@@ -114,8 +111,8 @@ namespace TestingDemo
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Mobilize.Web.Button button2_k__BackingField;
-		const uint _Mobilize_Dirty_button2 = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100;
-		const uint _Mobilize_Loaded_button2 = (uint)0b_0000_0000_0000_0000_0000_0000_0000_0100;
+		const uint _Mobilize_Dirty_button2 = 0b_0000_0000_0000_0000_0000_0000_0000_0100;
+		const uint _Mobilize_Loaded_button2 = 0b_0000_0000_0000_0000_0000_0000_0000_0100;
 		#endregion
 		private uint _Mobilize_DirtyFlag_0 = 0;
 		private uint _Mobilize_LoadedFlag_0 = 0;

@@ -30,11 +30,9 @@ namespace TestingDemo
 
         private void AddRow(string name, string age)
         {
-            var rowsView = listView1;
-            var rows = rowsView.Items;
             // Post-increment: the row shows the current index, then index moves on. With the two
             // sample rows taking 0 and 1, the first added row gets id 2.
-            var row = rows.Add((this.index++).ToString());
+            var row = listView1.Items.Add((this.index++).ToString());
             row.SubItems.Add(name);
             row.SubItems.Add(age);
         }
@@ -196,8 +194,8 @@ namespace TestingDemo
         }
 
         /// <summary>
-        /// One uint holds every flag: nine dirty bits (0x1 to 0x100) and eight loaded bits (0x1 to
-        /// 0x80).
+        /// Nine dirty bits (0x1 to 0x100) in _Mobilize_DirtyFlag_0 and eight loaded bits (0x1 to
+        /// 0x80) in _Mobilize_LoadedFlag_0.
         /// </summary>
         private uint _Mobilize_DirtyFlag_0 = 0;
         private uint _Mobilize_LoadedFlag_0 = 0;

@@ -69,7 +69,7 @@ namespace TestingDemo
             }
 
             // Flipped last, so the branch above acted on the state as it was before this click.
-            this.attached = !(this.attached);
+            this.attached = !this.attached;
         }
 
         /// <summary>
@@ -1189,7 +1189,7 @@ namespace TestingDemo
         /// </summary>
         protected override void _Mobilize_CleanChanges()
         {
-            if (!(this.IsNew) || (this.RefCount > 0))
+            if (!this.IsNew || (this.RefCount > 0))
             {
                 this._Mobilize_DirtyFlag_0 = 0;
                 this._Mobilize_LoadedFlag_0 = 0;

@@ -9,10 +9,6 @@ using Stub._System.Windows.Forms;
 using UpgradeHelpers.DB.ADO;
 using Mobilize.Web.Controls.Interfaces;
 using Mobilize.WebMap.Common.Core;
-
-
-using Mobilize.Web.Controls.Interfaces;
-using Mobilize.WebMap.Common.Core;
 using Mobilize.WebMap.Common.Core.Context;
 
 

@@ -16,7 +16,7 @@ namespace TestingDemo
         private Mobilize.Web.Controls.Interfaces.IContainer components {
             get {
                 if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)) {
-                    this.components_k__BackingField = ((Mobilize.Web.Controls.Interfaces.IContainer)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0)));
+                    this.components_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
                 }
                 return this.components_k__BackingField;
@@ -27,7 +27,7 @@ namespace TestingDemo
                 }
                 this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
-                this.components_k__BackingField = ((Mobilize.Web.Controls.Interfaces.IContainer)(value));
+                this.components_k__BackingField = value;
             }
         }
         
@@ -150,7 +150,7 @@ namespace TestingDemo
         public Mobilize.Web.Label label1 {
             get {
                 if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_label1) == 0)) {
-                    this.label1_k__BackingField = ((Mobilize.Web.Label)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 1)));
+                    this.label1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 1);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_label1);
                 }
                 return this.label1_k__BackingField;
@@ -161,7 +161,7 @@ namespace TestingDemo
                 }
                 this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_label1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
-                this.label1_k__BackingField = ((Mobilize.Web.Label)(value));
+                this.label1_k__BackingField = value;
             }
         }
 
@@ -169,7 +169,7 @@ namespace TestingDemo
         public Mobilize.Web.Button button1 {
             get {
                 if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button1) == 0)) {
-                    this.button1_k__BackingField = ((Mobilize.Web.Button)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 2)));
+                    this.button1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 2);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button1);
                 }
                 return this.button1_k__BackingField;
@@ -180,7 +180,7 @@ namespace TestingDemo
                 }
                 this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
-                this.button1_k__BackingField = ((Mobilize.Web.Button)(value));
+                this.button1_k__BackingField = value;
             }
         }
 
@@ -188,7 +188,7 @@ namespace TestingDemo
         public Mobilize.Web.Button button2 {
             get {
                 if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button2) == 0)) {
-                    this.button2_k__BackingField = ((Mobilize.Web.Button)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 3)));
+                    this.button2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 3);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button2);
                 }
                 return this.button2_k__BackingField;
@@ -199,7 +199,7 @@ namespace TestingDemo
                 }
                 this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button2);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
-                this.button2_k__BackingField = ((Mobilize.Web.Button)(value));
+                this.button2_k__BackingField = value;
             }
         }
 
@@ -207,7 +207,7 @@ namespace TestingDemo
         public Mobilize.Web.Button button3 {
             get {
                 if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button3) == 0)) {
-                    this.button3_k__BackingField = ((Mobilize.Web.Button)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 4)));
+                    this.button3_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 4);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button3);
                 }
                 return this.button3_k__BackingField;
@@ -218,7 +218,7 @@ namespace TestingDemo
                 }
                 this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button3);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
-                this.button3_k__BackingField = ((Mobilize.Web.Button)(value));
+                this.button3_k__BackingField = value;
             }
         }
 
@@ -226,7 +226,7 @@ namespace TestingDemo
         private Mobilize.Web.Button button4             {
             get {
                 if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button4) == 0)) {
-                    this.button4_k__BackingField = ((Mobilize.Web.Button)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 5)));
+                    this.button4_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 5);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button4);
                 }
                 return this.button4_k__BackingField;
@@ -237,7 +237,7 @@ namespace TestingDemo
                 }
                 this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button4);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
-                this.button4_k__BackingField = ((Mobilize.Web.Button)(value));
+                this.button4_k__BackingField = value;
             }
         }
 
@@ -245,7 +245,7 @@ namespace TestingDemo
         private Mobilize.Web.Button button5             {
             get {
                 if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button5) == 0)) {
-                    this.button5_k__BackingField = ((Mobilize.Web.Button)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 6)));
+                    this.button5_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 6);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button5);
                 }
                 return this.button5_k__BackingField;
@@ -256,7 +256,7 @@ namespace TestingDemo
                 }
                 this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_button5);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
-                this.button5_k__BackingField = ((Mobilize.Web.Button)(value));
+                this.button5_k__BackingField = value;
             }
         }
 
@@ -264,7 +264,7 @@ namespace TestingDemo
         private Mobilize.Web.GroupBox groupBox1             {
             get {
                 if (((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_groupBox1) == 0)) {
-                    this.groupBox1_k__BackingField = ((Mobilize.Web.GroupBox)(Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 7)));
+                    this.groupBox1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.GroupBox>(this, this._Mobilize_References, 7);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_groupBox1);
                 }
                 return this.groupBox1_k__BackingField;
@@ -275,7 +275,7 @@ namespace TestingDemo
                 }
                 this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_groupBox1);
                 this._Mobilize_ControlFlag = (this._Mobilize_ControlFlag | 2);
-                this.groupBox1_k__BackingField = ((Mobilize.Web.GroupBox)(value));
+                this.groupBox1_k__BackingField = value;
             }
         }
         
@@ -409,7 +409,7 @@ namespace TestingDemo
         }
         
         protected override void _Mobilize_CleanChanges() {
-            if ( !(this.IsNew) || this.RefCount > 0) {
+            if ( !this.IsNew || this.RefCount > 0) {
                 this._Mobilize_DirtyFlag_0 = 0;
                 this._Mobilize_LoadedFlag_0 = 0;
                 this._Mobilize_ControlFlag = 0;

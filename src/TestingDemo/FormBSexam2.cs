@@ -3,7 +3,6 @@ namespace TestingDemo
 using Mobilize.WebMap.Common.Attributes;
     using Mobilize.Web;
 
-#line 1 "FormBSexam2.cs"
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -35,7 +34,7 @@ using Stub._System.Windows.Forms;
             // "Show". Starting from "Hide", the first click gives s = "Show" and b = false, hiding
             // the panel. The next click turns "Show" back into "Hide" and shows it.
             String s = this.buttonHide.Text == "Show"?"Hide":"Show";
-            bool b = s == "Show"?false:true;
+            bool b = s != "Show";
             this.buttonHide.Text = s;
             this.panel1.Visible = b;
         }
@@ -142,7 +141,7 @@ using Stub._System.Windows.Forms;
         }
         
         /// <summary>
-        /// The table from createDataSet is held only by the Salary binding on textBoxTabPage. Its
+        /// The table from createDataTable is held only by the Salary binding on textBoxTabPage. Its
         /// one row gives Salary 666; the column stores this int as Decimal. The binding enables
         /// formatting, so the decimal is formatted for display. textBoxTabPage is named "textBox1"
         /// and the form "Form1", so name lookups must use those strings.
@@ -160,7 +159,7 @@ using Stub._System.Windows.Forms;
             // textBoxTabPage
             // 
             this.panel1.Controls.Add(this.textBoxTabPage);
-            System.Data.DataTable table = this.createDataSet();
+            System.Data.DataTable table = this.createDataTable();
             table.Rows.Add(new object[] { "1", "AB", 666 }); 
             this.textBoxTabPage.Name = "textBox1";
             this.textBoxTabPage.Size = new System.Drawing.Size(100, 20);
@@ -184,7 +183,7 @@ using Stub._System.Windows.Forms;
             this.Text = "Form1";
             this.Controls.Add(panel1);
             this.Controls.Add(this.buttonHide);            
-            this.textBoxTabPage.DataBindings.Add(new Mobilize.Web.Binding("Text", (object)table, "Salary", true));
+            this.textBoxTabPage.DataBindings.Add(new Mobilize.Web.Binding("Text", table, "Salary", true));
             this.ResumeLayout(false);
             this.Controls.DesignTime = false;
         }
@@ -193,7 +192,7 @@ using Stub._System.Windows.Forms;
         /// Builds an empty three-column table named "tableName", and callers add the rows. Id and
         /// Name accept null, Salary does not.
         /// </summary>
-        private System.Data.DataTable createDataSet()
+        private System.Data.DataTable createDataTable()
         {
             // Create new DataTable instance.
             DataTable table = new DataTable();

@@ -11,9 +11,6 @@ namespace TestingDemo
 {
     using System.ComponentModel;
     using System.Collections;
-    using Mobilize.Web;
-    using Mobilize.WebMap.Common.Core;
-    using Mobilize.WebMap.Common;
     using Mobilize.WebMap.Common.Core.Context;
 
     partial class FormBackgroundWorker
@@ -708,7 +705,7 @@ namespace TestingDemo
             }
         }
         /// <summary>
-        /// Public so code outside the form can reach this log list.
+        /// The log list of the combo-box worker.
         /// </summary>
         [InterceptedAttribute()]
         public Mobilize.Web.ListBox lb_combobox

@@ -161,10 +161,9 @@ public partial class FormBackgroundWorker : Mobilize.Web.Form
         // count each time.
         this.PosLeft = this.PosLeft + (form.Width * this.IdFormMultiple) + 10;
         form.Left = (form.Width * this.IdFormMultiple) + 10;
-        var formId = this.IdFormMultiple;
         // The counter is incremented before SetData, so the first window receives "1", the second
         // "2", and so on.
-        this.IdFormMultiple = formId + 1;
+        this.IdFormMultiple = this.IdFormMultiple + 1;
         form.SetData(this, this.IdFormMultiple.ToString());
         form.Show();
     }

@@ -1,5 +1,3 @@
-#pragma warning disable
-#pragma warning restore
 namespace TestingDemo
 {
     using Microsoft.CSharp.RuntimeBinder;
@@ -110,18 +108,18 @@ namespace TestingDemo
         /// </summary>
         private void CreateActionItem(string action, string command, System.Nullable<int> index)
         {
-            ActionInfo action1 = new ActionInfo();
+            ActionInfo actionInfo = new ActionInfo();
             Mobilize.Web.ListViewItem item;
             try
             {
-                action1.status = string.Empty;
-                action1.message = string.Empty;
+                actionInfo.status = string.Empty;
+                actionInfo.message = string.Empty;
                 item = new Mobilize.Web.ListViewItem(new string[] {
                             action}, -1);
                 item.Text = action;
                 item.Tag = command;
-                item.SubItems.Add(action1.status);
-                item.SubItems.Add(action1.message);
+                item.SubItems.Add(actionInfo.status);
+                item.SubItems.Add(actionInfo.message);
             }
             catch (System.Exception e)
             {
@@ -633,25 +631,25 @@ namespace TestingDemo
         {
             switch (propertyName)
             {
-                case ("dataSet"):
+                case "dataSet":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dataSet) != 0;
-                case ("Personas"):
+                case "Personas":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Personas) != 0;
-                case ("components"):
+                case "components":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
-                case ("timeTextBox1"):
+                case "timeTextBox1":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_timeTextBoxObbevik1) != 0;
-                case ("label1"):
+                case "label1":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0;
-                case ("textBox1"):
+                case "textBox1":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) != 0;
-                case ("dataGridView1"):
+                case "dataGridView1":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_dataGridView1) != 0;
-                case ("Column1"):
+                case "Column1":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Column1) != 0;
-                case ("button1"):
+                case "button1":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) != 0;
-                case ("button2"):
+                case "button2":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) != 0;
                 default:
                     return base._Mobilize_HasChanges(propertyName);
@@ -1056,9 +1054,9 @@ namespace TestingDemo
             {
                 switch (propertyName)
                 {
-                    case ("Nombre"):
+                    case "Nombre":
                         return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Nombre) != 0;
-                    case ("Hora"):
+                    case "Hora":
                         return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Hora) != 0;
                     default:
                         return false;

@@ -421,8 +421,7 @@ namespace TestingDemo
         /// here.
         /// </summary>
         protected override System.Collections.Generic.IEnumerable<string> _Mobilize_GetChanges() {
-            System.Collections.Generic.IEnumerable<string> baseChanges = base._Mobilize_GetChanges();
-            foreach (string baseChange in baseChanges) {
+            foreach (string baseChange in base._Mobilize_GetChanges()) {
                 yield return baseChange;
             }
             if ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_formMain) > 0) {
@@ -523,8 +522,7 @@ namespace TestingDemo
         /// GetAsObservable because it is not observable itself.
         /// </summary>
         protected override System.Collections.Generic.IEnumerable<Mobilize.WebMap.Common.Core.IObservable> _Mobilize_GetReferences() {
-            System.Collections.Generic.IEnumerable<Mobilize.WebMap.Common.Core.IObservable> baseReferences = base._Mobilize_GetReferences();
-            foreach (Mobilize.WebMap.Common.Core.IObservable baseReference in baseReferences) {
+            foreach (Mobilize.WebMap.Common.Core.IObservable baseReference in base._Mobilize_GetReferences()) {
                 yield return baseReference;
             }
             Mobilize.WebMap.Common.Core.IObservable formMainReference = formMain;

@@ -1,9 +1,7 @@
 namespace TestingDemo
 {
-    using Mobilize.Web;
 using Mobilize.WebMap.Common.Attributes;
 
-#line 1 "FormSort.cs"
 using System.Data;
 using Mobilize.Web;
 using Mobilize.Web.Controls.Interfaces;
@@ -57,7 +55,6 @@ using Stub._System.Windows.Forms;
             // textBox2. Inserting another binding ahead of it changes which one gets the "Is Null"
             // text.
             this.textBox2.DataBindings[0].NullValue = "Is Null";
-            System.Data.DataSet ds = bindingSource1.DataSource as System.Data.DataSet;
             // Commits any pending edit on the current row before AddNew starts another.
             this.bindingSource1.EndEdit();
             this.bindingSource1.AddNew();

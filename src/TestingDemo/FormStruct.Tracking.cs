@@ -696,68 +696,52 @@ namespace TestingDemo
         {
             switch (propertyName)
             {
-                case "MyStructData1"
-:
+                case "MyStructData1":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_MyStructData1) 
                                 != 0);
-                case "MyStructData2"
-:
+                case "MyStructData2":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_MyStructData2) 
                                 != 0);
-                case "MyStructData3"
-:
+                case "MyStructData3":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_MyStructData3) 
                                 != 0);
-                case "components"
-:
+                case "components":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) 
                                 != 0);
-                case "tostring"
-:
+                case "tostring":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_tostring) 
                                 != 0);
-                case "button5"
-:
+                case "button5":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button5) 
                                 != 0);
-                case "equals"
-:
+                case "equals":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_equals) 
                                 != 0);
-                case "button3"
-:
+                case "button3":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button3) 
                                 != 0);
-                case "label3"
-:
+                case "label3":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label3) 
                                 != 0);
-                case "label2"
-:
+                case "label2":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label2) 
                                 != 0);
-                case "textBox2"
-:
+                case "textBox2":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox2) 
                                 != 0);
-                case "textBox1"
-:
+                case "textBox1":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_textBox1) 
                                 != 0);
-                case "property2Value"
-:
+                case "property2Value":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_property2Value) 
                                 != 0);
-                case "label1"
-:
+                case "label1":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) 
                                 != 0);
-                case "button2"
-:
+                case "button2":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button2) 
                                 != 0);
-                case "button1"
-:
+                case "button1":
                     return ((_Mobilize_DirtyFlag_0 & _Mobilize_Dirty_button1) 
                                 != 0);
             }

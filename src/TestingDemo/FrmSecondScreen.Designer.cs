@@ -83,8 +83,8 @@ namespace TestingDemo {
             // 
             // frmSecondScreen
             // 
-            ((Stub._System.Windows.Forms.ContainerControlEx)(this.Properties())).AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            ((Stub._System.Windows.Forms.ContainerControlEx)(this.Properties())).AutoScaleMode = Stub._System.Windows.Forms.AutoScaleMode.None;
+            this.Properties().AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.Properties().AutoScaleMode = Stub._System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(470, 145);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.txtDescription);

@@ -129,7 +129,7 @@ namespace TestingDemo
         public NumericTextBox()
         {
             // This call must run before InitializeComponent so the tracked defaults exist before
-            // components is assigned. It marks every field it sets as dirty.
+            // components is assigned. It marks every value field it sets as dirty.
             Mobilize_Initialize_Properties();
             InitializeComponent();
         }
@@ -169,7 +169,7 @@ namespace TestingDemo
         {
             // char.IsNumber accepts any Unicode numeric character, not only ASCII digits. An empty
             // string returns true, and a null value throws because All is called on it.
-            return value.All(char.IsNumber); ;
+            return value.All(char.IsNumber);
         }
 
         /// <summary>
@@ -976,8 +976,9 @@ namespace TestingDemo
 
         private void Mobilize_Initialize_Properties()
         {
-            // Only these fields are set explicitly. Every setter raises its own dirty bit, so a
-            // fresh control reports these fields as changed.
+            // Only these fields are set explicitly. Every value setter raises its own dirty bit, so
+            // a fresh control reports these fields as changed; components only when the store
+            // reports a change.
             this.m_numericValue = 0;
             this.dateTimeValue = default(System.DateTime);
             this.guidValue = default(System.Guid);

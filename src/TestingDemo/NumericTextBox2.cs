@@ -166,7 +166,7 @@ namespace TestingDemo
 		private void InitializeComponent()
 		{
 			this.Controls.DesignTime = true;
-			this.components = (IContainer)new ControlCollection();
+			this.components = new ControlCollection();
 			this.Leave += NumericTextBox_Leave;
 			this.Controls.DesignTime = false;
 		}
@@ -224,7 +224,7 @@ namespace TestingDemo
 
         private void Mobilize_Initialize_Properties()
         {
-            this.components = (IContainer)null;
+            this.components = null;
         }
 	}
 }

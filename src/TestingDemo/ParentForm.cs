@@ -88,7 +88,7 @@ namespace TestingDemo
             // reference slot before it is disposed.
             if ((disposing && (components != null)))
             {
-                ((IDisposable)(components)).Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -269,8 +269,8 @@ namespace TestingDemo
         }
 
         /// <summary>
-        /// The base entries are written first, so a name repeated here overwrites the base entry in
-        /// refs. "components" is such a name.
+        /// The base entries are written first, so a name repeated here would overwrite the base
+        /// entry in refs.
         /// </summary>
         protected override ReferenceMap _Mobilize_GetReferenceMap(ReferenceMap refs)
         {
@@ -326,18 +326,18 @@ namespace TestingDemo
         {
             foreach (IObservable baseRef in base._Mobilize_GetReferences())
                 yield return baseRef;
-            IObservable ref___0000 = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.components);
-            if ((ref___0000 != null))
-                yield return ref___0000;
-            IObservable ref___0001 = this.panBorder;
-            if ((ref___0001 != null))
-                yield return ref___0001;
-            IObservable ref___0002 = this.panPage;
-            if ((ref___0002 != null))
-                yield return ref___0002;
-            IObservable ref___0003 = this.tbcPages;
-            if ((ref___0003 != null))
-                yield return ref___0003;
+            IObservable ref_components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.components);
+            if ((ref_components != null))
+                yield return ref_components;
+            IObservable ref_panBorder = this.panBorder;
+            if ((ref_panBorder != null))
+                yield return ref_panBorder;
+            IObservable ref_panPage = this.panPage;
+            if ((ref_panPage != null))
+                yield return ref_panPage;
+            IObservable ref_tbcPages = this.tbcPages;
+            if ((ref_tbcPages != null))
+                yield return ref_tbcPages;
         }
 
         private void Mobilize_Initialize_Properties()

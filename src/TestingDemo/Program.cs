@@ -10,7 +10,7 @@ namespace TestingDemo
         {
             Stub._System.Windows.Forms.Application.EnableVisualStyles();
             Stub._System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
-            // Opens the demo menu, not this chart form.
+            // Opens the demo menu.
             new Menu().Show();
         }
     }

@@ -85,7 +85,7 @@ namespace TestingDemo
         {
             if ((disposing && (components != null)))
             {
-                ((IDisposable)(components)).Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -275,15 +275,15 @@ namespace TestingDemo
         {
             foreach (IObservable baseRef in base._Mobilize_GetReferences())
                 yield return baseRef;
-            IObservable ref___0000 = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.components);
-            if ((ref___0000 != null))
-                yield return ref___0000;
-            IObservable ref___0001 = this.panAdministrators;
-            if ((ref___0001 != null))
-                yield return ref___0001;
-            IObservable ref___0002 = this.tabAdministrators;
-            if ((ref___0002 != null))
-                yield return ref___0002;
+            IObservable ref_components = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetAsObservable(this.components);
+            if ((ref_components != null))
+                yield return ref_components;
+            IObservable ref_panAdministrators = this.panAdministrators;
+            if ((ref_panAdministrators != null))
+                yield return ref_panAdministrators;
+            IObservable ref_tabAdministrators = this.tabAdministrators;
+            if ((ref_tabAdministrators != null))
+                yield return ref_tabAdministrators;
         }
 
         private void Mobilize_Initialize_Properties()

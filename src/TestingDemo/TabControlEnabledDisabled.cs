@@ -220,7 +220,7 @@ namespace TestingDemo
 		{
 			// Reading components may fetch it from slot 0 if its loaded bit is clear. The null
 			// test covers a container that was never assigned.
-			if ((disposing) && (this.components != null))
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -477,8 +477,8 @@ namespace TestingDemo
 			// 
 			// Form1
 			// 
-			((Stub._System.Windows.Forms.ContainerControlEx)(Mobilize.Web.Extensions.FormExtensions.Properties(this))).AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
-			((Stub._System.Windows.Forms.ContainerControlEx)(Mobilize.Web.Extensions.FormExtensions.Properties(this))).AutoScaleMode = Stub._System.Windows.Forms.AutoScaleMode.None;
+			Mobilize.Web.Extensions.FormExtensions.Properties(this).AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
+			Mobilize.Web.Extensions.FormExtensions.Properties(this).AutoScaleMode = Stub._System.Windows.Forms.AutoScaleMode.None;
 			this.ClientSize = new System.Drawing.Size(1121, 249);
 			this.Controls.Add(this.tabControl3);
 			this.Controls.Add(this.tabControl2);
@@ -527,7 +527,7 @@ namespace TestingDemo
 				// The same lazy-load pattern as components, but for an observable control stored
 				// in slot 1. Every control accessor below repeats it with its own slot and bit.
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tabControl1) == 0) {
-					this.tabControl1_k__BackingField = (Mobilize.Web.TabControl)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabControl>(this, this._Mobilize_References, 1);
+					this.tabControl1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabControl>(this, this._Mobilize_References, 1);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tabControl1;
 				}
 
@@ -556,7 +556,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tabPage1) == 0) {
-					this.tabPage1_k__BackingField = (Mobilize.Web.TabPage)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 2);
+					this.tabPage1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 2);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tabPage1;
 				}
 
@@ -581,7 +581,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_textBox1) == 0) {
-					this.textBox1_k__BackingField = (Mobilize.Web.TextBox)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 3);
+					this.textBox1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 3);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox1;
 				}
 
@@ -606,7 +606,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tabPage2) == 0) {
-					this.tabPage2_k__BackingField = (Mobilize.Web.TabPage)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 4);
+					this.tabPage2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 4);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tabPage2;
 				}
 
@@ -631,7 +631,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button1) == 0) {
-					this.button1_k__BackingField = (Mobilize.Web.Button)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 5);
+					this.button1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 5);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button1;
 				}
 
@@ -656,7 +656,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_textBox2) == 0) {
-					this.textBox2_k__BackingField = (Mobilize.Web.TextBox)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 6);
+					this.textBox2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 6);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox2;
 				}
 
@@ -681,7 +681,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tabControl2) == 0) {
-					this.tabControl2_k__BackingField = (Mobilize.Web.TabControl)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabControl>(this, this._Mobilize_References, 7);
+					this.tabControl2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabControl>(this, this._Mobilize_References, 7);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tabControl2;
 				}
 
@@ -706,7 +706,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tabPage3) == 0) {
-					this.tabPage3_k__BackingField = (Mobilize.Web.TabPage)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 8);
+					this.tabPage3_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 8);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tabPage3;
 				}
 
@@ -731,7 +731,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_textBox3) == 0) {
-					this.textBox3_k__BackingField = (Mobilize.Web.TextBox)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 9);
+					this.textBox3_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 9);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox3;
 				}
 
@@ -756,7 +756,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tabPage4) == 0) {
-					this.tabPage4_k__BackingField = (Mobilize.Web.TabPage)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 10);
+					this.tabPage4_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 10);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tabPage4;
 				}
 
@@ -781,7 +781,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button2) == 0) {
-					this.button2_k__BackingField = (Mobilize.Web.Button)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 11);
+					this.button2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 11);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button2;
 				}
 
@@ -806,7 +806,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_textBox4) == 0) {
-					this.textBox4_k__BackingField = (Mobilize.Web.TextBox)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 12);
+					this.textBox4_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 12);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox4;
 				}
 
@@ -831,7 +831,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_label1) == 0) {
-					this.label1_k__BackingField = (Mobilize.Web.Label)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 13);
+					this.label1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 13);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label1;
 				}
 
@@ -856,7 +856,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_label2) == 0) {
-					this.label2_k__BackingField = (Mobilize.Web.Label)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 14);
+					this.label2_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 14);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label2;
 				}
 
@@ -881,7 +881,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tabControl3) == 0) {
-					this.tabControl3_k__BackingField = (Mobilize.Web.TabControl)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabControl>(this, this._Mobilize_References, 15);
+					this.tabControl3_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabControl>(this, this._Mobilize_References, 15);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tabControl3;
 				}
 
@@ -906,7 +906,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tabPage5) == 0) {
-					this.tabPage5_k__BackingField = (Mobilize.Web.TabPage)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 16);
+					this.tabPage5_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 16);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tabPage5;
 				}
 
@@ -931,7 +931,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_label3) == 0) {
-					this.label3_k__BackingField = (Mobilize.Web.Label)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 17);
+					this.label3_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Label>(this, this._Mobilize_References, 17);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_label3;
 				}
 
@@ -956,7 +956,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_textBox5) == 0) {
-					this.textBox5_k__BackingField = (Mobilize.Web.TextBox)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 18);
+					this.textBox5_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 18);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox5;
 				}
 
@@ -981,7 +981,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_tabPage6) == 0) {
-					this.tabPage6_k__BackingField = (Mobilize.Web.TabPage)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 19);
+					this.tabPage6_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TabPage>(this, this._Mobilize_References, 19);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_tabPage6;
 				}
 
@@ -1006,7 +1006,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_button3) == 0) {
-					this.button3_k__BackingField = (Mobilize.Web.Button)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 20);
+					this.button3_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.Button>(this, this._Mobilize_References, 20);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_button3;
 				}
 
@@ -1031,7 +1031,7 @@ namespace TestingDemo
 			get
 			{
 				if ((_Mobilize_LoadedFlag_0 & _Mobilize_Loaded_textBox6) == 0) {
-					this.textBox6_k__BackingField = (Mobilize.Web.TextBox)Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 21);
+					this.textBox6_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<Mobilize.Web.TextBox>(this, this._Mobilize_References, 21);
 					_Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_textBox6;
 				}
 

@@ -103,7 +103,7 @@ public class TextBoxDisplay : Form
         this.checkBox1.TabIndex = 2;
         this.checkBox1.Text = "Read Only";
         this.checkBox1.UseVisualStyleBackColor = true;
-        this.checkBox1.Click = (EventHandler)System.Delegate.Combine((Delegate)this.checkBox1.Click, (Delegate)new EventHandler(this.checkBox1_Click));
+        this.checkBox1.Click = (EventHandler)System.Delegate.Combine(this.checkBox1.Click, new EventHandler(this.checkBox1_Click));
         this.Properties().AutoScaleDimensions = new SizeF(6f, 13f);
         this.Properties().AutoScaleMode = Stub._System.Windows.Forms.AutoScaleMode.Font;
         this.ClientSize = new Size(800, 450);
@@ -112,7 +112,7 @@ public class TextBoxDisplay : Form
         this.Controls.Add(this.listView1);
         this.Name = "Form1";
         this.Text = "Form1";
-        this.Load = (EventHandler)System.Delegate.Combine((Delegate)this.Load, (Delegate)new EventHandler(this.Form1_Load));
+        this.Load = (EventHandler)System.Delegate.Combine(this.Load, new EventHandler(this.Form1_Load));
         this.ResumeLayout(false);
         this.PerformLayout();
         this.Controls.DesignTime = false;
@@ -387,7 +387,7 @@ public class TextBoxDisplay : Form
         // Flags are reset only for an object that is not new, or that is still referenced. A new
         // object with a reference count of zero keeps its dirty, loaded and control bits. The base
         // cleanup runs in either case.
-        if (!(this.IsNew) || this.RefCount > 0)
+        if (!this.IsNew || this.RefCount > 0)
         {
             _Mobilize_DirtyFlag_0 = 0u;
             _Mobilize_LoadedFlag_0 = 0u;

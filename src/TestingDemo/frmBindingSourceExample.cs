@@ -288,8 +288,7 @@ namespace TestingDemo {
         /// instead of creating a blank one.
         /// </summary>
         private void AcAccountControlBindingSource_AddingNewNewObject(object sender, AddingNewEventArgs e) {
-            DataRowView newdataView = NewDataViewItemEvent();
-            e.NewObject = newdataView;
+            e.NewObject = NewDataViewItemEvent();
         }
 
         /// <summary>
@@ -306,7 +305,7 @@ namespace TestingDemo {
         /// with the same id.
         /// </summary>
         private DataRowView NewDataViewItemEvent() {
-            System.Data.DataView dataView = (acAccountControlBindingSource.List) as System.Data.DataView;
+            System.Data.DataView dataView = acAccountControlBindingSource.List as System.Data.DataView;
             DataRowView newdataView = dataView.AddNew();
             // The string is turned into a Guid when it is stored, because the "id" column is typed
             // Guid.

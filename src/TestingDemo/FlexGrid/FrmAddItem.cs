@@ -152,40 +152,35 @@ namespace TestingDemo.FlexGrid
 		/// </summary>
 		public string GetData()
 		{
-			string _Name;
-			_Name = this.TextBoxName.Text;
+			string name = this.TextBoxName.Text;
 			
-			string _Quantity;
-			_Quantity = this.TextBoxQuantity.Text;
+			string quantity = this.TextBoxQuantity.Text;
 			
-			string _Price;
-			_Price = this.TextBoxPrice.Text;
+			string price = this.TextBoxPrice.Text;
 			
-			string _Comments;
-			_Comments = this.TextBoxComments.Text;
+			string comments = this.TextBoxComments.Text;
 			
 			// A tab typed into any field, or a line break in the multiline comments box, ends up
 			// inside the result. The caller would then see the wrong number of fields or lines, so
 			// the field order and separator must stay as the caller expects.
-			return _Name + "\t" + _Quantity + "\t" + _Price + "\t" + _Comments;
+			return name + "\t" + quantity + "\t" + price + "\t" + comments;
 		}
 		
 		/// <summary>
 		/// Parses the optional insert position. Empty text gives null, meaning no position was
-		/// asked for. Any other text goes through int.Parse, so " 3", "abc" or a value past Int32
-		/// range throw instead of returning null. A negative number such as "-1" parses and is
+		/// asked for. Any other text goes through int.Parse, so "abc", whitespace alone or a value
+		/// past Int32 range throw instead of returning null. A negative number such as "-1" parses and is
 		/// returned as it is, so the caller must check the range against the grid.
 		/// </summary>
 		public Nullable<int> GetSpecificIndex()
 		{
-			string _Value;
-			_Value = this.TextBoxIndex.Text;
+			string indexText = this.TextBoxIndex.Text;
 			
 			// Only a zero length counts as "no index". Whitespace alone is not treated as empty
 			// and reaches int.Parse.
-			if ((_Value.Length != 0))
+			if (indexText.Length != 0)
 			{
-				return int.Parse(_Value);
+				return int.Parse(indexText);
 			}
 			return default(Nullable<int>);
 		}
@@ -231,7 +226,7 @@ namespace TestingDemo.FlexGrid
 			// case.
 			if ((disposing && (this.components != null)))
 			{
-				((IDisposable)this.components).Dispose();
+				this.components.Dispose();
 			}
 			base.Dispose(disposing);
 		}
@@ -244,19 +239,19 @@ namespace TestingDemo.FlexGrid
 		private void InitializeComponent()
 		{
 			this.Controls.DesignTime = true;
-			this.LabelName = (new Label());
-			this.LabelQuantity = (new Label());
-			this.LabelPrice = (new Label());
-			this.LabelComments = (new Label());
-			this.TextBoxName = (new TextBox());
-			this.TextBoxQuantity = (new TextBox());
-			this.TextBoxPrice = (new TextBox());
-			this.TextBoxComments = (new TextBox());
-			this.BtnAdd = (new Button());
-			this.BtnCancel = (new Button());
-			this.LabelSpecificIndex = (new Label());
-			this.TextBoxIndex = (new TextBox());
-			this.LabelOptional = (new Label());
+			this.LabelName = new Label();
+			this.LabelQuantity = new Label();
+			this.LabelPrice = new Label();
+			this.LabelComments = new Label();
+			this.TextBoxName = new TextBox();
+			this.TextBoxQuantity = new TextBox();
+			this.TextBoxPrice = new TextBox();
+			this.TextBoxComments = new TextBox();
+			this.BtnAdd = new Button();
+			this.BtnCancel = new Button();
+			this.LabelSpecificIndex = new Label();
+			this.TextBoxIndex = new TextBox();
+			this.LabelOptional = new Label();
 			SuspendLayout();
 			//
 			// LabelName

@@ -28,7 +28,7 @@ namespace TestingDemo.FlexGrid
             // Only the disposing path releases components, and it may be null.
             if (disposing && (components != null))
             {
-                ((IDisposable)components).Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -135,7 +135,7 @@ namespace TestingDemo.FlexGrid
                 {
                     // The dialog returns the four fields tab-joined, so splitting gives one value
                     // per column in grid order.
-                    var data = (frm.GetData()).Split('\t');
+                    var data = frm.GetData().Split('\t');
                     FlexGrid.Rows[i].SetValues(data);
                 }
 
@@ -160,9 +160,9 @@ namespace TestingDemo.FlexGrid
         {
             Controls.DesignTime = true;
             components = new ControlCollection();
-            var DataGridViewCellStyle = new DataGridViewCellStyle();
-            var CustomCell = new Stub._UpgradeHelpers.DataGridViewFlex.CustomCell();
-            var DataGridViewCellStyle2 = new DataGridViewCellStyle();
+            var dataGridViewCellStyle1 = new DataGridViewCellStyle();
+            var customCell1 = new Stub._UpgradeHelpers.DataGridViewFlex.CustomCell();
+            var dataGridViewCellStyle2 = new DataGridViewCellStyle();
             var dataGridViewCellStyle7 = new DataGridViewCellStyle();
             var dataGridViewCellStyle8 = new DataGridViewCellStyle();
             BtnAddItemFlexGrid = new Button();
@@ -193,14 +193,14 @@ namespace TestingDemo.FlexGrid
             FlexGrid.AllowUserToDeleteRows = false;
             FlexGrid.Properties().BackColorFixed = SystemColors.Control;
             FlexGrid.Properties().BorderStyle = BorderStyle.None;
-            DataGridViewCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-            DataGridViewCellStyle.BackColor = SystemColors.Control;
-            DataGridViewCellStyle.Font = new Font("Microsoft Sans Serif", 7.8f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            DataGridViewCellStyle.ForeColor = SystemColors.WindowText;
-            DataGridViewCellStyle.SelectionBackColor = SystemColors.Control;
-            DataGridViewCellStyle.SelectionForeColor = SystemColors.WindowText;
-            DataGridViewCellStyle.WrapMode = DataGridViewTriState.True;
-            FlexGrid.ColumnHeadersDefaultCellStyle = DataGridViewCellStyle;
+            dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = SystemColors.Control;
+            dataGridViewCellStyle1.Font = new Font("Microsoft Sans Serif", 7.8f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = SystemColors.Control;
+            dataGridViewCellStyle1.SelectionForeColor = SystemColors.WindowText;
+            dataGridViewCellStyle1.WrapMode = DataGridViewTriState.True;
+            FlexGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             FlexGrid.ColumnHeadersHeight = 18;
             FlexGrid.ColumnHeadersVisible = false;
             FlexGrid.ColumnsCount = 2;
@@ -209,7 +209,7 @@ namespace TestingDemo.FlexGrid
             FlexGrid.FixedRows = 0;
             FlexGrid.Properties().ForeColorFixed = SystemColors.WindowText;
             FlexGrid.Properties().FormatString = "";
-            DataGridViewCellStyle2.SelectionForeColor = SystemColors.ControlText;
+            dataGridViewCellStyle2.SelectionForeColor = SystemColors.ControlText;
             FlexGrid.Properties().GridLineWidth = 1;
             FlexGrid.Properties().HighLight = Stub._UpgradeHelpers.HighLightSettings.Never;
             FlexGrid.Location = new System.Drawing.Point(27, 80);

@@ -13,12 +13,12 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
     /// </summary>
     private uint _Mobilize_DirtyFlag_0;
     private uint _Mobilize_LoadedFlag_0;
-    private const uint _Mobilize_Dirty_components = (uint)1u;
-    private const uint _Mobilize_Loaded_components = (uint)1u;
-    private const uint _Mobilize_Dirty_BtnEdit = (uint)2u;
-    private const uint _Mobilize_Loaded_BtnEdit = (uint)2u;
-    private const uint _Mobilize_Dirty_BtnDelete = (uint)4u;
-    private const uint _Mobilize_Loaded_BtnDelete = (uint)4u;
+    private const uint _Mobilize_Dirty_components = 1u;
+    private const uint _Mobilize_Loaded_components = 1u;
+    private const uint _Mobilize_Dirty_BtnEdit = 2u;
+    private const uint _Mobilize_Loaded_BtnEdit = 2u;
+    private const uint _Mobilize_Dirty_BtnDelete = 4u;
+    private const uint _Mobilize_Loaded_BtnDelete = 4u;
     
     [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
     private global::Mobilize.Web.Controls.Interfaces.IContainer components_k__BackingField;
@@ -57,7 +57,7 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
         }
         this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_components;
         // Bit 2 of the control flag is raised on every control-member assignment, changed or not.
-        this._Mobilize_ControlFlag |= (uint)2u;
+        this._Mobilize_ControlFlag |= 2u;
         this.components_k__BackingField = value;
     }
     
@@ -80,7 +80,7 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
             this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_BtnEdit;
         }
         this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_BtnEdit;
-        this._Mobilize_ControlFlag |= (uint)2u;
+        this._Mobilize_ControlFlag |= 2u;
         this.BtnEdit_k__BackingField = value;
     }
     
@@ -101,7 +101,7 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
             this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_BtnDelete;
         }
         this._Mobilize_LoadedFlag_0 |= _Mobilize_Loaded_BtnDelete;
-        this._Mobilize_ControlFlag |= (uint)2u;
+        this._Mobilize_ControlFlag |= 2u;
         this.BtnDelete_k__BackingField = value;
     }
     /// <summary>
@@ -164,11 +164,11 @@ public partial class FrmOptionsToItem : global::Mobilize.Web.Form
         if (((this.IsNew == false) 
                     || (this.RefCount > 0)))
         {
-            this._Mobilize_DirtyFlag_0 = (uint)0u;
+            this._Mobilize_DirtyFlag_0 = 0u;
             // Clearing loaded bits forces the next get of each member to re-read from
             // instrumentation.
-            this._Mobilize_LoadedFlag_0 = (uint)0u;
-            this._Mobilize_ControlFlag = (uint)0u;
+            this._Mobilize_LoadedFlag_0 = 0u;
+            this._Mobilize_ControlFlag = 0u;
         }
         base._Mobilize_CleanChanges();
     }

@@ -98,8 +98,8 @@ namespace TestingDemo.Refresh
             // 
             // FormRefresh
             // 
-            ((Stub._System.Windows.Forms.ContainerControlEx)this.Properties()).AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            ((Stub._System.Windows.Forms.ContainerControlEx)this.Properties()).AutoScaleMode = Stub._System.Windows.Forms.AutoScaleMode.None;
+            this.Properties().AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.Properties().AutoScaleMode = Stub._System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(230, 128);
             this.Controls.Add(this.cb_counter);
             this.Controls.Add(this.b_updateCounter);

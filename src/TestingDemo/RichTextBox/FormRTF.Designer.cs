@@ -294,7 +294,7 @@ public partial class FormRTF : Form
 	private void Mobilize_Initialize_Properties()
 	{
 		components = null;
-		rtb = new Mobilize.Web.RichTextBox[2 + 1];
+		rtb = new Mobilize.Web.RichTextBox[3];
 	}
 	
 	private uint _Mobilize_DirtyFlag_0;
@@ -331,7 +331,7 @@ public partial class FormRTF : Form
 	private const uint _Mobilize_Loaded_button5 = 8192;
 	
 	[NonSerialized]
-	private Mobilize.WebMap.Common.Core.Identifier[] _Mobilize_References = new Mobilize.WebMap.Common.Core.Identifier[2 + 12];
+	private Mobilize.WebMap.Common.Core.Identifier[] _Mobilize_References = new Mobilize.WebMap.Common.Core.Identifier[14];
 	
 	[Intercepted]
 	private Mobilize.Web.Controls.Interfaces.IContainer components
@@ -361,8 +361,7 @@ public partial class FormRTF : Form
 	private void InitializeRtb()
 	{
 		rtb = new Mobilize.Web.RichTextBox[3];
-        int i = 0;
-		rtb[i++] = this.richTextBox1;
+		rtb[0] = this.richTextBox1;
 	}
 
 	[Intercepted]

@@ -139,7 +139,7 @@ namespace TestingDemo.TableLayout
             {
                 // Removes the last entry. With 3 items this removes index 2, and the label then
                 // shows 2.
-                this.listBox1.Items.RemoveAt((this.listBox1.Items.Count - 1));
+                this.listBox1.Items.RemoveAt(this.listBox1.Items.Count - 1);
                 UpdateInfo();
             }
         }
@@ -186,7 +186,7 @@ namespace TestingDemo.TableLayout
         {
             if (disposing)
             {
-                if ((components != null))
+                if (components != null)
                 {
                     components.Dispose();
                 }

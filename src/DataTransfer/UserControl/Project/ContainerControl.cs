@@ -139,9 +139,7 @@ namespace DataTransfer.UserControl.Project
 			}
 			set
 			{
-              var old = this.components_k__BackingField;
-
-              if (CoreContext.Services.Instrumentation.SetNonObservable<global::Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0, old, value))
+              if (CoreContext.Services.Instrumentation.SetNonObservable<global::Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0, this.components_k__BackingField, value))
               {
                   this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_components;
               }
@@ -169,9 +167,7 @@ namespace DataTransfer.UserControl.Project
 			}
 			set
 			{
-              var old = this.textBox1_k__BackingField;
-
-              if (CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.TextBox>(this, this._Mobilize_References, 1, old, value))
+              if (CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.TextBox>(this, this._Mobilize_References, 1, this.textBox1_k__BackingField, value))
               {
                   this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_textBox1;
               }
@@ -197,9 +193,7 @@ namespace DataTransfer.UserControl.Project
 			}
 			set
 			{
-              var old = this.textBox2_k__BackingField;
-
-              if (CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.TextBox>(this, this._Mobilize_References, 2, old, value))
+              if (CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.TextBox>(this, this._Mobilize_References, 2, this.textBox2_k__BackingField, value))
               {
                   this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_textBox2;
               }
@@ -225,9 +219,7 @@ namespace DataTransfer.UserControl.Project
 			}
 			set
 			{
-              var old = this.button1_k__BackingField;
-
-              if (CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.Button>(this, this._Mobilize_References, 3, old, value))
+              if (CoreContext.Services.Instrumentation.SetObservable<global::Mobilize.Web.Button>(this, this._Mobilize_References, 3, this.button1_k__BackingField, value))
               {
                   this._Mobilize_DirtyFlag_0 |= _Mobilize_Dirty_button1;
               }
@@ -262,9 +254,9 @@ namespace DataTransfer.UserControl.Project
     {
         // Base names come first, then this class's names in bit order. For example, a DirtyFlag_0
         // of 10 adds textBox1 and button1.
-        foreach (var partial in base._Mobilize_GetChanges())
+        foreach (var baseChange in base._Mobilize_GetChanges())
         {
-            yield return partial;
+            yield return baseChange;
         }
         if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0) { 
           yield return "components"; 

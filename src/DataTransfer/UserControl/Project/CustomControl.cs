@@ -29,9 +29,9 @@ namespace DataTransfer.UserControl.Project
 		#region IDelta Members
     protected override IEnumerable<string> _Mobilize_GetChanges()
     {
-        foreach (var partial in base._Mobilize_GetChanges())
+        foreach (var baseChange in base._Mobilize_GetChanges())
         {
-            yield return partial;
+            yield return baseChange;
         }
     }
 

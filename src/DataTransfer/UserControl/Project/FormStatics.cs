@@ -39,7 +39,7 @@ namespace DataTransfer.UserControl.Project
             {
                 // Bit 1 of the loaded mask is components; the control properties use bits 2
                 // through 64 in declaration order.
-                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == _Mobilize_Loaded_components)))
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)
                 {
                     this.components_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
@@ -177,8 +177,8 @@ namespace DataTransfer.UserControl.Project
             // 
             // FormStatics
             // 
-            ((ContainerControlEx)(this.Properties())).AutoScaleDimensions = new SizeF(6.0F,13.0F);
-            ((ContainerControlEx)(this.Properties())).AutoScaleMode = AutoScaleMode.None;
+            this.Properties().AutoScaleDimensions = new SizeF(6.0F,13.0F);
+            this.Properties().AutoScaleMode = AutoScaleMode.None;
             this.ClientSize = new Size(894, 452);
             this.Controls.Add(this.customSpecialButton1);
             this.Controls.Add(this.specialButton1);
@@ -201,7 +201,7 @@ namespace DataTransfer.UserControl.Project
         private ContainerControl containerControl1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_containerControl1) == _Mobilize_Loaded_containerControl1)))
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_containerControl1) == 0)
                 {
                     this.containerControl1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<ContainerControl>(this, this._Mobilize_References, 1);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_containerControl1);
@@ -226,7 +226,7 @@ namespace DataTransfer.UserControl.Project
         private CustomControl customControl1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_customControl1) == _Mobilize_Loaded_customControl1)))
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_customControl1) == 0)
                 {
                     this.customControl1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<CustomControl>(this, this._Mobilize_References, 2);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_customControl1);
@@ -251,7 +251,7 @@ namespace DataTransfer.UserControl.Project
         private RegularUserControl regularUserControl1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_regularUserControl1) == _Mobilize_Loaded_regularUserControl1)))
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_regularUserControl1) == 0)
                 {
                     this.regularUserControl1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<RegularUserControl>(this, this._Mobilize_References, 3);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_regularUserControl1);
@@ -276,7 +276,7 @@ namespace DataTransfer.UserControl.Project
         private UserControlSpecial userControlSpecial1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_userControlSpecial1) == _Mobilize_Loaded_userControlSpecial1)))
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_userControlSpecial1) == 0)
                 {
                     this.userControlSpecial1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<UserControlSpecial>(this, this._Mobilize_References, 4);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_userControlSpecial1);
@@ -301,7 +301,7 @@ namespace DataTransfer.UserControl.Project
         private SpecialButton specialButton1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_specialButton1) == _Mobilize_Loaded_specialButton1)))
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_specialButton1) == 0)
                 {
                     this.specialButton1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<SpecialButton>(this, this._Mobilize_References, 5);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_specialButton1);
@@ -327,7 +327,7 @@ namespace DataTransfer.UserControl.Project
         private CustomSpecialButton customSpecialButton1 {
             get
             {
-                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_customSpecialButton1) == _Mobilize_Loaded_customSpecialButton1)))
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_customSpecialButton1) == 0)
                 {
                     this.customSpecialButton1_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetObservable<CustomSpecialButton>(this, this._Mobilize_References, 6);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_customSpecialButton1);
@@ -417,19 +417,19 @@ namespace DataTransfer.UserControl.Project
         {
             switch (propertyName)
             {
-                case ("components"):
+                case "components":
                     return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) == _Mobilize_Dirty_components);
-                case ("containerControl1"):
+                case "containerControl1":
                     return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_containerControl1) == _Mobilize_Dirty_containerControl1);
-                case ("customControl1"):
+                case "customControl1":
                     return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_customControl1) == _Mobilize_Dirty_customControl1);
-                case ("regularUserControl1"):
+                case "regularUserControl1":
                     return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_regularUserControl1) == _Mobilize_Dirty_regularUserControl1);
-                case ("userControlSpecial1"):
+                case "userControlSpecial1":
                     return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_userControlSpecial1) == _Mobilize_Dirty_userControlSpecial1);
-                case ("specialButton1"):
+                case "specialButton1":
                     return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_specialButton1) == _Mobilize_Dirty_specialButton1);
-                case ("customSpecialButton1"):
+                case "customSpecialButton1":
                     return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_customSpecialButton1) == _Mobilize_Dirty_customSpecialButton1);
                 default:
                     return base._Mobilize_HasChanges(propertyName);
@@ -460,9 +460,9 @@ namespace DataTransfer.UserControl.Project
                         || (this.RefCount > 0)))
             {
                 this._Mobilize_DirtyFlag_0 = 0;
-                this._Mobilize_LoadedFlag_0 = 0;
                 // Clearing the loaded mask makes every getter fetch again from the service on its
                 // next read.
+                this._Mobilize_LoadedFlag_0 = 0;
                 this._Mobilize_ControlFlag = 0;
             }
             base._Mobilize_CleanChanges();

@@ -16,7 +16,7 @@ namespace DataTransfer.UserControl.Project
             {
                 // Bit 1 marks components as loaded; while it is clear the getter reloads the value
                 // from reference slot 0 on each read.
-                if (!(((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == _Mobilize_Loaded_components)))
+                if ((this._Mobilize_LoadedFlag_0 & _Mobilize_Loaded_components) == 0)
                 {
                     this.components_k__BackingField = Mobilize.WebMap.Common.Core.Context.CoreContext.Services.Instrumentation.GetNonObservable<Mobilize.Web.Controls.Interfaces.IContainer>(this, this._Mobilize_References, 0);
                     this._Mobilize_LoadedFlag_0 = (this._Mobilize_LoadedFlag_0 | _Mobilize_Loaded_components);
@@ -96,7 +96,7 @@ namespace DataTransfer.UserControl.Project
         {
             switch (propertyName)
             {
-                case ("components"):
+                case "components":
                     return ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) == _Mobilize_Dirty_components);
                 default:
                     return base._Mobilize_HasChanges(propertyName);
