@@ -24,24 +24,24 @@ namespace TestingDemo
         private void InitializeComponent()
         {
         	this.Controls.DesignTime = true;
-        	ChartArea area4 = new ChartArea();
-        	Legend legend4 = new Legend();
-        	Series series4 = new Series();
-        	DataPoint p4 = new DataPoint(0D, 10D);
-        	DataPoint p5 = new DataPoint(0D, 5D);
-        	Title title4 = new Title();
-        	ChartArea area5 = new ChartArea();
-        	Legend legend5 = new Legend();
-        	Series series5 = new Series();
-        	DataPoint p6 = new DataPoint(0D, 10D);
-        	DataPoint p7 = new DataPoint(0D, 5D);
-        	Title title5 = new Title();
-        	ChartArea area6 = new ChartArea();
-        	Legend legend6 = new Legend();
-        	Series series6 = new Series();
-        	DataPoint p10 = new DataPoint(0D, 10D);
-        	DataPoint p11 = new DataPoint(0D, 5D);
-        	Title title6 = new Title();
+        	ChartArea chartArea1 = new ChartArea();
+        	Legend legend1 = new Legend();
+        	Series series1 = new Series();
+        	DataPoint dataPoint1 = new DataPoint(0D, 10D);
+        	DataPoint dataPoint2 = new DataPoint(0D, 5D);
+        	Title title1 = new Title();
+        	ChartArea chartArea2 = new ChartArea();
+        	Legend legend2 = new Legend();
+        	Series series2 = new Series();
+        	DataPoint dataPoint3 = new DataPoint(0D, 10D);
+        	DataPoint dataPoint4 = new DataPoint(0D, 5D);
+        	Title title2 = new Title();
+        	ChartArea chartArea3 = new ChartArea();
+        	Legend legend3 = new Legend();
+        	Series series3 = new Series();
+        	DataPoint dataPoint5 = new DataPoint(0D, 10D);
+        	DataPoint dataPoint6 = new DataPoint(0D, 5D);
+        	Title title3 = new Title();
                         this.chart1 = new Chart();
                         this.chart2 = new Chart();
                         this.chart3 = new Chart();
@@ -52,104 +52,104 @@ namespace TestingDemo
                                 // 
                                 // chart1
                                 // 
-        	area4.Area3DStyle.Enable3D = true;
-        	area4.Area3DStyle.Inclination = 25;
-        	area4.Name = "ChartArea1";
-        	this.chart1.ChartAreas.Add(area4);
-        	legend4.AutoFitMinFontSize = 8;
-        	legend4.Enabled = false;
-        	legend4.Name = "Legend1";	
-        	this.chart1.Legends.Add(legend4);
+        	chartArea1.Area3DStyle.Enable3D = true;
+        	chartArea1.Area3DStyle.Inclination = 25;
+        	chartArea1.Name = "ChartArea1";
+        	this.chart1.ChartAreas.Add(chartArea1);
+        	legend1.AutoFitMinFontSize = 8;
+        	legend1.Enabled = false;
+        	legend1.Name = "Legend1";	
+        	this.chart1.Legends.Add(legend1);
         	this.chart1.Location = new System.Drawing.Point(0, 0);
         	this.chart1.Name = "chart1";
-        	series4.ChartArea = "ChartArea1";
-        	series4.ChartType = SeriesChartType.Pie;
-        	series4.CustomProperties = "PieLabelStyle=Disabled";
-        	series4.Legend = "Legend1";
-        	series4.Name = "Series1";
-        	p4.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 7.8F, Mobilize.Web.FontStyle.Bold, Mobilize.Web.GraphicsUnit.Point, ((byte)(0)));
-        	p4.Label = "DataPointLabel";
-        	p4.LegendText = "DataPoint1";
-        	series4.Points.Add(p4);
-        	series4.Points.Add(p5);
-        	this.chart1.Series.Add(series4);
+        	series1.ChartArea = "ChartArea1";
+        	series1.ChartType = SeriesChartType.Pie;
+        	series1.CustomProperties = "PieLabelStyle=Disabled";
+        	series1.Legend = "Legend1";
+        	series1.Name = "Series1";
+        	dataPoint1.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 7.8F, Mobilize.Web.FontStyle.Bold, Mobilize.Web.GraphicsUnit.Point, ((byte)(0)));
+        	dataPoint1.Label = "DataPointLabel";
+        	dataPoint1.LegendText = "DataPoint1";
+        	series1.Points.Add(dataPoint1);
+        	series1.Points.Add(dataPoint2);
+        	this.chart1.Series.Add(series1);
         	this.chart1.Properties().Size = new System.Drawing.Size(300, 300);
         	this.chart1.TabIndex = 0;
         	this.chart1.Text = "chart1";
         	//
         	// Title1
         	// 
-        	title4.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 8F, Mobilize.Web.FontStyle.Bold);
-        	title4.Name = "Title1";
-        	title4.Text = "Pie Title";
-        	this.chart1.Titles.Add(title4);
+        	title1.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 8F, Mobilize.Web.FontStyle.Bold);
+        	title1.Name = "Title1";
+        	title1.Text = "Pie Title";
+        	this.chart1.Titles.Add(title1);
         	// 
         	// chart2
         	// 
-        	area5.Area3DStyle.Enable3D = true;
-        	area5.Area3DStyle.Inclination = 25;
-        	area5.Name = "ChartArea1";
-        	this.chart2.ChartAreas.Add(area5);
-        	legend5.AutoFitMinFontSize = 8;
-        	legend5.Name = "Legend1";	
-        	this.chart2.Legends.Add(legend5);
+        	chartArea2.Area3DStyle.Enable3D = true;
+        	chartArea2.Area3DStyle.Inclination = 25;
+        	chartArea2.Name = "ChartArea1";
+        	this.chart2.ChartAreas.Add(chartArea2);
+        	legend2.AutoFitMinFontSize = 8;
+        	legend2.Name = "Legend1";	
+        	this.chart2.Legends.Add(legend2);
         	this.chart2.Location = new System.Drawing.Point(330, 0);
         	this.chart2.Name = "chart2";
-        	series5.ChartArea = "ChartArea1";
-        	series5.ChartType = SeriesChartType.Pie;
-        	series5.Legend = "Legend1";
-        	series5.Name = "Series1";
-        	p6.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 7.8F, Mobilize.Web.FontStyle.Bold, Mobilize.Web.GraphicsUnit.Point, ((byte)(0)));
-        	p6.Label = "DataPointLabel";
-        	p6.LegendText = "DataPoint1";
-        	p7.LegendText = "TestLegend";
-        	series5.Points.Add(p6);
-        	series5.Points.Add(p7);
-        	this.chart2.Series.Add(series5);
+        	series2.ChartArea = "ChartArea1";
+        	series2.ChartType = SeriesChartType.Pie;
+        	series2.Legend = "Legend1";
+        	series2.Name = "Series1";
+        	dataPoint3.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 7.8F, Mobilize.Web.FontStyle.Bold, Mobilize.Web.GraphicsUnit.Point, ((byte)(0)));
+        	dataPoint3.Label = "DataPointLabel";
+        	dataPoint3.LegendText = "DataPoint1";
+        	dataPoint4.LegendText = "TestLegend";
+        	series2.Points.Add(dataPoint3);
+        	series2.Points.Add(dataPoint4);
+        	this.chart2.Series.Add(series2);
         	this.chart2.Properties().Size = new System.Drawing.Size(372, 300);
         	this.chart2.TabIndex = 1;
         	this.chart2.Text = "chart2";
         	//
         	// Title1
         	// 
-        	title5.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 8F, Mobilize.Web.FontStyle.Bold);
-        	title5.Name = "Title1";
-        	title5.Text = "Pie Title";
-        	this.chart2.Titles.Add(title5);
+        	title2.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 8F, Mobilize.Web.FontStyle.Bold);
+        	title2.Name = "Title1";
+        	title2.Text = "Pie Title";
+        	this.chart2.Titles.Add(title2);
         	//
         	// chart3
         	// 
-        	area6.Area3DStyle.Enable3D = true;
-        	area6.Area3DStyle.Inclination = 25;
-        	area6.Name = "ChartArea1";
-        	this.chart3.ChartAreas.Add(area6);
-        	legend6.AutoFitMinFontSize = 8;
-        	legend6.Name = "Legend1";	
-        	this.chart3.Legends.Add(legend6);
+        	chartArea3.Area3DStyle.Enable3D = true;
+        	chartArea3.Area3DStyle.Inclination = 25;
+        	chartArea3.Name = "ChartArea1";
+        	this.chart3.ChartAreas.Add(chartArea3);
+        	legend3.AutoFitMinFontSize = 8;
+        	legend3.Name = "Legend1";	
+        	this.chart3.Legends.Add(legend3);
         	this.chart3.Location = new System.Drawing.Point(735, 225);
         	this.chart3.Name = "chart3";
-        	series6.ChartArea = "ChartArea1";
-        	series6.ChartType = SeriesChartType.Pie;
-        	series6.CustomProperties = "PieLabelStyle=Outside";
-        	series6.Legend = "Legend1";
-        	series6.Name = "Series1";
-        	p10.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 7.8F, Mobilize.Web.FontStyle.Bold, Mobilize.Web.GraphicsUnit.Point, ((byte)(0)));
-        	p10.Label = "DataPointLabel";
-        	p10.LegendText = "DataPoint1";
-        	p11.LegendText = "TestLegend";
-        	series6.Points.Add(p10);
-        	series6.Points.Add(p11);
-        	this.chart3.Series.Add(series6);
+        	series3.ChartArea = "ChartArea1";
+        	series3.ChartType = SeriesChartType.Pie;
+        	series3.CustomProperties = "PieLabelStyle=Outside";
+        	series3.Legend = "Legend1";
+        	series3.Name = "Series1";
+        	dataPoint5.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 7.8F, Mobilize.Web.FontStyle.Bold, Mobilize.Web.GraphicsUnit.Point, ((byte)(0)));
+        	dataPoint5.Label = "DataPointLabel";
+        	dataPoint5.LegendText = "DataPoint1";
+        	dataPoint6.LegendText = "TestLegend";
+        	series3.Points.Add(dataPoint5);
+        	series3.Points.Add(dataPoint6);
+        	this.chart3.Series.Add(series3);
         	this.chart3.Properties().Size = new System.Drawing.Size(732, 600);
         	this.chart3.TabIndex = 2;
         	this.chart3.Text = "chart3";
         	//
         	// Title1
         	// 
-        	title6.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 8F, Mobilize.Web.FontStyle.Bold);
-        	title6.Name = "Title1";
-        	title6.Text = "Pie Title";
-        	this.chart3.Titles.Add(title6);
+        	title3.Properties().Font = new Mobilize.Web.Font("Microsoft Sans Serif", 8F, Mobilize.Web.FontStyle.Bold);
+        	title3.Name = "Title1";
+        	title3.Text = "Pie Title";
+        	this.chart3.Titles.Add(title3);
         	this.button1.Location = new System.Drawing.Point(53, 396);
         	this.button1.Name = "button1";
         	this.button1.Size = new System.Drawing.Size(232, 74);
