@@ -99,7 +99,7 @@ namespace TestingDemo
             // string. The source is written back only when the control validates, not on every
             // keystroke.
             Mobilize.Web.Binding binding = new Mobilize.Web.Binding("TimeSpanValue", this.Personas, "Hora", true, Mobilize.Web.DataSourceUpdateMode.OnValidation, null, "t");
-            this.timeTextBox1.DataBindings.Add(binding);
+            this.timeTextBoxObbevik1.DataBindings.Add(binding);
         }
         
         /// <summary>
@@ -230,7 +230,7 @@ namespace TestingDemo
         {
 
 			this.Controls.DesignTime = true;
-            this.timeTextBox1 = new NumericTextBox();
+            this.timeTextBoxObbevik1 = new NumericTextBox();
             this.label1 = new Mobilize.Web.Label();
             this.textBox1 = new Mobilize.Web.TextBox();
             this.dataGridView1 = new Mobilize.Web.DataGridView();
@@ -239,33 +239,33 @@ namespace TestingDemo
             this.button2 = new Mobilize.Web.Button();
             this.SuspendLayout();
             // 
-            // timeTextBox1
+            // timeTextBoxObbevik1
             // 
-            this.timeTextBox1.BoolValue = false;
-            this.timeTextBox1.ByteValue = ((byte)(0));
-            this.timeTextBox1.CharValue = '\0';
-            this.timeTextBox1.DateTimeValue = new System.DateTime(((long)(0)));
-            this.timeTextBox1.DecimalValue = 0M;
-            this.timeTextBox1.DoubleValue = 0D;
-            this.timeTextBox1.FloatValue = 0F;
-            this.timeTextBox1.GuidValue = new System.Guid("00000000-0000-0000-0000-000000000000");
-            this.timeTextBox1.IntValue = 0;
-            this.timeTextBox1.Location = new System.Drawing.Point(237, 303);
-            this.timeTextBox1.LongValue = ((long)(0));
-            Mobilize.Web.Extensions.ControlExtensions.Properties(this.timeTextBox1).Margin = new Mobilize.Web.Padding(3, 4, 3, 4);
-            this.timeTextBox1.Name = "timeTextBox1";
-            this.timeTextBox1.NumericValue = 0M;
-            this.timeTextBox1.ObjectValue = null;
-            this.timeTextBox1.SbyteValue = ((sbyte)(0));
-            this.timeTextBox1.ShortValue = ((short)(0));
-            this.timeTextBox1.Size = new System.Drawing.Size(114, 27);
-            this.timeTextBox1.StringValue = null;
-            this.timeTextBox1.TabIndex = 4;
-            this.timeTextBox1.TimeSpanValue = System.TimeSpan.Parse("00:00:00");
-            this.timeTextBox1.TimeSpanValue1 = default(System.Nullable<System.TimeSpan>);
-            this.timeTextBox1.UintValue = ((uint)(0));
-            this.timeTextBox1.UlongValue = ((ulong)(0));
-            this.timeTextBox1.UshortValue = ((ushort)(0));
+            this.timeTextBoxObbevik1.BoolValue = false;
+            this.timeTextBoxObbevik1.ByteValue = ((byte)(0));
+            this.timeTextBoxObbevik1.CharValue = '\0';
+            this.timeTextBoxObbevik1.DateTimeValue = new System.DateTime(((long)(0)));
+            this.timeTextBoxObbevik1.DecimalValue = 0M;
+            this.timeTextBoxObbevik1.DoubleValue = 0D;
+            this.timeTextBoxObbevik1.FloatValue = 0F;
+            this.timeTextBoxObbevik1.GuidValue = new System.Guid("00000000-0000-0000-0000-000000000000");
+            this.timeTextBoxObbevik1.IntValue = 0;
+            this.timeTextBoxObbevik1.Location = new System.Drawing.Point(237, 303);
+            this.timeTextBoxObbevik1.LongValue = ((long)(0));
+            Mobilize.Web.Extensions.ControlExtensions.Properties(this.timeTextBoxObbevik1).Margin = new Mobilize.Web.Padding(3, 4, 3, 4);
+            this.timeTextBoxObbevik1.Name = "timeTextBoxObbevik1";
+            this.timeTextBoxObbevik1.NumericValue = 0M;
+            this.timeTextBoxObbevik1.ObjectValue = null;
+            this.timeTextBoxObbevik1.SbyteValue = ((sbyte)(0));
+            this.timeTextBoxObbevik1.ShortValue = ((short)(0));
+            this.timeTextBoxObbevik1.Size = new System.Drawing.Size(114, 27);
+            this.timeTextBoxObbevik1.StringValue = null;
+            this.timeTextBoxObbevik1.TabIndex = 4;
+            this.timeTextBoxObbevik1.TimeSpanValue = System.TimeSpan.Parse("00:00:00");
+            this.timeTextBoxObbevik1.TimeSpanValue1 = default(System.Nullable<System.TimeSpan>);
+            this.timeTextBoxObbevik1.UintValue = ((uint)(0));
+            this.timeTextBoxObbevik1.UlongValue = ((ulong)(0));
+            this.timeTextBoxObbevik1.UshortValue = ((ushort)(0));
 
             // 
             // label1
@@ -337,7 +337,7 @@ namespace TestingDemo
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.textBox1);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.timeTextBox1);
+            this.Controls.Add(this.timeTextBoxObbevik1);
             this.Name = "Form1";
             this.Text = "1111";
             this.Load += new System.EventHandler(this.Form1_Load);
@@ -354,7 +354,7 @@ namespace TestingDemo
         private const uint _Mobilize_Loaded_timeTextBoxObbevik1 = 8;
         
         [InterceptedAttribute()]
-        private NumericTextBox timeTextBox1
+        private NumericTextBox timeTextBoxObbevik1
         {
             get
             {
@@ -595,7 +595,7 @@ namespace TestingDemo
             }
             if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_timeTextBoxObbevik1) != 0)
             {
-                yield return "timeTextBox1";
+                yield return "timeTextBoxObbevik1";
             }
             if ((this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0)
             {
@@ -637,7 +637,7 @@ namespace TestingDemo
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_Personas) != 0;
                 case "components":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_components) != 0;
-                case "timeTextBox1":
+                case "timeTextBoxObbevik1":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_timeTextBoxObbevik1) != 0;
                 case "label1":
                     return (this._Mobilize_DirtyFlag_0 & _Mobilize_Dirty_label1) != 0;
@@ -667,7 +667,7 @@ namespace TestingDemo
             refs["dataSet"] = this._Mobilize_References[0];
             refs["Personas"] = this._Mobilize_References[1];
             refs["components"] = this._Mobilize_References[2];
-            refs["timeTextBox1"] = this._Mobilize_References[3];
+            refs["timeTextBoxObbevik1"] = this._Mobilize_References[3];
             refs["label1"] = this._Mobilize_References[4];
             refs["textBox1"] = this._Mobilize_References[5];
             refs["dataGridView1"] = this._Mobilize_References[6];
@@ -718,7 +718,7 @@ namespace TestingDemo
                 yield return ref_components;
             }
             // Reading these properties may trigger the lazy load in their getters.
-            IObservable ref_timeTextBoxObbevik1 = this.timeTextBox1;
+            IObservable ref_timeTextBoxObbevik1 = this.timeTextBoxObbevik1;
             if (ref_timeTextBoxObbevik1 != null)
             {
                 yield return ref_timeTextBoxObbevik1;
