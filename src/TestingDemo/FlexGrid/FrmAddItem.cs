@@ -169,8 +169,8 @@ namespace TestingDemo.FlexGrid
 		/// <summary>
 		/// Parses the optional insert position. Empty text gives null, meaning no position was
 		/// asked for. Any other text goes through int.Parse, so "abc", whitespace alone or a value
-		/// past Int32 range throw instead of returning null. A negative number such as "-1" parses and is
-		/// returned as it is, so the caller must check the range against the grid.
+		/// past Int32 range throw instead of returning null. A negative number such as "-1" parses
+		/// and is returned as it is, so the caller must check the range against the grid.
 		/// </summary>
 		public Nullable<int> GetSpecificIndex()
 		{
