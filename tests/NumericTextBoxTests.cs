@@ -46,6 +46,26 @@ namespace TestingDemo.Tests
         }
 
         [Fact]
+        public void BothSalaryBoxesShowTheLastEditAndEndEditCommitsIt()
+        {
+            InUsCulture(() => UI.With(new NumericTextboxForm(), form =>
+            {
+                var box1 = UI.Find<TextBox>(form, "textBox1");
+                var box2 = UI.Find<TextBox>(form, "textBox2");
+                var box3 = UI.Find<TextBox>(form, "textBox3");
+                UI.TypeAndLeave(box1, "1500", box2);
+                Assert.True(UI.WaitFor(() => box2.Text == "$1,500.00"));
+                UI.TypeAndLeave(box2, "42.5", box3);
+                Assert.True(UI.WaitFor(() => box1.Text == "$42.50"));
+                var button = UI.Find<Button>(form, "button1");
+                box1.Focus();
+                button.Focus();
+                button.PerformClick();
+                Assert.Equal(42.5m, form.dsDataBinding.Tables[0].Rows[0]["Salary"]);
+            }));
+        }
+
+        [Fact]
         public void NumericValueReadsTheTextItShows()
         {
             InUsCulture(() =>

@@ -1,8 +1,9 @@
 // Stand-in for the web forms framework's Binding and DataSourceUpdateMode (Mobilize.Web), written
 // from the demo's data-bound controls: each binding is a WinForms binding. Mono's binding drops the
-// formattingEnabled argument, cannot turn a bool into a CheckState and writes a value without
-// beginning an edit of the current item: the stand-in does all three, as the framework (and .NET's
-// binding) does.
+// formattingEnabled argument, cannot turn a bool into a CheckState, writes a value without
+// beginning an edit of the current item and, once it has written, leaves the other controls bound
+// to the same field showing the old value: the stand-in does all four, as the framework (and
+// .NET's binding) does.
 using WF = System.Windows.Forms;
 
 namespace Mobilize.Web
@@ -64,6 +65,27 @@ namespace Mobilize.Web
                 cevent.Value = state == WF.CheckState.Indeterminate ? (object)System.DBNull.Value : state == WF.CheckState.Checked;
             }
             base.OnParse(cevent);
+        }
+
+        /// <summary>Once this binding has written its value, the other controls bound to the same
+        /// field read it again. Bindings on this control are left alone.</summary>
+        protected override void OnBindingComplete(WF.BindingCompleteEventArgs e)
+        {
+            base.OnBindingComplete(e);
+            // Mono refreshes a control only from the data source's "<Field>Changed" event, which a
+            // DataRowView does not have; .NET refreshes the current item's other bindings.
+            if (e.BindingCompleteContext != WF.BindingCompleteContext.DataSourceUpdate
+                || e.BindingCompleteState != WF.BindingCompleteState.Success || BindingManagerBase == null)
+            {
+                return;
+            }
+            foreach (WF.Binding binding in BindingManagerBase.Bindings)
+            {
+                if (binding.Control != Control && binding.BindingMemberInfo.BindingField == BindingMemberInfo.BindingField)
+                {
+                    binding.ReadValue();
+                }
+            }
         }
     }
 }
